@@ -1,0 +1,859 @@
+namespace Tax.Common {
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    public partial class DsReport2007 : global::System.Data.DataSet {
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class RptFormBE2005Row : global::System.Data.DataRow {
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Set_1TypeOfIncomeNull() {
+                this[this.tableRptFormBE2005._1TypeOfIncomeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Is_1PaidYearNull() {
+                return this.IsNull(this.tableRptFormBE2005._1PaidYearColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Set_1PaidYearNull() {
+                this[this.tableRptFormBE2005._1PaidYearColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Is_1GrossAmountNull() {
+                return this.IsNull(this.tableRptFormBE2005._1GrossAmountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Set_1GrossAmountNull() {
+                this[this.tableRptFormBE2005._1GrossAmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Is_1ProvidentFundNull() {
+                return this.IsNull(this.tableRptFormBE2005._1ProvidentFundColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Set_1ProvidentFundNull() {
+                this[this.tableRptFormBE2005._1ProvidentFundColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Is_2ItemNoNull() {
+                return this.IsNull(this.tableRptFormBE2005._2ItemNoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Set_2ItemNoNull() {
+                this[this.tableRptFormBE2005._2ItemNoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Is_2TypeOfIncomeNull() {
+                return this.IsNull(this.tableRptFormBE2005._2TypeOfIncomeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Set_2TypeOfIncomeNull() {
+                this[this.tableRptFormBE2005._2TypeOfIncomeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Is_2PaidYearNull() {
+                return this.IsNull(this.tableRptFormBE2005._2PaidYearColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Set_2PaidYearNull() {
+                this[this.tableRptFormBE2005._2PaidYearColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Is_2GrossAmountNull() {
+                return this.IsNull(this.tableRptFormBE2005._2GrossAmountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Set_2GrossAmountNull() {
+                this[this.tableRptFormBE2005._2GrossAmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Is_2ProvidentFundNull() {
+                return this.IsNull(this.tableRptFormBE2005._2ProvidentFundColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Set_2ProvidentFundNull() {
+                this[this.tableRptFormBE2005._2ProvidentFundColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Is_3ItemNoNull() {
+                return this.IsNull(this.tableRptFormBE2005._3ItemNoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Set_3ItemNoNull() {
+                this[this.tableRptFormBE2005._3ItemNoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Is_3TypeOfIncomeNull() {
+                return this.IsNull(this.tableRptFormBE2005._3TypeOfIncomeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Set_3TypeOfIncomeNull() {
+                this[this.tableRptFormBE2005._3TypeOfIncomeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Is_3PaidYearNull() {
+                return this.IsNull(this.tableRptFormBE2005._3PaidYearColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Set_3PaidYearNull() {
+                this[this.tableRptFormBE2005._3PaidYearColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Is_3GrossAmountNull() {
+                return this.IsNull(this.tableRptFormBE2005._3GrossAmountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Set_3GrossAmountNull() {
+                this[this.tableRptFormBE2005._3GrossAmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Is_3ProvidentFundNull() {
+                return this.IsNull(this.tableRptFormBE2005._3ProvidentFundColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Set_3ProvidentFundNull() {
+                this[this.tableRptFormBE2005._3ProvidentFundColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Is_4ItemNoNull() {
+                return this.IsNull(this.tableRptFormBE2005._4ItemNoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Set_4ItemNoNull() {
+                this[this.tableRptFormBE2005._4ItemNoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Is_4TypeOfIncomeNull() {
+                return this.IsNull(this.tableRptFormBE2005._4TypeOfIncomeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Set_4TypeOfIncomeNull() {
+                this[this.tableRptFormBE2005._4TypeOfIncomeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Is_4PaidYearNull() {
+                return this.IsNull(this.tableRptFormBE2005._4PaidYearColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Set_4PaidYearNull() {
+                this[this.tableRptFormBE2005._4PaidYearColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Is_4GrossAmountNull() {
+                return this.IsNull(this.tableRptFormBE2005._4GrossAmountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Set_4GrossAmountNull() {
+                this[this.tableRptFormBE2005._4GrossAmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Is_4ProvidentFundNull() {
+                return this.IsNull(this.tableRptFormBE2005._4ProvidentFundColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Set_4ProvidentFundNull() {
+                this[this.tableRptFormBE2005._4ProvidentFundColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Is_5ItemNoNull() {
+                return this.IsNull(this.tableRptFormBE2005._5ItemNoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Set_5ItemNoNull() {
+                this[this.tableRptFormBE2005._5ItemNoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Is_5TypeOfIncomeNull() {
+                return this.IsNull(this.tableRptFormBE2005._5TypeOfIncomeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Set_5TypeOfIncomeNull() {
+                this[this.tableRptFormBE2005._5TypeOfIncomeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Is_5PaidYearNull() {
+                return this.IsNull(this.tableRptFormBE2005._5PaidYearColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Set_5PaidYearNull() {
+                this[this.tableRptFormBE2005._5PaidYearColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Is_5GrossAmountNull() {
+                return this.IsNull(this.tableRptFormBE2005._5GrossAmountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Set_5GrossAmountNull() {
+                this[this.tableRptFormBE2005._5GrossAmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Is_5ProvidentFundNull() {
+                return this.IsNull(this.tableRptFormBE2005._5ProvidentFundColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Set_5ProvidentFundNull() {
+                this[this.tableRptFormBE2005._5ProvidentFundColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsHaveDisposalNull() {
+                return this.IsNull(this.tableRptFormBE2005.HaveDisposalColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetHaveDisposalNull() {
+                this[this.tableRptFormBE2005.HaveDisposalColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDisposalDeclaredNull() {
+                return this.IsNull(this.tableRptFormBE2005.DisposalDeclaredColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDisposalDeclaredNull() {
+                this[this.tableRptFormBE2005.DisposalDeclaredColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalC1Null() {
+                return this.IsNull(this.tableRptFormBE2005.TotalC1Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalC1Null() {
+                this[this.tableRptFormBE2005.TotalC1Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalC2Null() {
+                return this.IsNull(this.tableRptFormBE2005.TotalC2Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalC2Null() {
+                this[this.tableRptFormBE2005.TotalC2Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalC3Null() {
+                return this.IsNull(this.tableRptFormBE2005.TotalC3Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalC3Null() {
+                this[this.tableRptFormBE2005.TotalC3Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalC4Null() {
+                return this.IsNull(this.tableRptFormBE2005.TotalC4Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalC4Null() {
+                this[this.tableRptFormBE2005.TotalC4Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalRentalNull() {
+                return this.IsNull(this.tableRptFormBE2005.TotalRentalColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalRentalNull() {
+                this[this.tableRptFormBE2005.TotalRentalColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalRoyaltyPremiumNull() {
+                return this.IsNull(this.tableRptFormBE2005.TotalRoyaltyPremiumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalRoyaltyPremiumNull() {
+                this[this.tableRptFormBE2005.TotalRoyaltyPremiumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalPursuantNull() {
+                return this.IsNull(this.tableRptFormBE2005.TotalPursuantColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalPursuantNull() {
+                this[this.tableRptFormBE2005.TotalPursuantColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalC5Null() {
+                return this.IsNull(this.tableRptFormBE2005.TotalC5Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalC5Null() {
+                this[this.tableRptFormBE2005.TotalC5Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalC6Null() {
+                return this.IsNull(this.tableRptFormBE2005.TotalC6Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalC6Null() {
+                this[this.tableRptFormBE2005.TotalC6Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalC7Null() {
+                return this.IsNull(this.tableRptFormBE2005.TotalC7Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalC7Null() {
+                this[this.tableRptFormBE2005.TotalC7Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalC8Null() {
+                return this.IsNull(this.tableRptFormBE2005.TotalC8Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalC8Null() {
+                this[this.tableRptFormBE2005.TotalC8Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalC9Null() {
+                return this.IsNull(this.tableRptFormBE2005.TotalC9Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalC9Null() {
+                this[this.tableRptFormBE2005.TotalC9Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalC10Null() {
+                return this.IsNull(this.tableRptFormBE2005.TotalC10Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalC10Null() {
+                this[this.tableRptFormBE2005.TotalC10Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalC11Null() {
+                return this.IsNull(this.tableRptFormBE2005.TotalC11Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalC11Null() {
+                this[this.tableRptFormBE2005.TotalC11Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalC12Null() {
+                return this.IsNull(this.tableRptFormBE2005.TotalC12Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalC12Null() {
+                this[this.tableRptFormBE2005.TotalC12Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalC13Null() {
+                return this.IsNull(this.tableRptFormBE2005.TotalC13Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalC13Null() {
+                this[this.tableRptFormBE2005.TotalC13Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalC13aNull() {
+                return this.IsNull(this.tableRptFormBE2005.TotalC13aColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalC13aNull() {
+                this[this.tableRptFormBE2005.TotalC13aColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalC13bNull() {
+                return this.IsNull(this.tableRptFormBE2005.TotalC13bColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalC13bNull() {
+                this[this.tableRptFormBE2005.TotalC13bColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalC13cNull() {
+                return this.IsNull(this.tableRptFormBE2005.TotalC13cColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalC13cNull() {
+                this[this.tableRptFormBE2005.TotalC13cColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalC13aOriginalNull() {
+                return this.IsNull(this.tableRptFormBE2005.TotalC13aOriginalColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalC13aOriginalNull() {
+                this[this.tableRptFormBE2005.TotalC13aOriginalColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalC13bOriginalNull() {
+                return this.IsNull(this.tableRptFormBE2005.TotalC13bOriginalColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalC13bOriginalNull() {
+                this[this.tableRptFormBE2005.TotalC13bOriginalColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalC13cOriginalNull() {
+                return this.IsNull(this.tableRptFormBE2005.TotalC13cOriginalColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalC13cOriginalNull() {
+                this[this.tableRptFormBE2005.TotalC13cOriginalColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalC13abcNull() {
+                return this.IsNull(this.tableRptFormBE2005.TotalC13abcColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalC13abcNull() {
+                this[this.tableRptFormBE2005.TotalC13abcColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalC14Null() {
+                return this.IsNull(this.tableRptFormBE2005.TotalC14Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalC14Null() {
+                this[this.tableRptFormBE2005.TotalC14Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalC15Null() {
+                return this.IsNull(this.tableRptFormBE2005.TotalC15Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalC15Null() {
+                this[this.tableRptFormBE2005.TotalC15Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalC16Null() {
+                return this.IsNull(this.tableRptFormBE2005.TotalC16Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalC16Null() {
+                this[this.tableRptFormBE2005.TotalC16Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalC17Null() {
+                return this.IsNull(this.tableRptFormBE2005.TotalC17Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalC17Null() {
+                this[this.tableRptFormBE2005.TotalC17Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalC17aNull() {
+                return this.IsNull(this.tableRptFormBE2005.TotalC17aColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalC17aNull() {
+                this[this.tableRptFormBE2005.TotalC17aColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalC17bNull() {
+                return this.IsNull(this.tableRptFormBE2005.TotalC17bColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalC17bNull() {
+                this[this.tableRptFormBE2005.TotalC17bColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalC18Null() {
+                return this.IsNull(this.tableRptFormBE2005.TotalC18Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalC18Null() {
+                this[this.tableRptFormBE2005.TotalC18Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalC18aNull() {
+                return this.IsNull(this.tableRptFormBE2005.TotalC18aColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalC18aNull() {
+                this[this.tableRptFormBE2005.TotalC18aColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalC18bNull() {
+                return this.IsNull(this.tableRptFormBE2005.TotalC18bColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalC18bNull() {
+                this[this.tableRptFormBE2005.TotalC18bColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalC18cNull() {
+                return this.IsNull(this.tableRptFormBE2005.TotalC18cColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalC18cNull() {
+                this[this.tableRptFormBE2005.TotalC18cColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalC19Null() {
+                return this.IsNull(this.tableRptFormBE2005.TotalC19Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalC19Null() {
+                this[this.tableRptFormBE2005.TotalC19Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalC20Null() {
+                return this.IsNull(this.tableRptFormBE2005.TotalC20Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalC20Null() {
+                this[this.tableRptFormBE2005.TotalC20Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalC21Null() {
+                return this.IsNull(this.tableRptFormBE2005.TotalC21Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalC21Null() {
+                this[this.tableRptFormBE2005.TotalC21Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalC22Null() {
+                return this.IsNull(this.tableRptFormBE2005.TotalC22Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalC22Null() {
+                this[this.tableRptFormBE2005.TotalC22Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalC23Null() {
+                return this.IsNull(this.tableRptFormBE2005.TotalC23Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalC23Null() {
+                this[this.tableRptFormBE2005.TotalC23Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalC24Null() {
+                return this.IsNull(this.tableRptFormBE2005.TotalC24Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalC24Null() {
+                this[this.tableRptFormBE2005.TotalC24Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalC25Null() {
+                return this.IsNull(this.tableRptFormBE2005.TotalC25Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalC25Null() {
+                this[this.tableRptFormBE2005.TotalC25Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalC26Null() {
+                return this.IsNull(this.tableRptFormBE2005.TotalC26Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalC26Null() {
+                this[this.tableRptFormBE2005.TotalC26Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalC27Null() {
+                return this.IsNull(this.tableRptFormBE2005.TotalC27Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalC27Null() {
+                this[this.tableRptFormBE2005.TotalC27Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalC28Null() {
+                return this.IsNull(this.tableRptFormBE2005.TotalC28Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalC28Null() {
+                this[this.tableRptFormBE2005.TotalC28Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalC29Null() {
+                return this.IsNull(this.tableRptFormBE2005.TotalC29Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalC29Null() {
+                this[this.tableRptFormBE2005.TotalC29Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalC30Null() {
+                return this.IsNull(this.tableRptFormBE2005.TotalC30Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalC30Null() {
+                this[this.tableRptFormBE2005.TotalC30Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalC31Null() {
+                return this.IsNull(this.tableRptFormBE2005.TotalC31Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalC31Null() {
+                this[this.tableRptFormBE2005.TotalC31Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalC32Null() {
+                return this.IsNull(this.tableRptFormBE2005.TotalC32Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalC32Null() {
+                this[this.tableRptFormBE2005.TotalC32Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalC32ANull() {
+                return this.IsNull(this.tableRptFormBE2005.TotalC32AColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalC32ANull() {
+                this[this.tableRptFormBE2005.TotalC32AColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalC32BNull() {
+                return this.IsNull(this.tableRptFormBE2005.TotalC32BColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalC32BNull() {
+                this[this.tableRptFormBE2005.TotalC32BColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalC33aNull() {
+                return this.IsNull(this.tableRptFormBE2005.TotalC33aColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalC33aNull() {
+                this[this.tableRptFormBE2005.TotalC33aColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalC33bNull() {
+                return this.IsNull(this.tableRptFormBE2005.TotalC33bColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalC33bNull() {
+                this[this.tableRptFormBE2005.TotalC33bColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalC34aNull() {
+                return this.IsNull(this.tableRptFormBE2005.TotalC34aColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalC34aNull() {
+                this[this.tableRptFormBE2005.TotalC34aColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalC34bNull() {
+                return this.IsNull(this.tableRptFormBE2005.TotalC34bColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalC34bNull() {
+                this[this.tableRptFormBE2005.TotalC34bColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalC34cNull() {
+                return this.IsNull(this.tableRptFormBE2005.TotalC34cColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalC34cNull() {
+                this[this.tableRptFormBE2005.TotalC34cColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalC33Null() {
+                return this.IsNull(this.tableRptFormBE2005.TotalC33Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalC33Null() {
+                this[this.tableRptFormBE2005.TotalC33Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalC34Null() {
+                return this.IsNull(this.tableRptFormBE2005.TotalC34Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalC34Null() {
+                this[this.tableRptFormBE2005.TotalC34Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsD1Null() {
+                return this.IsNull(this.tableRptFormBE2005.D1Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetD1Null() {
+                this[this.tableRptFormBE2005.D1Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsD2Null() {
+                return this.IsNull(this.tableRptFormBE2005.D2Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetD2Null() {
+                this[this.tableRptFormBE2005.D2Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsD3Null() {
+                return this.IsNull(this.tableRptFormBE2005.D3Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetD3Null() {
+                this[this.tableRptFormBE2005.D3Column] = global::System.Convert.DBNull;
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,443 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Data;
+using System.Windows.Forms;
+using System.IO;
+using System.Drawing.Printing;
+
+using Microsoft.Win32;
+
+using CrystalDecisions.Windows.Forms;
+using CrystalDecisions.Shared;
+using CrystalDecisions.CrystalReports.Engine;
+
+using Tax.BusinessFacade;
+using Tax.Common;
+using Tax.Common.Configuration;
+
+using DevExpress.XtraTreeList;
+using DevExpress.XtraTreeList.Nodes;
+
+using DevExpress.XtraEditors;
+using DevExpress.XtraNavBar;
+using DevExpress.XtraTreeList.Localization;
+using System.Reflection;
+
+namespace Tax
+{
+    public partial class Main : Form
+    {
+        enum ActionCode
+        {
+            None,
+            ChopPartnershipClose,
+            ChopPartnershipIncomeStatement,
+            ChopPartnershipBalanceSheet,
+            ChopPartnershipDetail,
+            ChopPartnershipCapitalMovement,
+            ChopPartnershipSummarySchedule
+        };
+
+        private void LoadReportMargin()
+        {
+            DsReportMargin ds = new DsReportMargin();
+            ReportMarginInfo info = new ReportMarginInfo();
+            ds = info.GetAll();
+            // When no margin rows exist, every margin gets its built-in default; when some rows
+            // exist, a report type or paper type without a row keeps its previous value.
+            if (ds.ReportMargin.Count > 0)
+            {
+                foreach (DsReportMargin.ReportMarginRow dr in ds.ReportMargin)
+                {
+                    switch (dr.ReportType)
+                    {
+                        case 1:     // Form View
+                            gFormPortTopMargin = dr.TopMargin;
+                            gFormPortLeftMargin = dr.LeftMargin;
+                            break;
+                        case 2:     // HK Profile
+                            // Any PaperType other than 1 is treated as landscape.
+                            if (dr.PaperType == 1)
+                            { // Portrait
+                                gHKPortTopMargin = dr.TopMargin;
+                                gHKPortLeftMargin = dr.LeftMargin;
+                            }
+                            else
+                            { // Landscape
+                                gHKLandTopMargin = dr.TopMargin;
+                                gHKLandLeftMargin = dr.LeftMargin;
+                            }
+                            break;
+                    }
+                }
+            }
+            else
+            {
+                gFormPortTopMargin = 480;
+                gFormPortLeftMargin = 560;
+                gHKPortTopMargin = 400;
+                gHKPortLeftMargin = 560;
+                gHKLandTopMargin = 200;
+                gHKLandLeftMargin = 350;
+            }
+        }
+
+        private void GetTutorialDirectory()
+        {
+            // The per-user value is checked first; the machine-wide key is read only when it is
+            // empty, and a value found there is copied back so the next start skips this fallback.
+            tutorialDir = GlobalFunction.Register_GetValue_String("Superior TaxComp Tutorial Path");
+            if (tutorialDir.Length == 0)
+            {
+                RegistryKey RegKey2 = Registry.LocalMachine.OpenSubKey("SOFTWARE\\JALRATO System", false);
+                try
+                {
+                    // A missing subkey leaves RegKey2 null, and the exception this raises is
+                    // caught below and leaves the path empty.
+                    tutorialDir = Convert.ToString(RegKey2.GetValue("Superior TaxComp Tutorial Path"));
+                    if (tutorialDir.Length > 0)
+                    {
+                        GlobalFunction.Register_SetValue_String("Superior TaxComp Tutorial Path", tutorialDir);
+                        // The separator is appended after the value is stored, so the stored path
+                        // never gets a trailing backslash while tutorialDir always does when it is
+                        // not empty.
+                        tutorialDir += "\\";
+                    }
+                }
+                catch
+                {
+                    tutorialDir = String.Empty;
+                }
+            }
+            else
+            {
+                tutorialDir += "\\";
+            }
+        }
+
+        private void SetBackgroundColor()
+        {
+            try
+            {
+                foreach (Control ctrl in Controls)
+                {
+                    // Only the first MdiClient is recoloured, so the MDI background matches the
+                    // form's BackColor.
+                    MdiClient childForm = ctrl as MdiClient;
+                    if (childForm != null)
+                    {
+                        childForm.BackColor = BackColor;
+                        break;
+                    }
+                }
+            }
+            catch { }
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            SetBackgroundColor();
+
+            // Navigation Bar 1
+            nBarPComputer.Visible = false;      // Personal Tax Computation - invisible
+            nBarLevy.Visible = false;           // Solicitor Levy calculation - invisible
+
+            // Expand Group 1
+            foreach (NavBarGroup navGroup in navBarControl1.Groups)
+            {
+                if (navGroup.Name == "navBarGroup4" || navGroup.Name == "nBarReports")
+                {
+                    navGroup.Expanded = true;
+                }
+                else
+                {
+                    navGroup.Expanded = false;
+                }
+            }
+
+            // gCurDirectory is set to the parent of the folder that holds the assembly, which is
+            // one level above the executable.
+            gCurDirectory = System.IO.Path.GetDirectoryName(System.IO.Path.GetDirectoryName(
+											typeof(Main).Assembly.Location));	
+            GetTutorialDirectory();											
+
+            reloadServerSoftware = false;
+			// Clearing the flag here makes the exit prompt in OnClosing show unless a later step
+			// sets it.
+			currentAction = ActionCode.None;	
+
+            // MPartnershipStaIncome
+            nBarMPartnershipStaIncome.Visible = false;
+
+            nBarSpouseTaxInfo.Visible = false;
+
+            nBarCreateNextTaxFile.Visible = false;
+            nBarCreatePreTaxFile.Visible = false;
+
+            // TaxYear
+            lblTaxYear.Text = Convert.ToString(MyConfiguration.TaxYear);
+            // gtaxYear has to be set before RestrictByTaxYear and the dividend tax rate lookup
+            // below, since both read it.
+            Main.gtaxYear = Convert.ToInt32(MyConfiguration.TaxYear);
+            Main.gXMLFolder = MyConfiguration.XMLFolder;
+
+            // 2010-10-13 Issue 10102:Superior TaxComp Application, XML folder is created automatically
+            if (!Directory.Exists(Main.gXMLFolder) && Directory.Exists(Path.GetPathRoot(Main.gXMLFolder))) Directory.CreateDirectory(Main.gXMLFolder);
+
+            // Restrict By TaxYear
+            RestrictByTaxYear();
+
+            // Dividend Tax Rate
+            gDividendTaxRate = new DividendInfo().GetTaxRate(gtaxYear);
+
+            // [User]
+            LoadUserInfo();
+
+            // LoadReportMargin
+            LoadReportMargin();
+
+            // This runs after LoadUserInfo because it reads dsCurrentUser, and it is called before
+            // base.OnLoad so menus are already restricted when the Load event fires.
+            Enable_PrivilegeSetting();
+
+            base.OnLoad(e);
+        }
+
+        protected override void OnClosing(CancelEventArgs e)
+        {
+            if (!reloadServerSoftware)
+            {
+                // When reloadServerSoftware is set, the form closes without asking.
+                DialogResult result = MessageBox.Show("Exit Application ?", "Superior TaxComp", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                if (result == DialogResult.No)
+                    e.Cancel = true;
+            }
+            base.OnClosing(e);
+        }
+
+        private void menuExit_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        #region " Privilege Setting "
+
+        private void PrivilegeSetting_ForNavBar_n_mainMenu()
+        {
+            // Get Restrict Items by Privilege ID
+            UserInfo infoUser = new UserInfo();
+            // Restrictions are read for the first user row only; this assumes dsCurrentUser
+            // already holds at least one user row.
+            DsUser ds = infoUser.Get_User_RestrictItems(Main.dsCurrentUser.User[0].UserId);
+
+            // Select Navigation Group & Item
+            foreach (NavBarGroup g in navBarControl1.Groups)
+            {
+                // Every group, item and menu level is first reset to visible or enabled, so a
+                // restriction from an earlier run cannot carry over once the rows below hide only
+                // what this user is denied.
+                g.Visible = true;
+            }
+            foreach (NavBarItem nb in navBarControl1.Items)
+            {
+                nb.Enabled = true;
+            }
+
+            // Menus are reset to four levels deep; any item nested further keeps whatever
+            // visibility it already had.
+            foreach (MenuItem mn1 in this.mainMenu.MenuItems)
+            {
+                if (mn1.IsParent == true)
+                {
+                    foreach (MenuItem mn2 in mn1.MenuItems)
+                    {
+                        if (mn2.IsParent == true)
+                        {
+                            foreach (MenuItem mn3 in mn2.MenuItems)
+                            {
+                                if (mn3.IsParent == true)
+                                {
+                                    foreach (MenuItem mn4 in mn3.MenuItems)
+                                    {
+                                        mn4.Visible = true;
+                                    }
+                                }
+                                mn3.Visible = true;
+                            }
+                        }
+                        mn2.Visible = true;
+                    }
+                }
+                mn1.Visible = true;
+            }
+
+            // Select MainMenu
+            foreach (DsUser.EMainMenuRow drow in ds.EMainMenu)
+            {
+                // Only top-level items in front of the first non-parent item are checked; the
+                // else-break below stops the scan at the first top-level item with no children, so
+                // a matching item after it stays visible.
+                foreach (System.Windows.Forms.MenuItem m in Menu.MenuItems)
+                {
+                    if (Convert.ToString(m.Tag) == drow.MenuName)
+                    {
+                        m.Visible = false;
+                        break;
+                    }
+                    if (m.IsParent == true)
+                    {
+                        foreach (MenuItem n in m.MenuItems)
+                        {
+                            // A second-level item is hidden only when both its own Tag and its
+                            // parent's Tag match the row, so the same MenuName under another
+                            // parent is left alone.
+                            if (Convert.ToString(m.Tag) == drow.ParentName && Convert.ToString(n.Tag) == drow.MenuName)
+                            {
+                                n.Visible = false;
+                                break;
+                            }
+                            else
+                            {
+                                if (n.IsParent == true)
+                                {
+                                    foreach (MenuItem o in n.MenuItems)
+                                    {
+                                        if (Convert.ToString(n.Tag) == drow.ParentName && Convert.ToString(o.Tag) == drow.MenuName)
+                                        {
+                                            o.Visible = false;
+                                            break;
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                    }
+                    else
+                        break;
+                }
+            }
+
+            // Select NavigationBar
+            foreach (DsUser.EMainNavBarRow drow in ds.EMainNavBar)
+            {
+                // A row with ParentId 0 names a whole group, which is hidden; any other row names
+                // an item inside the group whose Tag equals ParentName, and that item is disabled,
+                // not hidden.
+                if (drow.ParentId == 0)
+                {
+                    foreach (NavBarGroup g in navBarControl1.Groups)
+                    {
+                        if (Convert.ToString(g.Tag) == drow.NavBarName)
+                        {
+                            g.Visible = false;
+                            break;
+                        }
+                    }
+                }
+                else
+                {
+                    foreach (NavBarGroup g in navBarControl1.Groups)
+                    {
+                        if (Convert.ToString(g.Tag) == drow.ParentName)
+                        {
+                            // Only the first matching link in each group is acted on, but since
+                            // Enabled is set on the shared item, every link to that item is
+                            // affected.
+                            foreach (NavBarItemLink nl in g.ItemLinks)
+                            {
+                                if (Convert.ToString(nl.Item.Tag) == drow.NavBarName)
+                                {
+                                    nl.Item.Enabled = false;
+                                    break;
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+        }
+
+        private void UpdatePPP_BusinessInfo_Partnership()
+        {
+        }
+
+        private void RestrictByTaxYear()
+        {
+            // The Section 132/133 item appears only for tax years of 2005 and later.
+            if (gtaxYear >= 2005)
+                nBarSection132133.Visible = true;
+            else
+                nBarSection132133.Visible = false;
+        }
+
+        private void Enable_PrivilegeSetting()
+        {
+			// Profile
+            if (Main.dsCurrentUser.User[0].PrivilegeId == 10)
+            {
+                menuItemCompanyProfile.Enabled = false;
+                menuItemUserProfile.Enabled = false;
+                // 2009-01-03 Issue 335:Reminder Letter
+                menuItemReminderLetter.Enabled = false;
+                menuItemReportMarginSetting.Visible = false;
+            }
+            else
+            {
+                menuItemCompanyProfile.Enabled = true;
+                menuItemUserProfile.Enabled = true;
+                // 2009-01-03 Issue 335:Reminder Letter
+                menuItemReminderLetter.Enabled = true;
+                menuItemReportMarginSetting.Visible = true; 
+            }
+			
+			// Client Privilege
+            if (Main.dsCurrentUser.User.Count == 1)
+            {
+                notCreatePersonal = Main.dsCurrentUser.User[0].NotCreatePersonal;
+                notCreatePartnership = Main.dsCurrentUser.User[0].NotCreatePartnership;
+                notCreateCompany = Main.dsCurrentUser.User[0].NotCreateCompany;
+                notSearchPersonal = Main.dsCurrentUser.User[0].NotSearchPersonal;
+                notSearchPartnership = Main.dsCurrentUser.User[0].NotSearchPartnership;
+                notSearchCompany = Main.dsCurrentUser.User[0].NotSearchCompany;
+                notAllowToDeleteAttachment = Main.dsCurrentUser.User[0].NotAllowToDeleteAttachment;
+            }
+			
+			// Reload Server Software
+            if (gCompName.ToUpper() == gServerName.ToUpper())
+                menuItemReloadServerSoftware.Enabled = false;
+            else
+                menuItemReloadServerSoftware.Enabled = true;
+			
+			// Reload Master Table Data
+			menuItemReloadMasterTableData.Visible = false;
+			
+			// Set Master List Status
+			PrivilegeSetting_ForNavBar_n_mainMenu();
+
+			// Regenerate Master List
+			if (pInfo.Get_MasterList_IsGenerate())
+                menuItemRegenerateMasterList.Visible = true;
+            else
+                menuItemRegenerateMasterList.Visible = false;
+
+            // Privilege Setting from Mobile Dongle Key
+            CheckIsMobileDongleKey();
+            // Each kind of key hides the menu item that belongs only to the other kind, and the
+            // background image shows which one is in use.
+            if (gIsMobileDongleKey)
+            {
+                this.BackgroundImage = pictureEditMobile.Image;
+                this.menuMobileLockTaxFile.Visible = false;
+            }
+            else
+            {
+                this.BackgroundImage = pictureEditMain.Image;
+                this.menuMobileReload.Visible = false;
+            }
+        }
+
+        #endregion        
+    }
+}
