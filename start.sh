@@ -1,0 +1,8 @@
+#!/bin/bash
+# Starts the program: PostgreSQL with the tax database (created from schema.sql the first time), then Tax.exe under mono.
+cd "$(dirname "$0")"
+bash ./db.sh --create || exit 1
+[ -f 022_Tax/bin/Debug/Tax.exe ] || dotnet build Tax.sln -nologo -v q || exit 1
+export MONO_IOMAP=all
+cd 022_Tax/bin/Debug
+if [ -z "$DISPLAY" ]; then exec xvfb-run -a mono Tax.exe; else exec mono Tax.exe; fi
