@@ -1,0 +1,64 @@
+using System;
+using Tax.Common;
+using Tax.DataAccess;
+
+namespace Tax.BusinessFacade
+{
+    /// <summary>
+    /// Facade over the PaySlips data helper.
+    /// </summary>
+    public class PaySlipInfo : System.MarshalByRefObject
+    {
+        public void Update(DsPaySlip ds)
+        {
+            PaySlips p = new PaySlips();
+            try
+            {
+                p.Update(ds);
+            }
+            finally
+            {
+                ((IDisposable)p).Dispose();
+            }
+        }
+
+        public bool Get_BusinessStaff_IsShowInFormE(int taxId, int businessId, int employeeId)
+        {
+            PaySlips p = new PaySlips();
+            try
+            {
+                return p.Get_BusinessStaff_IsShowInFormE(taxId, businessId, employeeId);
+            }
+            finally
+            {
+                ((IDisposable)p).Dispose();
+            }
+        }
+
+        public decimal Get_TypeId203_Amount(int taxId, int businessId, int employeeId)
+        {
+            PaySlips p = new PaySlips();
+            try
+            {
+                return p.Get_TypeId203_Amount(taxId, businessId, employeeId);
+            }
+            finally
+            {
+                ((IDisposable)p).Dispose();
+            }
+        }
+
+        public void Update_BusinessStaff_IsShowInFormE(int taxId, int businessId, int employeeId, bool isShowInFormE)
+        {
+            PaySlips p = new PaySlips();
+            try
+            {
+                p.Update_BusinessStaff_IsShowInFormE(taxId, businessId, employeeId, isShowInFormE);
+            }
+            finally
+            {
+                ((IDisposable)p).Dispose();
+            }
+        }
+    }
+}
