@@ -15,17 +15,6 @@ namespace Reports
     public partial class Report : Stimulsoft.Report.StiReport
     {
         
-        /// <summary>
-        /// The GetValue and Conditions handlers read the current row of these three sources while
-        /// the report renders. Each must be assigned before rendering, because a member access on a
-        /// null field throws a NullReferenceException.
-        /// </summary>
-        public Report.RptFormBE2005DataSource RptFormBE2005;
-        
-        public Report.PartNDataSource PartN;
-        
-        public Report.BusinessAdjustmentLossDataSource BusinessAdjustmentLoss;
-		
 		/// <summary>
 		/// The decimal point is removed from the amount's text so only digits fill the cells. The
 		/// cell layout therefore depends on how many decimal places the value carries. Example: a

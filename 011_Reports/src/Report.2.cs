@@ -21,12 +21,6 @@ namespace Reports
 	/// </summary>
 	public partial class Report : Stimulsoft.Report.StiReport
 	{
-		/// <summary>
-		/// Every value and condition handler in this class reads from this one data source. It must
-		/// be assigned before the report renders.
-		/// </summary>
-		public RptFormBE2005DataSource RptFormBE2005;
-
 		public void Text31__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
 			// This fixed underline placeholder prints whatever the data holds, because no

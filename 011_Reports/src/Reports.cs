@@ -14,13 +14,6 @@ namespace Reports
 
     public partial class Report : StiReport
     {
-        /// <summary>
-        /// Every GetValue and Conditions handler below reads this source, so it must be bound
-        /// before rendering starts. The string fields passed to Trim() must be non-null, because
-        /// Trim on null throws.
-        /// </summary>
-        public Report.RptFormBE2005DataSource RptFormBE2005;
-
         public void TextInCells317__GetValue(object sender, StiGetValueEventArgs e)
         {
             // This is an int test, not a decimal one, and the placeholder is two digits because

@@ -14,13 +14,6 @@ namespace Reports
 	public partial class Report : Stimulsoft.Report.StiReport
 	{
         /// <summary>
-        /// Every handler below reads the current values through this field, so it must refer to a
-        /// data source before any cell is evaluated. While it is null, the first handler to run
-        /// throws.
-        /// </summary>
-        public Report.RptFormM2009DataSource RptFormM2009;
-
-        /// <summary>
         /// Amount cells follow one rule: a value above zero prints as it is, and zero or a negative
         /// value prints "000". The form therefore never shows a minus sign. IIF returns object, so
         /// the number and the "000" string can share one branch.
