@@ -149,20 +149,16 @@ CREATE TABLE "User" (
 );
 
 CREATE TABLE "EMainMenu" (
-    "Id" serial,
     "PrivilegeId" integer,
     "MenuName" text,
-    "ParentName" text,
-    PRIMARY KEY ("Id")
+    "ParentName" text
 );
 
 CREATE TABLE "EMainNavBar" (
-    "Id" serial,
     "PrivilegeId" integer,
     "NavBarName" text,
     "ParentId" integer,
-    "ParentName" text,
-    PRIMARY KEY ("Id")
+    "ParentName" text
 );
 
 CREATE TABLE "ReportMargin" (
@@ -182,6 +178,12 @@ CREATE TABLE "DividendInterest" (
     "Amount" numeric,
     "ReadOnly" boolean,
     PRIMARY KEY ("ItemNo")
+);
+
+CREATE TABLE "DividendTaxRate" (
+    "TaxYear" integer,
+    "TaxRate" numeric,
+    PRIMARY KEY ("TaxYear")
 );
 
 CREATE TABLE "InterestA" (
@@ -251,94 +253,87 @@ CREATE TABLE "GainIncome" (
 );
 
 CREATE TABLE "EmploymentG" (
-    "EmployerId" integer,
     "TaxId" integer,
-    "ItemNo" serial,
+    "EmployerId" integer,
+    "GItemNo" serial,
     "Description" text,
     "CompanyName" text,
     "CompanyBusCode" text,
     "Amount" numeric,
     "ReadOnly" boolean,
-    "GItemNo" integer,
-    PRIMARY KEY ("ItemNo")
+    PRIMARY KEY ("GItemNo")
 );
 
 CREATE TABLE "EmploymentH" (
-    "EmployerId" integer,
     "TaxId" integer,
-    "ItemNo" serial,
+    "EmployerId" integer,
+    "HItemNo" serial,
     "Description" text,
     "CompanyName" text,
     "CompanyBusCode" text,
     "Amount" numeric,
     "ReadOnly" boolean,
-    "HItemNo" integer,
-    PRIMARY KEY ("ItemNo")
+    PRIMARY KEY ("HItemNo")
 );
 
 CREATE TABLE "EmploymentJ" (
-    "EmployerId" integer,
     "TaxId" integer,
-    "ItemNo" serial,
+    "EmployerId" integer,
+    "JItemNo" serial,
     "Description" text,
     "CompanyName" text,
     "CompanyBusCode" text,
     "Amount" numeric,
     "ReadOnly" boolean,
-    "JItemNo" integer,
-    PRIMARY KEY ("ItemNo")
+    PRIMARY KEY ("JItemNo")
 );
 
 CREATE TABLE "EmploymentBC" (
-    "EmployerId" integer,
     "TaxId" integer,
-    "ItemNo" serial,
+    "EmployerId" integer,
+    "BCItemNo" serial,
     "Description" text,
     "CompanyName" text,
     "CompanyBusCode" text,
     "Amount" numeric,
     "ReadOnly" boolean,
-    "BCItemNo" integer,
-    PRIMARY KEY ("ItemNo")
+    PRIMARY KEY ("BCItemNo")
 );
 
 CREATE TABLE "EmploymentBD" (
-    "EmployerId" integer,
     "TaxId" integer,
-    "ItemNo" serial,
+    "EmployerId" integer,
+    "BDItemNo" serial,
     "Description" text,
     "CompanyName" text,
     "CompanyBusCode" text,
     "Amount" numeric,
     "ReadOnly" boolean,
-    "BDItemNo" integer,
-    PRIMARY KEY ("ItemNo")
+    PRIMARY KEY ("BDItemNo")
 );
 
 CREATE TABLE "EmploymentBE" (
-    "EmployerId" integer,
     "TaxId" integer,
-    "ItemNo" serial,
+    "EmployerId" integer,
+    "BEItemNo" serial,
     "Description" text,
     "CompanyName" text,
     "CompanyBusCode" text,
     "Amount" numeric,
     "ReadOnly" boolean,
-    "BEItemNo" integer,
-    PRIMARY KEY ("ItemNo")
+    PRIMARY KEY ("BEItemNo")
 );
 
 CREATE TABLE "EmploymentBF" (
-    "EmployerId" integer,
     "TaxId" integer,
-    "ItemNo" serial,
+    "EmployerId" integer,
+    "BFItemNo" serial,
     "Description" text,
     "CompanyName" text,
     "CompanyBusCode" text,
     "Amount" numeric,
     "ReadOnly" boolean,
-    "BFItemNo" integer,
-    PRIMARY KEY ("ItemNo")
+    PRIMARY KEY ("BFItemNo")
 );
 
 CREATE TABLE "ReliefD2" (
@@ -1206,47 +1201,42 @@ CREATE TABLE "PaySlipHeader" (
     "TaxId" integer,
     "BusinessId" integer,
     "EmployeeId" integer,
-    "ForMonth" integer,
-    "TotalC" numeric,
-    "TotalBEONonTax" numeric,
-    "TotalBEOTax" numeric,
-    "TotalBF" numeric,
-    "TotalA4" numeric,
-    "TotalBEO" numeric,
     "LoanSubsidy" numeric,
-    "TotalBENonTax" numeric,
+    "PaymentDetail" text,
+    "TotalA4" numeric,
+    "TotalBA1" numeric,
+    "TotalBA2" numeric,
+    "TotalBB" numeric,
     "TotalBC" numeric,
     "TotalBD" numeric,
-    "TotalBA2" numeric,
-    "TotalBA1" numeric,
-    "TotalBETax" numeric,
-    "PaymentDetail" text,
-    "TotalNonTaxable" numeric,
     "TotalBE" numeric,
-    "TotalBB" numeric,
+    "TotalBENonTax" numeric,
+    "TotalBEO" numeric,
+    "TotalBEONonTax" numeric,
+    "TotalBEOTax" numeric,
+    "TotalBETax" numeric,
+    "TotalBF" numeric,
+    "TotalC" numeric,
+    "TotalNonTaxable" numeric,
     "TotalTaxable" numeric,
-    PRIMARY KEY ("TaxId", "BusinessId", "EmployeeId", "ForMonth")
+    PRIMARY KEY ("TaxId", "BusinessId", "EmployeeId")
 );
 
 CREATE TABLE "PaySlipSummary" (
     "TaxId" integer,
     "BusinessId" integer,
     "EmployeeId" integer,
-    "ForMonth" integer,
     "TypeId" integer,
     "TaxableAmt" numeric,
     "NonTaxableAmt" numeric,
-    PRIMARY KEY ("TaxId", "BusinessId", "EmployeeId", "ForMonth", "TypeId")
+    PRIMARY KEY ("TaxId", "BusinessId", "EmployeeId", "TypeId")
 );
 
 CREATE TABLE "EAEmploymentC" (
     "TaxId" integer,
     "BusinessId" integer,
     "EmployeeId" integer,
-    "ItemNo" serial,
-    "Description" text,
-    "Amount" numeric,
-    PRIMARY KEY ("ItemNo")
+    PRIMARY KEY ("TaxId", "BusinessId", "EmployeeId")
 );
 
 CREATE TABLE "Personal" (
@@ -1425,20 +1415,20 @@ CREATE TABLE "BusinessPartnershipAllocate" (
     "CapitalAllowance" numeric,
     "PartnerId" integer,
     "PartnerName" text,
-    "A17a" numeric,
+    "A1a" numeric,
+    "A2a" numeric,
+    "A3a" numeric,
+    "A4a" numeric,
     "A5a" numeric,
     "A6a" numeric,
-    "A10a" numeric,
-    "A4a" numeric,
-    "A1a" numeric,
     "A7a" numeric,
-    "A14a" numeric,
-    "A3a" numeric,
-    "A9a" numeric,
-    "A15a" numeric,
     "A8a" numeric,
+    "A9a" numeric,
+    "A10a" numeric,
     "A11a" numeric,
-    "A2a" numeric
+    "A14a" numeric,
+    "A15a" numeric,
+    "A17a" numeric
 );
 
 CREATE TABLE "BusinessIncentive" (
@@ -1987,13 +1977,13 @@ CREATE TABLE "RptDividendInterest" (
 
 CREATE TABLE "GroupReliefCompany" (
     "TaxId" integer,
-    "BasisPeriodTo" timestamp,
-    "TaxRefNo0" text,
-    "TaxRefNo2" text,
-    "BasisPeriodFrom" timestamp,
-    "TaxRefNo1" text,
     "Amount" numeric,
-    "Name" text
+    "BasisPeriodFrom" timestamp,
+    "BasisPeriodTo" timestamp,
+    "Name" text,
+    "TaxRefNo0" text,
+    "TaxRefNo1" text,
+    "TaxRefNo2" text
 );
 
 CREATE TABLE "RptRKTHeader" (
@@ -2007,21 +1997,21 @@ CREATE TABLE "RptCP204Header" (
 CREATE TABLE "FormAllCP204" (
     "TaxId" integer,
     "AccPeriodFrom" timestamp,
-    "CorAddress" text,
-    "EstTaxPayable" numeric,
     "AccPeriodTo" timestamp,
-    "YA2BasisPeriodFrom" timestamp,
-    "BasisPeriodTo" timestamp,
-    "YA2BasisPeriodTo" timestamp,
-    "CorTown" text,
-    "YABasisPeriodTo" timestamp,
     "BasisPeriodFrom" timestamp,
-    "IsSamePeriod" boolean,
+    "BasisPeriodTo" timestamp,
+    "CorAddress" text,
     "CorPostCode" text,
     "CorState" text,
-    "YABasisPeriodFrom" timestamp,
+    "CorTown" text,
+    "DecTelNo0" text,
     "DecTelNo1" text,
-    "DecTelNo0" text
+    "EstTaxPayable" numeric,
+    "IsSamePeriod" integer,
+    "YA2BasisPeriodFrom" timestamp,
+    "YA2BasisPeriodTo" timestamp,
+    "YABasisPeriodFrom" timestamp,
+    "YABasisPeriodTo" timestamp
 );
 
 CREATE TABLE "RptBlankFormBE" (
@@ -2509,8 +2499,8 @@ CREATE TABLE "RptFormP2005" (
     "TotalA11a" numeric,
     "TotalA12a" numeric,
     "TotalA14" numeric,
-    "Ocp30Issue" numeric,
-    "AmendmentNo" text,
+    "Ocp30Issue" boolean,
+    "AmendmentNo" integer,
     "Ocp30Date" timestamp,
     "1Portion" numeric,
     "8Portion" numeric,
@@ -2522,40 +2512,40 @@ CREATE TABLE "RptFormP2005" (
     "2Portion" numeric,
     "Acp30Date" timestamp,
     "WebPage" text,
-    "BasisApport" integer,
+    "AccAddress" text,
     "AccPostCode" text,
-    "HPNumber" text,
-    "CorTown" text,
-    "BusRegisterNo" text,
-    "BusTown" text,
-    "RegAddress" text,
-    "CorPostCode" text,
+    "AccState" text,
+    "AccTown" text,
+    "BasisApport" integer,
+    "BusAddress" text,
     "BusCode" text,
+    "BusPostcode" text,
+    "BusRegisterNo" text,
+    "BusState" text,
+    "BusTown" text,
+    "CorAddress" text,
+    "CorPostCode" text,
+    "CorState" text,
+    "CorTown" text,
+    "Email" text,
+    "EmployerNumber" text,
+    "FirmTelNumber" text,
+    "HPNumber" text,
+    "NoOfPartners" numeric,
+    "IsRecordKeeping" boolean,
+    "RegAddress" text,
+    "RegPostCode" text,
+    "RegTown" text,
     "TelNumber" text,
     "1TypeOfIncome" text,
-    "RegTown" text,
-    "CorAddress" text,
-    "FirmTelNumber" text,
-    "AccAddress" text,
-    "IsRecordKeeping" boolean,
-    "1PaidYear" integer,
-    "2GrossAmount" numeric,
-    "BusState" text,
-    "EmployerNumber" text,
-    "BusAddress" text,
-    "CorState" text,
-    "1GrossAmount" numeric,
-    "RegState" text,
     "2TypeOfIncome" text,
-    "RegPostCode" text,
-    "AccTown" text,
-    "NoOfPartners" numeric,
-    "AccState" text,
-    "Email" text,
-    "BusPostcode" text,
-    "2TaxDeduct" numeric,
+    "RegState" text,
+    "1GrossAmount" numeric,
+    "1PaidYear" integer,
+    "1TaxDeduct" numeric,
+    "2GrossAmount" numeric,
     "2PaidYear" integer,
-    "1TaxDeduct" numeric
+    "2TaxDeduct" numeric
 );
 
 CREATE TABLE "BusinessPartnershipOtherInfo" (
@@ -2565,10 +2555,10 @@ CREATE TABLE "BusinessPartnershipOtherInfo" (
     "BusinessId" integer,
     "BusId" integer,
     "A1a" numeric,
+    "A14a" numeric,
     "A15a" numeric,
     "A17a" numeric,
     "BusCode" text,
-    "A14a" numeric,
     PRIMARY KEY ("TaxId", "PartnerId", "PartnerName", "BusinessId", "BusId")
 );
 
@@ -2942,24 +2932,24 @@ CREATE TABLE "RptFormR" (
 
 CREATE TABLE "S108_2009" (
     "TaxId" integer,
-    "PartIITaxRemit" numeric,
-    "ReductSec110TaxCredit" numeric,
-    "DateDisRegard" timestamp,
     "CreditBalBrForward" numeric,
-    "TaxPaidInAssess" numeric,
+    "DateDisRegard" timestamp,
+    "IsDisRegard" boolean,
+    "PartIITaxRemit" numeric,
     "PartITaxRemit" numeric,
-    "TaxRepayablePreAssess" numeric,
-    "IsDisRegard" boolean
+    "ReductSec110TaxCredit" numeric,
+    "TaxPaidInAssess" numeric,
+    "TaxRepayablePreAssess" numeric
 );
 
 CREATE TABLE "ReduceAssess" (
     "TaxId" integer,
-    "YearOfAssess3" integer,
-    "Amount2" numeric,
-    "YearOfAssess1" integer,
-    "Amount3" numeric,
-    "YearOfAssess2" integer,
     "Amount1" numeric,
+    "Amount2" numeric,
+    "Amount3" numeric,
+    "YearOfAssess1" integer,
+    "YearOfAssess2" integer,
+    "YearOfAssess3" integer,
     "YearOfAssess4" integer,
     "YearOfAssess5" integer,
     "YearOfAssess6" integer,
@@ -2980,7 +2970,7 @@ CREATE TABLE "RptBlankFormE" (
     "TaxYear" integer
 );
 
--- Look-up tables that fill no typed table.
+-- A look-up table that fills no typed table.
 
 -- Whether an employee of a business is shown in Form E (PaySlipInfo).
 CREATE TABLE "BusinessStaff" (
@@ -2990,12 +2980,6 @@ CREATE TABLE "BusinessStaff" (
     "Name" text,
     "IsShowInFormE" boolean NOT NULL DEFAULT false,
     PRIMARY KEY ("TaxId", "BusinessId", "EmployeeId")
-);
-
--- The dividend tax rate of each tax year (DividendInfo.GetTaxRate).
-CREATE TABLE "DividendTaxRate" (
-    "TaxYear" integer PRIMARY KEY,
-    "TaxRate" numeric
 );
 
 -- The user the program logs in as (appSetting LoginName of Tax.exe.config).

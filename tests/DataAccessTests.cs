@@ -330,8 +330,8 @@ namespace Tax.Tests
         {
             PaySlipInfo info = new PaySlipInfo();
             DsPaySlip ds = new DsPaySlip();
-            Add(ds, "PaySlipSummary", "TaxId", 490, "BusinessId", 1, "EmployeeId", 9, "ForMonth", 1, "TypeId", 203, "TaxableAmt", 500m);
-            Add(ds, "PaySlipSummary", "TaxId", 490, "BusinessId", 1, "EmployeeId", 9, "ForMonth", 1, "TypeId", 1, "TaxableAmt", 2000m);
+            Add(ds, "PaySlipSummary", "TaxId", 490, "BusinessId", 1, "EmployeeId", 9, "TypeId", 203, "TaxableAmt", 500m);
+            Add(ds, "PaySlipSummary", "TaxId", 490, "BusinessId", 1, "EmployeeId", 9, "TypeId", 1, "TaxableAmt", 2000m);
             info.Update(ds);
             Assert.Equal(500m, info.Get_TypeId203_Amount(490, 1, 9));
 

@@ -230,83 +230,6 @@ namespace Tax.Common {
             public DataColumn D14c50Column { get { return base.Columns["D14c50"]; } }
             public DataColumn D14c0100NumberColumn { get { return base.Columns["D14c0100Number"]; } }
             public DataColumn D14c0100Column { get { return base.Columns["D14c0100"]; } }
-            public DataColumn PicPage9Column { get { return base.Columns["PicPage9"]; } }
-            public DataColumn PicPage10Column { get { return base.Columns["PicPage10"]; } }
-            public DataColumn PicPage11Column { get { return base.Columns["PicPage11"]; } }
-            public DataColumn PicPage12Column { get { return base.Columns["PicPage12"]; } }
-            public DataColumn TotalK1d1Column { get { return base.Columns["TotalK1d1"]; } }
-            public DataColumn TotalK1d2Column { get { return base.Columns["TotalK1d2"]; } }
-            public DataColumn TotalK2a1Column { get { return base.Columns["TotalK2a1"]; } }
-            public DataColumn TotalK2a2Column { get { return base.Columns["TotalK2a2"]; } }
-            public DataColumn TotalK2b1Column { get { return base.Columns["TotalK2b1"]; } }
-            public DataColumn TotalK2b2Column { get { return base.Columns["TotalK2b2"]; } }
-            public DataColumn TotalK2c1Column { get { return base.Columns["TotalK2c1"]; } }
-            public DataColumn TotalK2c2Column { get { return base.Columns["TotalK2c2"]; } }
-            public DataColumn TotalK2d1Column { get { return base.Columns["TotalK2d1"]; } }
-            public DataColumn TotalK2d2Column { get { return base.Columns["TotalK2d2"]; } }
-            public DataColumn TotalK2e1Column { get { return base.Columns["TotalK2e1"]; } }
-            public DataColumn TotalK2e2Column { get { return base.Columns["TotalK2e2"]; } }
-            public DataColumn TotalK2f1Column { get { return base.Columns["TotalK2f1"]; } }
-            public DataColumn TotalK2f2Column { get { return base.Columns["TotalK2f2"]; } }
-            public DataColumn TotalK3a1Column { get { return base.Columns["TotalK3a1"]; } }
-            public DataColumn TotalK3a2Column { get { return base.Columns["TotalK3a2"]; } }
-            public DataColumn TotalK3b1Column { get { return base.Columns["TotalK3b1"]; } }
-            public DataColumn TotalK3b2Column { get { return base.Columns["TotalK3b2"]; } }
-            public DataColumn TotalK3c1Column { get { return base.Columns["TotalK3c1"]; } }
-            public DataColumn TotalK3c2Column { get { return base.Columns["TotalK3c2"]; } }
-            public DataColumn TotalK3d1Column { get { return base.Columns["TotalK3d1"]; } }
-            public DataColumn TotalK3d2Column { get { return base.Columns["TotalK3d2"]; } }
-            public DataColumn TotalM1aColumn { get { return base.Columns["TotalM1a"]; } }
-            public DataColumn TotalM1bColumn { get { return base.Columns["TotalM1b"]; } }
-            public DataColumn TotalM2aColumn { get { return base.Columns["TotalM2a"]; } }
-            public DataColumn TotalM2bColumn { get { return base.Columns["TotalM2b"]; } }
-            public DataColumn TotalM3Column { get { return base.Columns["TotalM3"]; } }
-            public DataColumn TotalM4Column { get { return base.Columns["TotalM4"]; } }
-            public DataColumn TotalM5Column { get { return base.Columns["TotalM5"]; } }
-            public DataColumn ClaimCode1Column { get { return base.Columns["ClaimCode1"]; } }
-            public DataColumn ClaimCode2Column { get { return base.Columns["ClaimCode2"]; } }
-            public DataColumn ClaimCode3Column { get { return base.Columns["ClaimCode3"]; } }
-            public DataColumn ClaimCode4Column { get { return base.Columns["ClaimCode4"]; } }
-            public DataColumn ClaimCode5Column { get { return base.Columns["ClaimCode5"]; } }
-            public DataColumn ClaimCode6Column { get { return base.Columns["ClaimCode6"]; } }
-            public DataColumn ClaimCode7Column { get { return base.Columns["ClaimCode7"]; } }
-            public DataColumn ClaimCode8Column { get { return base.Columns["ClaimCode8"]; } }
-            public DataColumn ClaimCode9Column { get { return base.Columns["ClaimCode9"]; } }
-            public DataColumn ClaimCode10Column { get { return base.Columns["ClaimCode10"]; } }
-            public DataColumn ClaimAmt1Column { get { return base.Columns["ClaimAmt1"]; } }
-            public DataColumn ClaimAmt2Column { get { return base.Columns["ClaimAmt2"]; } }
-            public DataColumn ClaimAmt3Column { get { return base.Columns["ClaimAmt3"]; } }
-            public DataColumn ClaimAmt4Column { get { return base.Columns["ClaimAmt4"]; } }
-            public DataColumn ClaimAmt5Column { get { return base.Columns["ClaimAmt5"]; } }
-            public DataColumn ClaimAmt6Column { get { return base.Columns["ClaimAmt6"]; } }
-            public DataColumn ClaimAmt7Column { get { return base.Columns["ClaimAmt7"]; } }
-            public DataColumn ClaimAmt8Column { get { return base.Columns["ClaimAmt8"]; } }
-            public DataColumn ClaimAmt9Column { get { return base.Columns["ClaimAmt9"]; } }
-            public DataColumn ClaimAmt10Column { get { return base.Columns["ClaimAmt10"]; } }
-            public DataColumn TotalClaimAmtColumn { get { return base.Columns["TotalClaimAmt"]; } }
-            public DataColumn S107AgrossAmtColumn { get { return base.Columns["S107AgrossAmt"]; } }
-            public DataColumn S109grossAmtColumn { get { return base.Columns["S109grossAmt"]; } }
-            public DataColumn S109AgrossAmtColumn { get { return base.Columns["S109AgrossAmt"]; } }
-            public DataColumn S109BgrossAmtColumn { get { return base.Columns["S109BgrossAmt"]; } }
-            public DataColumn S107AlhdnmAmtColumn { get { return base.Columns["S107AlhdnmAmt"]; } }
-            public DataColumn S109lhdnmAmtColumn { get { return base.Columns["S109lhdnmAmt"]; } }
-            public DataColumn S109AlhdnmAmtColumn { get { return base.Columns["S109AlhdnmAmt"]; } }
-            public DataColumn S109BlhdnmAmtColumn { get { return base.Columns["S109BlhdnmAmt"]; } }
-            public DataColumn C1BusCodeColumn { get { return base.Columns["C1BusCode"]; } }
-            public DataColumn C2BusCodeColumn { get { return base.Columns["C2BusCode"]; } }
-            public DataColumn C3BusCodeColumn { get { return base.Columns["C3BusCode"]; } }
-            public DataColumn C4TaxRefNumberColumn { get { return base.Columns["C4TaxRefNumber"]; } }
-            public DataColumn C5TaxRefNumberColumn { get { return base.Columns["C5TaxRefNumber"]; } }
-            public DataColumn C6TaxRefNumberColumn { get { return base.Columns["C6TaxRefNumber"]; } }
-            public DataColumn PioneerLossTotalFColumn { get { return base.Columns["PioneerLossTotalF"]; } }
-            public DataColumn IncExpAllowanceBalCarForwardColumn { get { return base.Columns["IncExpAllowanceBalCarForward"]; } }
-            public DataColumn IncExpAllowanceM7Column { get { return base.Columns["IncExpAllowanceM7"]; } }
-            public DataColumn S7AAllowanceBalCarForwardColumn { get { return base.Columns["S7AAllowanceBalCarForward"]; } }
-            public DataColumn S7AAllowanceP4Column { get { return base.Columns["S7AAllowanceP4"]; } }
-            public DataColumn PioneerIncomeResLimitAmtColumn { get { return base.Columns["PioneerIncomeResLimitAmt"]; } }
-            public DataColumn PioneerIncomeTaxPercentAmtColumn { get { return base.Columns["PioneerIncomeTaxPercentAmt"]; } }
-            public DataColumn PioneerLossCarForwardColumn { get { return base.Columns["PioneerLossCarForward"]; } }
-            public DataColumn IsRecordKeepingColumn { get { return base.Columns["IsRecordKeeping"]; } }
             public DataColumn D14c050NumberColumn { get { return base.Columns["D14c050Number"]; } }
             public DataColumn D14c050Column { get { return base.Columns["D14c050"]; } }
             public DataColumn D14cColumn { get { return base.Columns["D14c"]; } }
@@ -393,6 +316,83 @@ namespace Tax.Common {
             public DataColumn PicPage6Column { get { return base.Columns["PicPage6"]; } }
             public DataColumn PicPage7Column { get { return base.Columns["PicPage7"]; } }
             public DataColumn PicPage8Column { get { return base.Columns["PicPage8"]; } }
+            public DataColumn PicPage9Column { get { return base.Columns["PicPage9"]; } }
+            public DataColumn PicPage10Column { get { return base.Columns["PicPage10"]; } }
+            public DataColumn PicPage11Column { get { return base.Columns["PicPage11"]; } }
+            public DataColumn PicPage12Column { get { return base.Columns["PicPage12"]; } }
+            public DataColumn TotalK1d1Column { get { return base.Columns["TotalK1d1"]; } }
+            public DataColumn TotalK1d2Column { get { return base.Columns["TotalK1d2"]; } }
+            public DataColumn TotalK2a1Column { get { return base.Columns["TotalK2a1"]; } }
+            public DataColumn TotalK2a2Column { get { return base.Columns["TotalK2a2"]; } }
+            public DataColumn TotalK2b1Column { get { return base.Columns["TotalK2b1"]; } }
+            public DataColumn TotalK2b2Column { get { return base.Columns["TotalK2b2"]; } }
+            public DataColumn TotalK2c1Column { get { return base.Columns["TotalK2c1"]; } }
+            public DataColumn TotalK2c2Column { get { return base.Columns["TotalK2c2"]; } }
+            public DataColumn TotalK2d1Column { get { return base.Columns["TotalK2d1"]; } }
+            public DataColumn TotalK2d2Column { get { return base.Columns["TotalK2d2"]; } }
+            public DataColumn TotalK2e1Column { get { return base.Columns["TotalK2e1"]; } }
+            public DataColumn TotalK2e2Column { get { return base.Columns["TotalK2e2"]; } }
+            public DataColumn TotalK2f1Column { get { return base.Columns["TotalK2f1"]; } }
+            public DataColumn TotalK2f2Column { get { return base.Columns["TotalK2f2"]; } }
+            public DataColumn TotalK3a1Column { get { return base.Columns["TotalK3a1"]; } }
+            public DataColumn TotalK3a2Column { get { return base.Columns["TotalK3a2"]; } }
+            public DataColumn TotalK3b1Column { get { return base.Columns["TotalK3b1"]; } }
+            public DataColumn TotalK3b2Column { get { return base.Columns["TotalK3b2"]; } }
+            public DataColumn TotalK3c1Column { get { return base.Columns["TotalK3c1"]; } }
+            public DataColumn TotalK3c2Column { get { return base.Columns["TotalK3c2"]; } }
+            public DataColumn TotalK3d1Column { get { return base.Columns["TotalK3d1"]; } }
+            public DataColumn TotalK3d2Column { get { return base.Columns["TotalK3d2"]; } }
+            public DataColumn TotalM1aColumn { get { return base.Columns["TotalM1a"]; } }
+            public DataColumn TotalM1bColumn { get { return base.Columns["TotalM1b"]; } }
+            public DataColumn TotalM2aColumn { get { return base.Columns["TotalM2a"]; } }
+            public DataColumn TotalM2bColumn { get { return base.Columns["TotalM2b"]; } }
+            public DataColumn TotalM3Column { get { return base.Columns["TotalM3"]; } }
+            public DataColumn TotalM4Column { get { return base.Columns["TotalM4"]; } }
+            public DataColumn TotalM5Column { get { return base.Columns["TotalM5"]; } }
+            public DataColumn ClaimCode1Column { get { return base.Columns["ClaimCode1"]; } }
+            public DataColumn ClaimCode2Column { get { return base.Columns["ClaimCode2"]; } }
+            public DataColumn ClaimCode3Column { get { return base.Columns["ClaimCode3"]; } }
+            public DataColumn ClaimCode4Column { get { return base.Columns["ClaimCode4"]; } }
+            public DataColumn ClaimCode5Column { get { return base.Columns["ClaimCode5"]; } }
+            public DataColumn ClaimCode6Column { get { return base.Columns["ClaimCode6"]; } }
+            public DataColumn ClaimCode7Column { get { return base.Columns["ClaimCode7"]; } }
+            public DataColumn ClaimCode8Column { get { return base.Columns["ClaimCode8"]; } }
+            public DataColumn ClaimCode9Column { get { return base.Columns["ClaimCode9"]; } }
+            public DataColumn ClaimCode10Column { get { return base.Columns["ClaimCode10"]; } }
+            public DataColumn ClaimAmt1Column { get { return base.Columns["ClaimAmt1"]; } }
+            public DataColumn ClaimAmt2Column { get { return base.Columns["ClaimAmt2"]; } }
+            public DataColumn ClaimAmt3Column { get { return base.Columns["ClaimAmt3"]; } }
+            public DataColumn ClaimAmt4Column { get { return base.Columns["ClaimAmt4"]; } }
+            public DataColumn ClaimAmt5Column { get { return base.Columns["ClaimAmt5"]; } }
+            public DataColumn ClaimAmt6Column { get { return base.Columns["ClaimAmt6"]; } }
+            public DataColumn ClaimAmt7Column { get { return base.Columns["ClaimAmt7"]; } }
+            public DataColumn ClaimAmt8Column { get { return base.Columns["ClaimAmt8"]; } }
+            public DataColumn ClaimAmt9Column { get { return base.Columns["ClaimAmt9"]; } }
+            public DataColumn ClaimAmt10Column { get { return base.Columns["ClaimAmt10"]; } }
+            public DataColumn TotalClaimAmtColumn { get { return base.Columns["TotalClaimAmt"]; } }
+            public DataColumn S107AgrossAmtColumn { get { return base.Columns["S107AgrossAmt"]; } }
+            public DataColumn S109grossAmtColumn { get { return base.Columns["S109grossAmt"]; } }
+            public DataColumn S109AgrossAmtColumn { get { return base.Columns["S109AgrossAmt"]; } }
+            public DataColumn S109BgrossAmtColumn { get { return base.Columns["S109BgrossAmt"]; } }
+            public DataColumn S107AlhdnmAmtColumn { get { return base.Columns["S107AlhdnmAmt"]; } }
+            public DataColumn S109lhdnmAmtColumn { get { return base.Columns["S109lhdnmAmt"]; } }
+            public DataColumn S109AlhdnmAmtColumn { get { return base.Columns["S109AlhdnmAmt"]; } }
+            public DataColumn S109BlhdnmAmtColumn { get { return base.Columns["S109BlhdnmAmt"]; } }
+            public DataColumn C1BusCodeColumn { get { return base.Columns["C1BusCode"]; } }
+            public DataColumn C2BusCodeColumn { get { return base.Columns["C2BusCode"]; } }
+            public DataColumn C3BusCodeColumn { get { return base.Columns["C3BusCode"]; } }
+            public DataColumn C4TaxRefNumberColumn { get { return base.Columns["C4TaxRefNumber"]; } }
+            public DataColumn C5TaxRefNumberColumn { get { return base.Columns["C5TaxRefNumber"]; } }
+            public DataColumn C6TaxRefNumberColumn { get { return base.Columns["C6TaxRefNumber"]; } }
+            public DataColumn IsRecordKeepingColumn { get { return base.Columns["IsRecordKeeping"]; } }
+            public DataColumn PioneerLossTotalFColumn { get { return base.Columns["PioneerLossTotalF"]; } }
+            public DataColumn IncExpAllowanceBalCarForwardColumn { get { return base.Columns["IncExpAllowanceBalCarForward"]; } }
+            public DataColumn IncExpAllowanceM7Column { get { return base.Columns["IncExpAllowanceM7"]; } }
+            public DataColumn S7AAllowanceBalCarForwardColumn { get { return base.Columns["S7AAllowanceBalCarForward"]; } }
+            public DataColumn S7AAllowanceP4Column { get { return base.Columns["S7AAllowanceP4"]; } }
+            public DataColumn PioneerIncomeResLimitAmtColumn { get { return base.Columns["PioneerIncomeResLimitAmt"]; } }
+            public DataColumn PioneerIncomeTaxPercentAmtColumn { get { return base.Columns["PioneerIncomeTaxPercentAmt"]; } }
+            public DataColumn PioneerLossCarForwardColumn { get { return base.Columns["PioneerLossCarForward"]; } }
             [Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public RptFormBE2005Row this[int index] { get { return ((RptFormBE2005Row)(this.Rows[index])); } }
@@ -400,257 +400,6 @@ namespace Tax.Common {
             public void AddRptFormBE2005Row(RptFormBE2005Row row) { this.Rows.Add(row); }
             public virtual IEnumerator GetEnumerator() { return this.Rows.GetEnumerator(); }
             private void InitClass() {
-                base.Columns.Add("3TypeOfIncome", typeof(string));
-                base.Columns.Add("3PaidYear", typeof(int));
-                base.Columns.Add("3GrossAmount", typeof(decimal));
-                base.Columns.Add("3ProvidentFund", typeof(decimal));
-                base.Columns.Add("4ItemNo", typeof(int));
-                base.Columns.Add("4TypeOfIncome", typeof(string));
-                base.Columns.Add("4PaidYear", typeof(int));
-                base.Columns.Add("4GrossAmount", typeof(decimal));
-                base.Columns.Add("4ProvidentFund", typeof(decimal));
-                base.Columns.Add("5ItemNo", typeof(int));
-                base.Columns.Add("5TypeOfIncome", typeof(string));
-                base.Columns.Add("5PaidYear", typeof(int));
-                base.Columns.Add("5GrossAmount", typeof(decimal));
-                base.Columns.Add("5ProvidentFund", typeof(decimal));
-                base.Columns.Add("HaveDisposal", typeof(bool));
-                base.Columns.Add("DisposalDeclared", typeof(bool));
-                base.Columns.Add("TotalC1", typeof(decimal));
-                base.Columns.Add("TotalC2", typeof(decimal));
-                base.Columns.Add("TotalC3", typeof(decimal));
-                base.Columns.Add("TotalC4", typeof(decimal));
-                base.Columns.Add("TotalC5", typeof(decimal));
-                base.Columns.Add("TotalC6", typeof(decimal));
-                base.Columns.Add("TotalC7", typeof(decimal));
-                base.Columns.Add("TotalC8", typeof(decimal));
-                base.Columns.Add("TotalC9", typeof(decimal));
-                base.Columns.Add("TotalC10", typeof(decimal));
-                base.Columns.Add("TotalC11", typeof(decimal));
-                base.Columns.Add("TotalC12", typeof(decimal));
-                base.Columns.Add("TotalC13", typeof(decimal));
-                base.Columns.Add("TotalC14", typeof(decimal));
-                base.Columns.Add("TotalC15", typeof(decimal));
-                base.Columns.Add("TotalC16", typeof(decimal));
-                base.Columns.Add("TotalC17", typeof(decimal));
-                base.Columns.Add("TotalC17a", typeof(decimal));
-                base.Columns.Add("TotalC17b", typeof(decimal));
-                base.Columns.Add("TotalC18", typeof(decimal));
-                base.Columns.Add("TotalC18a", typeof(decimal));
-                base.Columns.Add("TotalC18b", typeof(decimal));
-                base.Columns.Add("TotalC18c", typeof(decimal));
-                base.Columns.Add("TotalC19", typeof(decimal));
-                base.Columns.Add("TotalC20", typeof(decimal));
-                base.Columns.Add("TotalC21", typeof(decimal));
-                base.Columns.Add("TotalC22", typeof(decimal));
-                base.Columns.Add("TotalC23", typeof(decimal));
-                base.Columns.Add("TotalC24", typeof(decimal));
-                base.Columns.Add("TotalC25", typeof(decimal));
-                base.Columns.Add("TotalC26", typeof(decimal));
-                base.Columns.Add("TotalC27", typeof(decimal));
-                base.Columns.Add("TotalC28", typeof(decimal));
-                base.Columns.Add("TotalC29", typeof(decimal));
-                base.Columns.Add("TotalC30", typeof(decimal));
-                base.Columns.Add("TotalC31", typeof(decimal));
-                base.Columns.Add("TotalC32", typeof(decimal));
-                base.Columns.Add("TotalC32A", typeof(decimal));
-                base.Columns.Add("TotalC32B", typeof(decimal));
-                base.Columns.Add("TotalC33a", typeof(decimal));
-                base.Columns.Add("TotalC33b", typeof(decimal));
-                base.Columns.Add("TotalC34a", typeof(decimal));
-                base.Columns.Add("TotalC34b", typeof(decimal));
-                base.Columns.Add("TotalC34c", typeof(decimal));
-                base.Columns.Add("TotalC33", typeof(decimal));
-                base.Columns.Add("TotalC34", typeof(decimal));
-                base.Columns.Add("D1", typeof(decimal));
-                base.Columns.Add("D2", typeof(decimal));
-                base.Columns.Add("D3", typeof(decimal));
-                base.Columns.Add("D4", typeof(decimal));
-                base.Columns.Add("D5", typeof(decimal));
-                base.Columns.Add("D6", typeof(decimal));
-                base.Columns.Add("D7", typeof(decimal));
-                base.Columns.Add("D6D7", typeof(decimal));
-                base.Columns.Add("D8", typeof(decimal));
-                base.Columns.Add("D9", typeof(decimal));
-                base.Columns.Add("D10", typeof(decimal));
-                base.Columns.Add("D11", typeof(decimal));
-                base.Columns.Add("D10D11", typeof(decimal));
-                base.Columns.Add("D12", typeof(decimal));
-                base.Columns.Add("D13", typeof(decimal));
-                base.Columns.Add("D14a100Number", typeof(int));
-                base.Columns.Add("D14a100", typeof(decimal));
-                base.Columns.Add("D14a50Number", typeof(int));
-                base.Columns.Add("D14a50", typeof(decimal));
-                base.Columns.Add("D14a", typeof(decimal));
-                base.Columns.Add("D14c100Number", typeof(int));
-                base.Columns.Add("D14c100", typeof(decimal));
-                base.Columns.Add("D14c50Number", typeof(int));
-                base.Columns.Add("D14c50", typeof(decimal));
-                base.Columns.Add("D14c0100Number", typeof(int));
-                base.Columns.Add("D14c0100", typeof(decimal));
-                base.Columns.Add("PicPage9", typeof(byte[]));
-                base.Columns.Add("PicPage10", typeof(byte[]));
-                base.Columns.Add("PicPage11", typeof(byte[]));
-                base.Columns.Add("PicPage12", typeof(byte[]));
-                base.Columns.Add("TotalK1d1", typeof(decimal));
-                base.Columns.Add("TotalK1d2", typeof(decimal));
-                base.Columns.Add("TotalK2a1", typeof(decimal));
-                base.Columns.Add("TotalK2a2", typeof(decimal));
-                base.Columns.Add("TotalK2b1", typeof(decimal));
-                base.Columns.Add("TotalK2b2", typeof(decimal));
-                base.Columns.Add("TotalK2c1", typeof(decimal));
-                base.Columns.Add("TotalK2c2", typeof(decimal));
-                base.Columns.Add("TotalK2d1", typeof(decimal));
-                base.Columns.Add("TotalK2d2", typeof(decimal));
-                base.Columns.Add("TotalK2e1", typeof(decimal));
-                base.Columns.Add("TotalK2e2", typeof(decimal));
-                base.Columns.Add("TotalK2f1", typeof(decimal));
-                base.Columns.Add("TotalK2f2", typeof(decimal));
-                base.Columns.Add("TotalK3a1", typeof(decimal));
-                base.Columns.Add("TotalK3a2", typeof(decimal));
-                base.Columns.Add("TotalK3b1", typeof(decimal));
-                base.Columns.Add("TotalK3b2", typeof(decimal));
-                base.Columns.Add("TotalK3c1", typeof(decimal));
-                base.Columns.Add("TotalK3c2", typeof(decimal));
-                base.Columns.Add("TotalK3d1", typeof(decimal));
-                base.Columns.Add("TotalK3d2", typeof(decimal));
-                base.Columns.Add("TotalM1a", typeof(decimal));
-                base.Columns.Add("TotalM1b", typeof(decimal));
-                base.Columns.Add("TotalM2a", typeof(decimal));
-                base.Columns.Add("TotalM2b", typeof(decimal));
-                base.Columns.Add("TotalM3", typeof(decimal));
-                base.Columns.Add("TotalM4", typeof(decimal));
-                base.Columns.Add("TotalM5", typeof(decimal));
-                base.Columns.Add("ClaimCode1", typeof(string));
-                base.Columns.Add("ClaimCode2", typeof(string));
-                base.Columns.Add("ClaimCode3", typeof(string));
-                base.Columns.Add("ClaimCode4", typeof(string));
-                base.Columns.Add("ClaimCode5", typeof(string));
-                base.Columns.Add("ClaimCode6", typeof(string));
-                base.Columns.Add("ClaimCode7", typeof(string));
-                base.Columns.Add("ClaimCode8", typeof(string));
-                base.Columns.Add("ClaimCode9", typeof(string));
-                base.Columns.Add("ClaimCode10", typeof(string));
-                base.Columns.Add("ClaimAmt1", typeof(decimal));
-                base.Columns.Add("ClaimAmt2", typeof(decimal));
-                base.Columns.Add("ClaimAmt3", typeof(decimal));
-                base.Columns.Add("ClaimAmt4", typeof(decimal));
-                base.Columns.Add("ClaimAmt5", typeof(decimal));
-                base.Columns.Add("ClaimAmt6", typeof(decimal));
-                base.Columns.Add("ClaimAmt7", typeof(decimal));
-                base.Columns.Add("ClaimAmt8", typeof(decimal));
-                base.Columns.Add("ClaimAmt9", typeof(decimal));
-                base.Columns.Add("ClaimAmt10", typeof(decimal));
-                base.Columns.Add("TotalClaimAmt", typeof(decimal));
-                base.Columns.Add("S107AgrossAmt", typeof(decimal));
-                base.Columns.Add("S109grossAmt", typeof(decimal));
-                base.Columns.Add("S109AgrossAmt", typeof(decimal));
-                base.Columns.Add("S109BgrossAmt", typeof(decimal));
-                base.Columns.Add("S107AlhdnmAmt", typeof(decimal));
-                base.Columns.Add("S109lhdnmAmt", typeof(decimal));
-                base.Columns.Add("S109AlhdnmAmt", typeof(decimal));
-                base.Columns.Add("S109BlhdnmAmt", typeof(decimal));
-                base.Columns.Add("C1BusCode", typeof(string));
-                base.Columns.Add("C2BusCode", typeof(string));
-                base.Columns.Add("C3BusCode", typeof(string));
-                base.Columns.Add("C4TaxRefNumber", typeof(string));
-                base.Columns.Add("C5TaxRefNumber", typeof(string));
-                base.Columns.Add("C6TaxRefNumber", typeof(string));
-                base.Columns.Add("PioneerLossTotalF", typeof(decimal));
-                base.Columns.Add("IncExpAllowanceBalCarForward", typeof(decimal));
-                base.Columns.Add("IncExpAllowanceM7", typeof(decimal));
-                base.Columns.Add("S7AAllowanceBalCarForward", typeof(decimal));
-                base.Columns.Add("S7AAllowanceP4", typeof(decimal));
-                base.Columns.Add("PioneerIncomeResLimitAmt", typeof(decimal));
-                base.Columns.Add("PioneerIncomeTaxPercentAmt", typeof(decimal));
-                base.Columns.Add("PioneerLossCarForward", typeof(decimal));
-                base.Columns.Add("IsRecordKeeping", typeof(bool));
-                base.Columns.Add("D14c050Number", typeof(int));
-                base.Columns.Add("D14c050", typeof(decimal));
-                base.Columns.Add("D14c", typeof(decimal));
-                base.Columns.Add("D14b1001", typeof(decimal));
-                base.Columns.Add("D14b1002", typeof(decimal));
-                base.Columns.Add("D14b1003", typeof(decimal));
-                base.Columns.Add("D14b1004", typeof(decimal));
-                base.Columns.Add("D14b1005", typeof(decimal));
-                base.Columns.Add("D14b501", typeof(decimal));
-                base.Columns.Add("D14b502", typeof(decimal));
-                base.Columns.Add("D14b503", typeof(decimal));
-                base.Columns.Add("D14b504", typeof(decimal));
-                base.Columns.Add("D14b505", typeof(decimal));
-                base.Columns.Add("D14b0100Number", typeof(int));
-                base.Columns.Add("D14b0100", typeof(decimal));
-                base.Columns.Add("D14b050Number", typeof(int));
-                base.Columns.Add("D14b050", typeof(decimal));
-                base.Columns.Add("D14b1100Number", typeof(int));
-                base.Columns.Add("D14b1100", typeof(decimal));
-                base.Columns.Add("D14b150Number", typeof(int));
-                base.Columns.Add("D14b150", typeof(decimal));
-                base.Columns.Add("D14b", typeof(decimal));
-                base.Columns.Add("D15", typeof(decimal));
-                base.Columns.Add("D16", typeof(decimal));
-                base.Columns.Add("D17", typeof(decimal));
-                base.Columns.Add("D18", typeof(decimal));
-                base.Columns.Add("D19", typeof(decimal));
-                base.Columns.Add("D20", typeof(decimal));
-                base.Columns.Add("TotalE1", typeof(decimal));
-                base.Columns.Add("TotalE2a1", typeof(decimal));
-                base.Columns.Add("TotalE2a2", typeof(decimal));
-                base.Columns.Add("TotalE2b1", typeof(decimal));
-                base.Columns.Add("TotalE2b2", typeof(decimal));
-                base.Columns.Add("TotalE2bRate", typeof(decimal));
-                base.Columns.Add("TotalE3", typeof(decimal));
-                base.Columns.Add("TotalE4", typeof(decimal));
-                base.Columns.Add("TotalE5", typeof(decimal));
-                base.Columns.Add("TotalE6", typeof(decimal));
-                base.Columns.Add("TotalE7", typeof(decimal));
-                base.Columns.Add("TotalE8", typeof(decimal));
-                base.Columns.Add("TotalE9", typeof(decimal));
-                base.Columns.Add("TotalE10", typeof(decimal));
-                base.Columns.Add("TotalE11", typeof(decimal));
-                base.Columns.Add("TotalE12", typeof(decimal));
-                base.Columns.Add("TotalE13", typeof(decimal));
-                base.Columns.Add("TotalE14", typeof(decimal));
-                base.Columns.Add("TotalE15", typeof(decimal));
-                base.Columns.Add("TotalE16", typeof(decimal));
-                base.Columns.Add("TotalE17", typeof(decimal));
-                base.Columns.Add("TotalF1", typeof(decimal));
-                base.Columns.Add("TotalF2", typeof(decimal));
-                base.Columns.Add("TotalF3", typeof(decimal));
-                base.Columns.Add("TotalF4", typeof(decimal));
-                base.Columns.Add("TotalF5", typeof(decimal));
-                base.Columns.Add("PartD_D2", typeof(decimal));
-                base.Columns.Add("PartD_D3", typeof(decimal));
-                base.Columns.Add("PartD_D4", typeof(decimal));
-                base.Columns.Add("PartD_D5", typeof(decimal));
-                base.Columns.Add("PartD_D6D7", typeof(decimal));
-                base.Columns.Add("PartD_D7", typeof(decimal));
-                base.Columns.Add("PartD_D8", typeof(decimal));
-                base.Columns.Add("PartD_D9", typeof(decimal));
-                base.Columns.Add("PartD_D10D11", typeof(decimal));
-                base.Columns.Add("PartD_D12", typeof(decimal));
-                base.Columns.Add("PartD_D13", typeof(decimal));
-                base.Columns.Add("PartD_D14a100", typeof(decimal));
-                base.Columns.Add("PartD_D14a50", typeof(decimal));
-                base.Columns.Add("PartD_D14c100", typeof(decimal));
-                base.Columns.Add("PartD_D14c50", typeof(decimal));
-                base.Columns.Add("PartD_D14c0100", typeof(decimal));
-                base.Columns.Add("PartD_D14c050", typeof(decimal));
-                base.Columns.Add("PartD_D15", typeof(decimal));
-                base.Columns.Add("PartD_D16", typeof(decimal));
-                base.Columns.Add("PartD_D17", typeof(decimal));
-                base.Columns.Add("PartD_D18", typeof(decimal));
-                base.Columns.Add("ResE4", typeof(decimal));
-                base.Columns.Add("ResE5", typeof(decimal));
-                base.Columns.Add("ResE7", typeof(decimal));
-                base.Columns.Add("PicPage1", typeof(byte[]));
-                base.Columns.Add("PicPage2", typeof(byte[]));
-                base.Columns.Add("PicPage3", typeof(byte[]));
-                base.Columns.Add("PicPage4", typeof(byte[]));
-                base.Columns.Add("PicPage5", typeof(byte[]));
-                base.Columns.Add("PicPage6", typeof(byte[]));
-                base.Columns.Add("PicPage7", typeof(byte[]));
-                base.Columns.Add("PicPage8", typeof(byte[]));
                 base.Columns.Add("TaxId", typeof(int));
                 base.Columns.Add("PersonId", typeof(int));
                 base.Columns.Add("Name", typeof(string));
@@ -757,9 +506,38 @@ namespace Tax.Common {
                 base.Columns.Add("2GrossAmount", typeof(decimal));
                 base.Columns.Add("2ProvidentFund", typeof(decimal));
                 base.Columns.Add("3ItemNo", typeof(int));
+                base.Columns.Add("3TypeOfIncome", typeof(string));
+                base.Columns.Add("3PaidYear", typeof(int));
+                base.Columns.Add("3GrossAmount", typeof(decimal));
+                base.Columns.Add("3ProvidentFund", typeof(decimal));
+                base.Columns.Add("4ItemNo", typeof(int));
+                base.Columns.Add("4TypeOfIncome", typeof(string));
+                base.Columns.Add("4PaidYear", typeof(int));
+                base.Columns.Add("4GrossAmount", typeof(decimal));
+                base.Columns.Add("4ProvidentFund", typeof(decimal));
+                base.Columns.Add("5ItemNo", typeof(int));
+                base.Columns.Add("5TypeOfIncome", typeof(string));
+                base.Columns.Add("5PaidYear", typeof(int));
+                base.Columns.Add("5GrossAmount", typeof(decimal));
+                base.Columns.Add("5ProvidentFund", typeof(decimal));
+                base.Columns.Add("HaveDisposal", typeof(bool));
+                base.Columns.Add("DisposalDeclared", typeof(bool));
+                base.Columns.Add("TotalC1", typeof(decimal));
+                base.Columns.Add("TotalC2", typeof(decimal));
+                base.Columns.Add("TotalC3", typeof(decimal));
+                base.Columns.Add("TotalC4", typeof(decimal));
                 base.Columns.Add("TotalRental", typeof(decimal));
                 base.Columns.Add("TotalRoyaltyPremium", typeof(decimal));
                 base.Columns.Add("TotalPursuant", typeof(decimal));
+                base.Columns.Add("TotalC5", typeof(decimal));
+                base.Columns.Add("TotalC6", typeof(decimal));
+                base.Columns.Add("TotalC7", typeof(decimal));
+                base.Columns.Add("TotalC8", typeof(decimal));
+                base.Columns.Add("TotalC9", typeof(decimal));
+                base.Columns.Add("TotalC10", typeof(decimal));
+                base.Columns.Add("TotalC11", typeof(decimal));
+                base.Columns.Add("TotalC12", typeof(decimal));
+                base.Columns.Add("TotalC13", typeof(decimal));
                 base.Columns.Add("TotalC13a", typeof(decimal));
                 base.Columns.Add("TotalC13b", typeof(decimal));
                 base.Columns.Add("TotalC13c", typeof(decimal));
@@ -767,16 +545,238 @@ namespace Tax.Common {
                 base.Columns.Add("TotalC13bOriginal", typeof(decimal));
                 base.Columns.Add("TotalC13cOriginal", typeof(decimal));
                 base.Columns.Add("TotalC13abc", typeof(decimal));
+                base.Columns.Add("TotalC14", typeof(decimal));
+                base.Columns.Add("TotalC15", typeof(decimal));
+                base.Columns.Add("TotalC16", typeof(decimal));
+                base.Columns.Add("TotalC17", typeof(decimal));
+                base.Columns.Add("TotalC17a", typeof(decimal));
+                base.Columns.Add("TotalC17b", typeof(decimal));
+                base.Columns.Add("TotalC18", typeof(decimal));
+                base.Columns.Add("TotalC18a", typeof(decimal));
+                base.Columns.Add("TotalC18b", typeof(decimal));
+                base.Columns.Add("TotalC18c", typeof(decimal));
+                base.Columns.Add("TotalC19", typeof(decimal));
+                base.Columns.Add("TotalC20", typeof(decimal));
+                base.Columns.Add("TotalC21", typeof(decimal));
+                base.Columns.Add("TotalC22", typeof(decimal));
+                base.Columns.Add("TotalC23", typeof(decimal));
+                base.Columns.Add("TotalC24", typeof(decimal));
+                base.Columns.Add("TotalC25", typeof(decimal));
+                base.Columns.Add("TotalC26", typeof(decimal));
+                base.Columns.Add("TotalC27", typeof(decimal));
+                base.Columns.Add("TotalC28", typeof(decimal));
+                base.Columns.Add("TotalC29", typeof(decimal));
+                base.Columns.Add("TotalC30", typeof(decimal));
+                base.Columns.Add("TotalC31", typeof(decimal));
+                base.Columns.Add("TotalC32", typeof(decimal));
+                base.Columns.Add("TotalC32A", typeof(decimal));
+                base.Columns.Add("TotalC32B", typeof(decimal));
+                base.Columns.Add("TotalC33a", typeof(decimal));
+                base.Columns.Add("TotalC33b", typeof(decimal));
+                base.Columns.Add("TotalC34a", typeof(decimal));
+                base.Columns.Add("TotalC34b", typeof(decimal));
+                base.Columns.Add("TotalC34c", typeof(decimal));
+                base.Columns.Add("TotalC33", typeof(decimal));
+                base.Columns.Add("TotalC34", typeof(decimal));
+                base.Columns.Add("D1", typeof(decimal));
+                base.Columns.Add("D2", typeof(decimal));
+                base.Columns.Add("D3", typeof(decimal));
+                base.Columns.Add("D4", typeof(decimal));
+                base.Columns.Add("D5", typeof(decimal));
+                base.Columns.Add("D6", typeof(decimal));
+                base.Columns.Add("D7", typeof(decimal));
+                base.Columns.Add("D6D7", typeof(decimal));
+                base.Columns.Add("D8", typeof(decimal));
                 base.Columns.Add("D8A", typeof(decimal));
                 base.Columns.Add("D8B", typeof(decimal));
                 base.Columns.Add("D8C", typeof(decimal));
+                base.Columns.Add("D9", typeof(decimal));
                 base.Columns.Add("D9A", typeof(decimal));
+                base.Columns.Add("D10", typeof(decimal));
+                base.Columns.Add("D11", typeof(decimal));
+                base.Columns.Add("D10D11", typeof(decimal));
+                base.Columns.Add("D12", typeof(decimal));
+                base.Columns.Add("D13", typeof(decimal));
                 base.Columns.Add("D14TotalClaim", typeof(int));
                 base.Columns.Add("D14TotalOwnClaim", typeof(int));
                 base.Columns.Add("D14TotalHusWifeClaim", typeof(int));
+                base.Columns.Add("D14a100Number", typeof(int));
+                base.Columns.Add("D14a100", typeof(decimal));
+                base.Columns.Add("D14a50Number", typeof(int));
+                base.Columns.Add("D14a50", typeof(decimal));
+                base.Columns.Add("D14a", typeof(decimal));
+                base.Columns.Add("D14c100Number", typeof(int));
+                base.Columns.Add("D14c100", typeof(decimal));
+                base.Columns.Add("D14c50Number", typeof(int));
+                base.Columns.Add("D14c50", typeof(decimal));
+                base.Columns.Add("D14c0100Number", typeof(int));
+                base.Columns.Add("D14c0100", typeof(decimal));
+                base.Columns.Add("D14c050Number", typeof(int));
+                base.Columns.Add("D14c050", typeof(decimal));
+                base.Columns.Add("D14c", typeof(decimal));
+                base.Columns.Add("D14b1001", typeof(decimal));
+                base.Columns.Add("D14b1002", typeof(decimal));
+                base.Columns.Add("D14b1003", typeof(decimal));
+                base.Columns.Add("D14b1004", typeof(decimal));
+                base.Columns.Add("D14b1005", typeof(decimal));
+                base.Columns.Add("D14b501", typeof(decimal));
+                base.Columns.Add("D14b502", typeof(decimal));
+                base.Columns.Add("D14b503", typeof(decimal));
+                base.Columns.Add("D14b504", typeof(decimal));
+                base.Columns.Add("D14b505", typeof(decimal));
+                base.Columns.Add("D14b0100Number", typeof(int));
+                base.Columns.Add("D14b0100", typeof(decimal));
+                base.Columns.Add("D14b050Number", typeof(int));
+                base.Columns.Add("D14b050", typeof(decimal));
+                base.Columns.Add("D14b1100Number", typeof(int));
+                base.Columns.Add("D14b1100", typeof(decimal));
+                base.Columns.Add("D14b150Number", typeof(int));
+                base.Columns.Add("D14b150", typeof(decimal));
+                base.Columns.Add("D14b", typeof(decimal));
+                base.Columns.Add("D15", typeof(decimal));
                 base.Columns.Add("D15A", typeof(decimal));
                 base.Columns.Add("D15AB", typeof(decimal));
+                base.Columns.Add("D16", typeof(decimal));
+                base.Columns.Add("D17", typeof(decimal));
+                base.Columns.Add("D18", typeof(decimal));
+                base.Columns.Add("D19", typeof(decimal));
+                base.Columns.Add("D20", typeof(decimal));
+                base.Columns.Add("TotalE1", typeof(decimal));
+                base.Columns.Add("TotalE2a1", typeof(decimal));
+                base.Columns.Add("TotalE2a2", typeof(decimal));
+                base.Columns.Add("TotalE2b1", typeof(decimal));
+                base.Columns.Add("TotalE2b2", typeof(decimal));
+                base.Columns.Add("TotalE2bRate", typeof(decimal));
+                base.Columns.Add("TotalE3", typeof(decimal));
+                base.Columns.Add("TotalE4", typeof(decimal));
+                base.Columns.Add("TotalE5", typeof(decimal));
+                base.Columns.Add("TotalE6", typeof(decimal));
+                base.Columns.Add("TotalE7", typeof(decimal));
+                base.Columns.Add("TotalE8", typeof(decimal));
+                base.Columns.Add("TotalE9", typeof(decimal));
+                base.Columns.Add("TotalE10", typeof(decimal));
+                base.Columns.Add("TotalE11", typeof(decimal));
+                base.Columns.Add("TotalE12", typeof(decimal));
+                base.Columns.Add("TotalE13", typeof(decimal));
+                base.Columns.Add("TotalE14", typeof(decimal));
+                base.Columns.Add("TotalE15", typeof(decimal));
+                base.Columns.Add("TotalE16", typeof(decimal));
+                base.Columns.Add("TotalE17", typeof(decimal));
+                base.Columns.Add("TotalF1", typeof(decimal));
+                base.Columns.Add("TotalF2", typeof(decimal));
+                base.Columns.Add("TotalF3", typeof(decimal));
+                base.Columns.Add("TotalF4", typeof(decimal));
+                base.Columns.Add("TotalF5", typeof(decimal));
+                base.Columns.Add("PartD_D2", typeof(decimal));
+                base.Columns.Add("PartD_D3", typeof(decimal));
+                base.Columns.Add("PartD_D4", typeof(decimal));
+                base.Columns.Add("PartD_D5", typeof(decimal));
+                base.Columns.Add("PartD_D6D7", typeof(decimal));
+                base.Columns.Add("PartD_D7", typeof(decimal));
+                base.Columns.Add("PartD_D8", typeof(decimal));
+                base.Columns.Add("PartD_D9", typeof(decimal));
+                base.Columns.Add("PartD_D10D11", typeof(decimal));
+                base.Columns.Add("PartD_D12", typeof(decimal));
+                base.Columns.Add("PartD_D13", typeof(decimal));
+                base.Columns.Add("PartD_D14a100", typeof(decimal));
+                base.Columns.Add("PartD_D14a50", typeof(decimal));
+                base.Columns.Add("PartD_D14c100", typeof(decimal));
+                base.Columns.Add("PartD_D14c50", typeof(decimal));
+                base.Columns.Add("PartD_D14c0100", typeof(decimal));
+                base.Columns.Add("PartD_D14c050", typeof(decimal));
+                base.Columns.Add("PartD_D15", typeof(decimal));
+                base.Columns.Add("PartD_D16", typeof(decimal));
+                base.Columns.Add("PartD_D17", typeof(decimal));
+                base.Columns.Add("PartD_D18", typeof(decimal));
+                base.Columns.Add("ResE4", typeof(decimal));
+                base.Columns.Add("ResE5", typeof(decimal));
+                base.Columns.Add("ResE7", typeof(decimal));
+                base.Columns.Add("PicPage1", typeof(byte[]));
+                base.Columns.Add("PicPage2", typeof(byte[]));
+                base.Columns.Add("PicPage3", typeof(byte[]));
+                base.Columns.Add("PicPage4", typeof(byte[]));
+                base.Columns.Add("PicPage5", typeof(byte[]));
+                base.Columns.Add("PicPage6", typeof(byte[]));
+                base.Columns.Add("PicPage7", typeof(byte[]));
+                base.Columns.Add("PicPage8", typeof(byte[]));
+                base.Columns.Add("PicPage9", typeof(byte[]));
+                base.Columns.Add("PicPage10", typeof(byte[]));
+                base.Columns.Add("PicPage11", typeof(byte[]));
+                base.Columns.Add("PicPage12", typeof(byte[]));
+                base.Columns.Add("TotalK1d1", typeof(decimal));
+                base.Columns.Add("TotalK1d2", typeof(decimal));
+                base.Columns.Add("TotalK2a1", typeof(decimal));
+                base.Columns.Add("TotalK2a2", typeof(decimal));
+                base.Columns.Add("TotalK2b1", typeof(decimal));
+                base.Columns.Add("TotalK2b2", typeof(decimal));
+                base.Columns.Add("TotalK2c1", typeof(decimal));
+                base.Columns.Add("TotalK2c2", typeof(decimal));
+                base.Columns.Add("TotalK2d1", typeof(decimal));
+                base.Columns.Add("TotalK2d2", typeof(decimal));
+                base.Columns.Add("TotalK2e1", typeof(decimal));
+                base.Columns.Add("TotalK2e2", typeof(decimal));
+                base.Columns.Add("TotalK2f1", typeof(decimal));
+                base.Columns.Add("TotalK2f2", typeof(decimal));
+                base.Columns.Add("TotalK3a1", typeof(decimal));
+                base.Columns.Add("TotalK3a2", typeof(decimal));
+                base.Columns.Add("TotalK3b1", typeof(decimal));
+                base.Columns.Add("TotalK3b2", typeof(decimal));
+                base.Columns.Add("TotalK3c1", typeof(decimal));
+                base.Columns.Add("TotalK3c2", typeof(decimal));
+                base.Columns.Add("TotalK3d1", typeof(decimal));
+                base.Columns.Add("TotalK3d2", typeof(decimal));
+                base.Columns.Add("TotalM1a", typeof(decimal));
+                base.Columns.Add("TotalM1b", typeof(decimal));
+                base.Columns.Add("TotalM2a", typeof(decimal));
+                base.Columns.Add("TotalM2b", typeof(decimal));
+                base.Columns.Add("TotalM3", typeof(decimal));
+                base.Columns.Add("TotalM4", typeof(decimal));
+                base.Columns.Add("TotalM5", typeof(decimal));
+                base.Columns.Add("ClaimCode1", typeof(string));
+                base.Columns.Add("ClaimCode2", typeof(string));
+                base.Columns.Add("ClaimCode3", typeof(string));
+                base.Columns.Add("ClaimCode4", typeof(string));
+                base.Columns.Add("ClaimCode5", typeof(string));
+                base.Columns.Add("ClaimCode6", typeof(string));
+                base.Columns.Add("ClaimCode7", typeof(string));
+                base.Columns.Add("ClaimCode8", typeof(string));
+                base.Columns.Add("ClaimCode9", typeof(string));
+                base.Columns.Add("ClaimCode10", typeof(string));
+                base.Columns.Add("ClaimAmt1", typeof(decimal));
+                base.Columns.Add("ClaimAmt2", typeof(decimal));
+                base.Columns.Add("ClaimAmt3", typeof(decimal));
+                base.Columns.Add("ClaimAmt4", typeof(decimal));
+                base.Columns.Add("ClaimAmt5", typeof(decimal));
+                base.Columns.Add("ClaimAmt6", typeof(decimal));
+                base.Columns.Add("ClaimAmt7", typeof(decimal));
+                base.Columns.Add("ClaimAmt8", typeof(decimal));
+                base.Columns.Add("ClaimAmt9", typeof(decimal));
+                base.Columns.Add("ClaimAmt10", typeof(decimal));
+                base.Columns.Add("TotalClaimAmt", typeof(decimal));
+                base.Columns.Add("S107AgrossAmt", typeof(decimal));
+                base.Columns.Add("S109grossAmt", typeof(decimal));
+                base.Columns.Add("S109AgrossAmt", typeof(decimal));
+                base.Columns.Add("S109BgrossAmt", typeof(decimal));
+                base.Columns.Add("S107AlhdnmAmt", typeof(decimal));
+                base.Columns.Add("S109lhdnmAmt", typeof(decimal));
+                base.Columns.Add("S109AlhdnmAmt", typeof(decimal));
+                base.Columns.Add("S109BlhdnmAmt", typeof(decimal));
                 base.Columns.Add("S109FgrossAmt", typeof(decimal));
+                base.Columns.Add("C1BusCode", typeof(string));
+                base.Columns.Add("C2BusCode", typeof(string));
+                base.Columns.Add("C3BusCode", typeof(string));
+                base.Columns.Add("C4TaxRefNumber", typeof(string));
+                base.Columns.Add("C5TaxRefNumber", typeof(string));
+                base.Columns.Add("C6TaxRefNumber", typeof(string));
+                base.Columns.Add("IsRecordKeeping", typeof(bool));
+                base.Columns.Add("PioneerLossTotalF", typeof(decimal));
+                base.Columns.Add("IncExpAllowanceBalCarForward", typeof(decimal));
+                base.Columns.Add("IncExpAllowanceM7", typeof(decimal));
+                base.Columns.Add("S7AAllowanceBalCarForward", typeof(decimal));
+                base.Columns.Add("S7AAllowanceP4", typeof(decimal));
+                base.Columns.Add("PioneerIncomeResLimitAmt", typeof(decimal));
+                base.Columns.Add("PioneerIncomeTaxPercentAmt", typeof(decimal));
+                base.Columns.Add("PioneerLossCarForward", typeof(decimal));
                 base.Columns.Add("IncludePrePrinted", typeof(bool));
                 base.Columns.Add("WebPage", typeof(string));
                 base.Columns.Add("CarryBackLose", typeof(decimal));

@@ -120,6 +120,50 @@ namespace Tax.Common {
         
         public partial class RptFormCDataTable : DataTable, IEnumerable {
             public RptFormCDataTable() { this.TableName = "RptFormC"; this.BeginInit(); this.InitClass(); this.EndInit(); }
+            public DataColumn FinancePeriodFromColumn { get { return base.Columns["FinancePeriodFrom"]; } }
+            public DataColumn FinancePeriodToColumn { get { return base.Columns["FinancePeriodTo"]; } }
+            public DataColumn IsRecordKeepingColumn { get { return base.Columns["IsRecordKeeping"]; } }
+            public DataColumn GrpReliefProvisionColumn { get { return base.Columns["GrpReliefProvision"]; } }
+            public DataColumn IsMalaysiaCitizenColumn { get { return base.Columns["IsMalaysiaCitizen"]; } }
+            public DataColumn CompliancePublicRuleColumn { get { return base.Columns["CompliancePublicRule"]; } }
+            public DataColumn AccAddressUseColumn { get { return base.Columns["AccAddressUse"]; } }
+            public DataColumn HaveStatus1Column { get { return base.Columns["HaveStatus1"]; } }
+            public DataColumn HaveStatus2Column { get { return base.Columns["HaveStatus2"]; } }
+            public DataColumn HaveStatus3Column { get { return base.Columns["HaveStatus3"]; } }
+            public DataColumn HaveStatus4Column { get { return base.Columns["HaveStatus4"]; } }
+            public DataColumn HaveStatus5Column { get { return base.Columns["HaveStatus5"]; } }
+            public DataColumn HaveStatus6Column { get { return base.Columns["HaveStatus6"]; } }
+            public DataColumn HaveStatus7Column { get { return base.Columns["HaveStatus7"]; } }
+            public DataColumn HaveStatus8Column { get { return base.Columns["HaveStatus8"]; } }
+            public DataColumn HaveStatus9Column { get { return base.Columns["HaveStatus9"]; } }
+            public DataColumn HaveStatus10Column { get { return base.Columns["HaveStatus10"]; } }
+            public DataColumn HaveStatus11Column { get { return base.Columns["HaveStatus11"]; } }
+            public DataColumn HaveStatus13Column { get { return base.Columns["HaveStatus13"]; } }
+            public DataColumn HaveStatus14Column { get { return base.Columns["HaveStatus14"]; } }
+            public DataColumn HaveStatus15Column { get { return base.Columns["HaveStatus15"]; } }
+            public DataColumn HaveStatus16Column { get { return base.Columns["HaveStatus16"]; } }
+            public DataColumn CountryCodeColumn { get { return base.Columns["CountryCode"]; } }
+            public DataColumn AccAddressColumn { get { return base.Columns["AccAddress"]; } }
+            public DataColumn AccPostCodeColumn { get { return base.Columns["AccPostCode"]; } }
+            public DataColumn AccStateColumn { get { return base.Columns["AccState"]; } }
+            public DataColumn AccTownColumn { get { return base.Columns["AccTown"]; } }
+            public DataColumn CorAddressColumn { get { return base.Columns["CorAddress"]; } }
+            public DataColumn CorPostCodeColumn { get { return base.Columns["CorPostCode"]; } }
+            public DataColumn CorStateColumn { get { return base.Columns["CorState"]; } }
+            public DataColumn CorTownColumn { get { return base.Columns["CorTown"]; } }
+            public DataColumn RegAddressColumn { get { return base.Columns["RegAddress"]; } }
+            public DataColumn RegPostCodeColumn { get { return base.Columns["RegPostCode"]; } }
+            public DataColumn RegStateColumn { get { return base.Columns["RegState"]; } }
+            public DataColumn RegTownColumn { get { return base.Columns["RegTown"]; } }
+            public DataColumn BusRegisterNoColumn { get { return base.Columns["BusRegisterNo"]; } }
+            public DataColumn BusAddressColumn { get { return base.Columns["BusAddress"]; } }
+            public DataColumn BusPostcodeColumn { get { return base.Columns["BusPostcode"]; } }
+            public DataColumn BusStateColumn { get { return base.Columns["BusState"]; } }
+            public DataColumn BusTownColumn { get { return base.Columns["BusTown"]; } }
+            public DataColumn BusTelNumberColumn { get { return base.Columns["BusTelNumber"]; } }
+            public DataColumn EmployerNumberColumn { get { return base.Columns["EmployerNumber"]; } }
+            public DataColumn BankNameColumn { get { return base.Columns["BankName"]; } }
+            public DataColumn BankAccNoColumn { get { return base.Columns["BankAccNo"]; } }
             public DataColumn DirectorTaxNo2Column { get { return base.Columns["DirectorTaxNo2"]; } }
             public DataColumn DirectorTaxNo3Column { get { return base.Columns["DirectorTaxNo3"]; } }
             public DataColumn DirectorName1Column { get { return base.Columns["DirectorName1"]; } }
@@ -292,50 +336,6 @@ namespace Tax.Common {
             public DataColumn S109ElhdnmAmtColumn { get { return base.Columns["S109ElhdnmAmt"]; } }
             public DataColumn AuditorCompNameColumn { get { return base.Columns["AuditorCompName"]; } }
             public DataColumn AuditorAddressColumn { get { return base.Columns["AuditorAddress"]; } }
-            public DataColumn FinancePeriodFromColumn { get { return base.Columns["FinancePeriodFrom"]; } }
-            public DataColumn FinancePeriodToColumn { get { return base.Columns["FinancePeriodTo"]; } }
-            public DataColumn IsRecordKeepingColumn { get { return base.Columns["IsRecordKeeping"]; } }
-            public DataColumn GrpReliefProvisionColumn { get { return base.Columns["GrpReliefProvision"]; } }
-            public DataColumn IsMalaysiaCitizenColumn { get { return base.Columns["IsMalaysiaCitizen"]; } }
-            public DataColumn CompliancePublicRuleColumn { get { return base.Columns["CompliancePublicRule"]; } }
-            public DataColumn AccAddressUseColumn { get { return base.Columns["AccAddressUse"]; } }
-            public DataColumn HaveStatus1Column { get { return base.Columns["HaveStatus1"]; } }
-            public DataColumn HaveStatus2Column { get { return base.Columns["HaveStatus2"]; } }
-            public DataColumn HaveStatus3Column { get { return base.Columns["HaveStatus3"]; } }
-            public DataColumn HaveStatus4Column { get { return base.Columns["HaveStatus4"]; } }
-            public DataColumn HaveStatus5Column { get { return base.Columns["HaveStatus5"]; } }
-            public DataColumn HaveStatus6Column { get { return base.Columns["HaveStatus6"]; } }
-            public DataColumn HaveStatus7Column { get { return base.Columns["HaveStatus7"]; } }
-            public DataColumn HaveStatus8Column { get { return base.Columns["HaveStatus8"]; } }
-            public DataColumn HaveStatus9Column { get { return base.Columns["HaveStatus9"]; } }
-            public DataColumn HaveStatus10Column { get { return base.Columns["HaveStatus10"]; } }
-            public DataColumn HaveStatus11Column { get { return base.Columns["HaveStatus11"]; } }
-            public DataColumn HaveStatus13Column { get { return base.Columns["HaveStatus13"]; } }
-            public DataColumn HaveStatus14Column { get { return base.Columns["HaveStatus14"]; } }
-            public DataColumn HaveStatus15Column { get { return base.Columns["HaveStatus15"]; } }
-            public DataColumn HaveStatus16Column { get { return base.Columns["HaveStatus16"]; } }
-            public DataColumn CountryCodeColumn { get { return base.Columns["CountryCode"]; } }
-            public DataColumn AccAddressColumn { get { return base.Columns["AccAddress"]; } }
-            public DataColumn AccPostCodeColumn { get { return base.Columns["AccPostCode"]; } }
-            public DataColumn AccStateColumn { get { return base.Columns["AccState"]; } }
-            public DataColumn AccTownColumn { get { return base.Columns["AccTown"]; } }
-            public DataColumn CorAddressColumn { get { return base.Columns["CorAddress"]; } }
-            public DataColumn CorPostCodeColumn { get { return base.Columns["CorPostCode"]; } }
-            public DataColumn CorStateColumn { get { return base.Columns["CorState"]; } }
-            public DataColumn CorTownColumn { get { return base.Columns["CorTown"]; } }
-            public DataColumn RegAddressColumn { get { return base.Columns["RegAddress"]; } }
-            public DataColumn RegPostCodeColumn { get { return base.Columns["RegPostCode"]; } }
-            public DataColumn RegStateColumn { get { return base.Columns["RegState"]; } }
-            public DataColumn RegTownColumn { get { return base.Columns["RegTown"]; } }
-            public DataColumn BusRegisterNoColumn { get { return base.Columns["BusRegisterNo"]; } }
-            public DataColumn BusAddressColumn { get { return base.Columns["BusAddress"]; } }
-            public DataColumn BusPostcodeColumn { get { return base.Columns["BusPostcode"]; } }
-            public DataColumn BusStateColumn { get { return base.Columns["BusState"]; } }
-            public DataColumn BusTownColumn { get { return base.Columns["BusTown"]; } }
-            public DataColumn BusTelNumberColumn { get { return base.Columns["BusTelNumber"]; } }
-            public DataColumn EmployerNumberColumn { get { return base.Columns["EmployerNumber"]; } }
-            public DataColumn BankNameColumn { get { return base.Columns["BankName"]; } }
-            public DataColumn BankAccNoColumn { get { return base.Columns["BankAccNo"]; } }
             public DataColumn AuditorPostCodeColumn { get { return base.Columns["AuditorPostCode"]; } }
             public DataColumn AuditorTownColumn { get { return base.Columns["AuditorTown"]; } }
             public DataColumn AuditorStateColumn { get { return base.Columns["AuditorState"]; } }
@@ -351,178 +351,6 @@ namespace Tax.Common {
             internal void InitVars() {
             }
             private void InitClass() {
-                base.Columns.Add("DirectorTaxNo2", typeof(string));
-                base.Columns.Add("DirectorTaxNo3", typeof(string));
-                base.Columns.Add("DirectorName1", typeof(string));
-                base.Columns.Add("DirectorName2", typeof(string));
-                base.Columns.Add("DirectorName3", typeof(string));
-                base.Columns.Add("DirectorCardNo1", typeof(string));
-                base.Columns.Add("DirectorCardNo2", typeof(string));
-                base.Columns.Add("DirectorCardNo3", typeof(string));
-                base.Columns.Add("DirectorShare1", typeof(decimal));
-                base.Columns.Add("DirectorShare2", typeof(decimal));
-                base.Columns.Add("DirectorShare3", typeof(decimal));
-                base.Columns.Add("DirectorSalary1", typeof(decimal));
-                base.Columns.Add("DirectorSalary2", typeof(decimal));
-                base.Columns.Add("DirectorSalary3", typeof(decimal));
-                base.Columns.Add("DirectorAllowance1", typeof(decimal));
-                base.Columns.Add("DirectorAllowance2", typeof(decimal));
-                base.Columns.Add("DirectorAllowance3", typeof(decimal));
-                base.Columns.Add("DirectorTelNo1", typeof(string));
-                base.Columns.Add("DirectorTelNo2", typeof(string));
-                base.Columns.Add("DirectorTelNo3", typeof(string));
-                base.Columns.Add("SHolderName1", typeof(string));
-                base.Columns.Add("SHolderName2", typeof(string));
-                base.Columns.Add("SHolderName3", typeof(string));
-                base.Columns.Add("SHolderName4", typeof(string));
-                base.Columns.Add("SHolderName5", typeof(string));
-                base.Columns.Add("SHolderCardNo1", typeof(string));
-                base.Columns.Add("SHolderCardNo2", typeof(string));
-                base.Columns.Add("SHolderCardNo3", typeof(string));
-                base.Columns.Add("SHolderCardNo4", typeof(string));
-                base.Columns.Add("SHolderCardNo5", typeof(string));
-                base.Columns.Add("SHolderShare1", typeof(decimal));
-                base.Columns.Add("SHolderShare2", typeof(decimal));
-                base.Columns.Add("SHolderShare3", typeof(decimal));
-                base.Columns.Add("SHolderShare4", typeof(decimal));
-                base.Columns.Add("SHolderShare5", typeof(decimal));
-                base.Columns.Add("SHolderCountryCode1", typeof(string));
-                base.Columns.Add("SHolderCountryCode2", typeof(string));
-                base.Columns.Add("SHolderCountryCode3", typeof(string));
-                base.Columns.Add("SHolderCountryCode4", typeof(string));
-                base.Columns.Add("SHolderCountryCode5", typeof(string));
-                base.Columns.Add("SHolderRelationCode1", typeof(string));
-                base.Columns.Add("SHolderRelationCode2", typeof(string));
-                base.Columns.Add("SHolderRelationCode3", typeof(string));
-                base.Columns.Add("SHolderRelationCode4", typeof(string));
-                base.Columns.Add("SHolderRelationCode5", typeof(string));
-                base.Columns.Add("Dividend", typeof(decimal));
-                base.Columns.Add("Sec110Dividend", typeof(decimal));
-                base.Columns.Add("Rent", typeof(decimal));
-                base.Columns.Add("HaveRentRecord", typeof(bool));
-                base.Columns.Add("OtherIncome", typeof(decimal));
-                base.Columns.Add("HaveOtherIncomeRecord", typeof(bool));
-                base.Columns.Add("Sec110other", typeof(decimal));
-                base.Columns.Add("Interest", typeof(decimal));
-                base.Columns.Add("HaveInterestRecord", typeof(bool));
-                base.Columns.Add("Pursuant", typeof(decimal));
-                base.Columns.Add("ProSch4", typeof(decimal));
-                base.Columns.Add("ProSch4BalCarForward", typeof(decimal));
-                base.Columns.Add("QuaSch4A", typeof(decimal));
-                base.Columns.Add("QuaSch4ABalCarForward", typeof(decimal));
-                base.Columns.Add("QuaSch4B", typeof(decimal));
-                base.Columns.Add("QuaSch4BBalCarForward", typeof(decimal));
-                base.Columns.Add("ExpAllSec60F", typeof(decimal));
-                base.Columns.Add("Donation", typeof(decimal));
-                base.Columns.Add("BusZakat", typeof(decimal));
-                base.Columns.Add("GrpReliefCompany", typeof(decimal));
-                base.Columns.Add("ClaimCode1", typeof(string));
-                base.Columns.Add("ClaimCode2", typeof(string));
-                base.Columns.Add("ClaimCode3", typeof(string));
-                base.Columns.Add("ClaimCode4", typeof(string));
-                base.Columns.Add("ClaimCode5", typeof(string));
-                base.Columns.Add("ClaimCode6", typeof(string));
-                base.Columns.Add("ClaimCode7", typeof(string));
-                base.Columns.Add("ClaimCode8", typeof(string));
-                base.Columns.Add("ClaimCode9", typeof(string));
-                base.Columns.Add("ClaimCode10", typeof(string));
-                base.Columns.Add("ClaimAmt1", typeof(decimal));
-                base.Columns.Add("ClaimAmt2", typeof(decimal));
-                base.Columns.Add("ClaimAmt3", typeof(decimal));
-                base.Columns.Add("ClaimAmt4", typeof(decimal));
-                base.Columns.Add("ClaimAmt5", typeof(decimal));
-                base.Columns.Add("ClaimAmt6", typeof(decimal));
-                base.Columns.Add("ClaimAmt7", typeof(decimal));
-                base.Columns.Add("ClaimAmt8", typeof(decimal));
-                base.Columns.Add("ClaimAmt9", typeof(decimal));
-                base.Columns.Add("ClaimAmt10", typeof(decimal));
-                base.Columns.Add("TotalClaimAmt", typeof(decimal));
-                base.Columns.Add("C1BusCode", typeof(string));
-                base.Columns.Add("C2BusCode", typeof(string));
-                base.Columns.Add("C3BusCode", typeof(string));
-                base.Columns.Add("C4BusCode", typeof(string));
-                base.Columns.Add("C5BusCode", typeof(string));
-                base.Columns.Add("TotalC1", typeof(decimal));
-                base.Columns.Add("TotalC2", typeof(decimal));
-                base.Columns.Add("TotalC3", typeof(decimal));
-                base.Columns.Add("TotalC4", typeof(decimal));
-                base.Columns.Add("TotalC5", typeof(decimal));
-                base.Columns.Add("C6TaxRefNumber", typeof(string));
-                base.Columns.Add("C7TaxRefNumber", typeof(string));
-                base.Columns.Add("C8TaxRefNumber", typeof(string));
-                base.Columns.Add("C9TaxRefNumber", typeof(string));
-                base.Columns.Add("C10TaxRefNumber", typeof(string));
-                base.Columns.Add("TotalC6", typeof(decimal));
-                base.Columns.Add("TotalC7", typeof(decimal));
-                base.Columns.Add("TotalC8", typeof(decimal));
-                base.Columns.Add("TotalC9", typeof(decimal));
-                base.Columns.Add("TotalC10", typeof(decimal));
-                base.Columns.Add("TotalC11", typeof(decimal));
-                base.Columns.Add("TotalC12", typeof(decimal));
-                base.Columns.Add("FCS107C", typeof(decimal));
-                base.Columns.Add("TotalC13", typeof(decimal));
-                base.Columns.Add("TotalC18", typeof(decimal));
-                base.Columns.Add("TotalC19", typeof(decimal));
-                base.Columns.Add("TotalC20", typeof(decimal));
-                base.Columns.Add("TotalC21", typeof(decimal));
-                base.Columns.Add("TotalC25", typeof(decimal));
-                base.Columns.Add("TotalC29", typeof(decimal));
-                base.Columns.Add("TotalC32", typeof(decimal));
-                base.Columns.Add("TotalA1", typeof(decimal));
-                base.Columns.Add("FirstCIncome", typeof(decimal));
-                base.Columns.Add("FirstIncomeTax", typeof(decimal));
-                base.Columns.Add("SecondCIncome", typeof(decimal));
-                base.Columns.Add("SecondIncomeTax", typeof(decimal));
-                base.Columns.Add("TotalA8", typeof(decimal));
-                base.Columns.Add("Sec6BRebateAmount", typeof(decimal));
-                base.Columns.Add("Sec6BRebateBalCarForward", typeof(decimal));
-                base.Columns.Add("Section110B", typeof(decimal));
-                base.Columns.Add("Sec132Amt", typeof(decimal));
-                base.Columns.Add("Sec133Amt", typeof(decimal));
-                base.Columns.Add("TotalA15", typeof(decimal));
-                base.Columns.Add("TotalA16", typeof(decimal));
-                base.Columns.Add("TotalA17", typeof(decimal));
-                base.Columns.Add("TotalB1", typeof(decimal));
-                base.Columns.Add("TotalB3", typeof(decimal));
-                base.Columns.Add("TotalB4", typeof(decimal));
-                base.Columns.Add("TotalE1a", typeof(decimal));
-                base.Columns.Add("TotalE2a", typeof(decimal));
-                base.Columns.Add("TotalE3a", typeof(decimal));
-                base.Columns.Add("TotalE4a", typeof(decimal));
-                base.Columns.Add("TotalE5a", typeof(decimal));
-                base.Columns.Add("TotalE1b", typeof(decimal));
-                base.Columns.Add("TotalE2b", typeof(decimal));
-                base.Columns.Add("TotalE3b", typeof(decimal));
-                base.Columns.Add("TotalE4b", typeof(decimal));
-                base.Columns.Add("TotalE5b", typeof(decimal));
-                base.Columns.Add("TotalE6a", typeof(decimal));
-                base.Columns.Add("TotalE7a", typeof(decimal));
-                base.Columns.Add("TotalE8a", typeof(decimal));
-                base.Columns.Add("TotalE9a", typeof(decimal));
-                base.Columns.Add("TotalE10a", typeof(decimal));
-                base.Columns.Add("TotalE6b", typeof(decimal));
-                base.Columns.Add("TotalE7b", typeof(decimal));
-                base.Columns.Add("TotalE8b", typeof(decimal));
-                base.Columns.Add("TotalE9b", typeof(decimal));
-                base.Columns.Add("TotalE10b", typeof(decimal));
-                base.Columns.Add("TotalE11", typeof(decimal));
-                base.Columns.Add("TotalE11a", typeof(decimal));
-                base.Columns.Add("TotalE11b", typeof(decimal));
-                base.Columns.Add("TotalE12", typeof(decimal));
-                base.Columns.Add("AdvanceRule", typeof(int));
-                base.Columns.Add("MatDifference", typeof(bool));
-                base.Columns.Add("ComplianceAdvanceRule", typeof(bool));
-                base.Columns.Add("AdvancePricing", typeof(int));
-                base.Columns.Add("TransferPricing", typeof(int));
-                base.Columns.Add("MatDifferencePricing", typeof(bool));
-                base.Columns.Add("ComplianceAdvancePricing", typeof(bool));
-                base.Columns.Add("EstTaxPayable", typeof(decimal));
-                base.Columns.Add("IncludePrePrinted", typeof(bool));
-                base.Columns.Add("IsSubstantialChange", typeof(int));
-                base.Columns.Add("S109EgrossAmt", typeof(decimal));
-                base.Columns.Add("S109ElhdnmAmt", typeof(decimal));
-                base.Columns.Add("AuditorCompName", typeof(string));
-                base.Columns.Add("AuditorAddress", typeof(string));
                 base.Columns.Add("TaxId", typeof(int));
                 base.Columns.Add("PersonId", typeof(int));
                 base.Columns.Add("Name", typeof(string));
@@ -656,7 +484,179 @@ namespace Tax.Common {
                 base.Columns.Add("DirectorTaxType2", typeof(int));
                 base.Columns.Add("DirectorTaxType3", typeof(int));
                 base.Columns.Add("DirectorTaxNo1", typeof(string));
+                base.Columns.Add("DirectorTaxNo2", typeof(string));
+                base.Columns.Add("DirectorTaxNo3", typeof(string));
+                base.Columns.Add("DirectorName1", typeof(string));
+                base.Columns.Add("DirectorName2", typeof(string));
+                base.Columns.Add("DirectorName3", typeof(string));
+                base.Columns.Add("DirectorCardNo1", typeof(string));
+                base.Columns.Add("DirectorCardNo2", typeof(string));
+                base.Columns.Add("DirectorCardNo3", typeof(string));
+                base.Columns.Add("DirectorShare1", typeof(decimal));
+                base.Columns.Add("DirectorShare2", typeof(decimal));
+                base.Columns.Add("DirectorShare3", typeof(decimal));
+                base.Columns.Add("DirectorSalary1", typeof(decimal));
+                base.Columns.Add("DirectorSalary2", typeof(decimal));
+                base.Columns.Add("DirectorSalary3", typeof(decimal));
+                base.Columns.Add("DirectorAllowance1", typeof(decimal));
+                base.Columns.Add("DirectorAllowance2", typeof(decimal));
+                base.Columns.Add("DirectorAllowance3", typeof(decimal));
+                base.Columns.Add("DirectorTelNo1", typeof(string));
+                base.Columns.Add("DirectorTelNo2", typeof(string));
+                base.Columns.Add("DirectorTelNo3", typeof(string));
+                base.Columns.Add("SHolderName1", typeof(string));
+                base.Columns.Add("SHolderName2", typeof(string));
+                base.Columns.Add("SHolderName3", typeof(string));
+                base.Columns.Add("SHolderName4", typeof(string));
+                base.Columns.Add("SHolderName5", typeof(string));
+                base.Columns.Add("SHolderCardNo1", typeof(string));
+                base.Columns.Add("SHolderCardNo2", typeof(string));
+                base.Columns.Add("SHolderCardNo3", typeof(string));
+                base.Columns.Add("SHolderCardNo4", typeof(string));
+                base.Columns.Add("SHolderCardNo5", typeof(string));
+                base.Columns.Add("SHolderShare1", typeof(decimal));
+                base.Columns.Add("SHolderShare2", typeof(decimal));
+                base.Columns.Add("SHolderShare3", typeof(decimal));
+                base.Columns.Add("SHolderShare4", typeof(decimal));
+                base.Columns.Add("SHolderShare5", typeof(decimal));
+                base.Columns.Add("SHolderCountryCode1", typeof(string));
+                base.Columns.Add("SHolderCountryCode2", typeof(string));
+                base.Columns.Add("SHolderCountryCode3", typeof(string));
+                base.Columns.Add("SHolderCountryCode4", typeof(string));
+                base.Columns.Add("SHolderCountryCode5", typeof(string));
+                base.Columns.Add("SHolderRelationCode1", typeof(string));
+                base.Columns.Add("SHolderRelationCode2", typeof(string));
+                base.Columns.Add("SHolderRelationCode3", typeof(string));
+                base.Columns.Add("SHolderRelationCode4", typeof(string));
+                base.Columns.Add("SHolderRelationCode5", typeof(string));
                 base.Columns.Add("PartGCompanyTotalAmt", typeof(decimal));
+                base.Columns.Add("Dividend", typeof(decimal));
+                base.Columns.Add("Sec110Dividend", typeof(decimal));
+                base.Columns.Add("Rent", typeof(decimal));
+                base.Columns.Add("HaveRentRecord", typeof(bool));
+                base.Columns.Add("OtherIncome", typeof(decimal));
+                base.Columns.Add("HaveOtherIncomeRecord", typeof(bool));
+                base.Columns.Add("Sec110other", typeof(decimal));
+                base.Columns.Add("Interest", typeof(decimal));
+                base.Columns.Add("HaveInterestRecord", typeof(bool));
+                base.Columns.Add("Pursuant", typeof(decimal));
+                base.Columns.Add("ProSch4", typeof(decimal));
+                base.Columns.Add("ProSch4BalCarForward", typeof(decimal));
+                base.Columns.Add("QuaSch4A", typeof(decimal));
+                base.Columns.Add("QuaSch4ABalCarForward", typeof(decimal));
+                base.Columns.Add("QuaSch4B", typeof(decimal));
+                base.Columns.Add("QuaSch4BBalCarForward", typeof(decimal));
+                base.Columns.Add("ExpAllSec60F", typeof(decimal));
+                base.Columns.Add("Donation", typeof(decimal));
+                base.Columns.Add("BusZakat", typeof(decimal));
+                base.Columns.Add("GrpReliefCompany", typeof(decimal));
+                base.Columns.Add("ClaimCode1", typeof(string));
+                base.Columns.Add("ClaimCode2", typeof(string));
+                base.Columns.Add("ClaimCode3", typeof(string));
+                base.Columns.Add("ClaimCode4", typeof(string));
+                base.Columns.Add("ClaimCode5", typeof(string));
+                base.Columns.Add("ClaimCode6", typeof(string));
+                base.Columns.Add("ClaimCode7", typeof(string));
+                base.Columns.Add("ClaimCode8", typeof(string));
+                base.Columns.Add("ClaimCode9", typeof(string));
+                base.Columns.Add("ClaimCode10", typeof(string));
+                base.Columns.Add("ClaimAmt1", typeof(decimal));
+                base.Columns.Add("ClaimAmt2", typeof(decimal));
+                base.Columns.Add("ClaimAmt3", typeof(decimal));
+                base.Columns.Add("ClaimAmt4", typeof(decimal));
+                base.Columns.Add("ClaimAmt5", typeof(decimal));
+                base.Columns.Add("ClaimAmt6", typeof(decimal));
+                base.Columns.Add("ClaimAmt7", typeof(decimal));
+                base.Columns.Add("ClaimAmt8", typeof(decimal));
+                base.Columns.Add("ClaimAmt9", typeof(decimal));
+                base.Columns.Add("ClaimAmt10", typeof(decimal));
+                base.Columns.Add("TotalClaimAmt", typeof(decimal));
+                base.Columns.Add("C1BusCode", typeof(string));
+                base.Columns.Add("C2BusCode", typeof(string));
+                base.Columns.Add("C3BusCode", typeof(string));
+                base.Columns.Add("C4BusCode", typeof(string));
+                base.Columns.Add("C5BusCode", typeof(string));
+                base.Columns.Add("TotalC1", typeof(decimal));
+                base.Columns.Add("TotalC2", typeof(decimal));
+                base.Columns.Add("TotalC3", typeof(decimal));
+                base.Columns.Add("TotalC4", typeof(decimal));
+                base.Columns.Add("TotalC5", typeof(decimal));
+                base.Columns.Add("C6TaxRefNumber", typeof(string));
+                base.Columns.Add("C7TaxRefNumber", typeof(string));
+                base.Columns.Add("C8TaxRefNumber", typeof(string));
+                base.Columns.Add("C9TaxRefNumber", typeof(string));
+                base.Columns.Add("C10TaxRefNumber", typeof(string));
+                base.Columns.Add("TotalC6", typeof(decimal));
+                base.Columns.Add("TotalC7", typeof(decimal));
+                base.Columns.Add("TotalC8", typeof(decimal));
+                base.Columns.Add("TotalC9", typeof(decimal));
+                base.Columns.Add("TotalC10", typeof(decimal));
+                base.Columns.Add("TotalC11", typeof(decimal));
+                base.Columns.Add("TotalC12", typeof(decimal));
+                base.Columns.Add("FCS107C", typeof(decimal));
+                base.Columns.Add("TotalC13", typeof(decimal));
+                base.Columns.Add("TotalC18", typeof(decimal));
+                base.Columns.Add("TotalC19", typeof(decimal));
+                base.Columns.Add("TotalC20", typeof(decimal));
+                base.Columns.Add("TotalC21", typeof(decimal));
+                base.Columns.Add("TotalC25", typeof(decimal));
+                base.Columns.Add("TotalC29", typeof(decimal));
+                base.Columns.Add("TotalC32", typeof(decimal));
+                base.Columns.Add("TotalA1", typeof(decimal));
+                base.Columns.Add("FirstCIncome", typeof(decimal));
+                base.Columns.Add("FirstIncomeTax", typeof(decimal));
+                base.Columns.Add("SecondCIncome", typeof(decimal));
+                base.Columns.Add("SecondIncomeTax", typeof(decimal));
+                base.Columns.Add("TotalA8", typeof(decimal));
+                base.Columns.Add("Sec6BRebateAmount", typeof(decimal));
+                base.Columns.Add("Sec6BRebateBalCarForward", typeof(decimal));
+                base.Columns.Add("Section110B", typeof(decimal));
+                base.Columns.Add("Sec132Amt", typeof(decimal));
+                base.Columns.Add("Sec133Amt", typeof(decimal));
+                base.Columns.Add("TotalA15", typeof(decimal));
+                base.Columns.Add("TotalA16", typeof(decimal));
+                base.Columns.Add("TotalA17", typeof(decimal));
+                base.Columns.Add("TotalB1", typeof(decimal));
+                base.Columns.Add("TotalB3", typeof(decimal));
+                base.Columns.Add("TotalB4", typeof(decimal));
+                base.Columns.Add("TotalE1a", typeof(decimal));
+                base.Columns.Add("TotalE2a", typeof(decimal));
+                base.Columns.Add("TotalE3a", typeof(decimal));
+                base.Columns.Add("TotalE4a", typeof(decimal));
+                base.Columns.Add("TotalE5a", typeof(decimal));
+                base.Columns.Add("TotalE1b", typeof(decimal));
+                base.Columns.Add("TotalE2b", typeof(decimal));
+                base.Columns.Add("TotalE3b", typeof(decimal));
+                base.Columns.Add("TotalE4b", typeof(decimal));
+                base.Columns.Add("TotalE5b", typeof(decimal));
+                base.Columns.Add("TotalE6a", typeof(decimal));
+                base.Columns.Add("TotalE7a", typeof(decimal));
+                base.Columns.Add("TotalE8a", typeof(decimal));
+                base.Columns.Add("TotalE9a", typeof(decimal));
+                base.Columns.Add("TotalE10a", typeof(decimal));
+                base.Columns.Add("TotalE6b", typeof(decimal));
+                base.Columns.Add("TotalE7b", typeof(decimal));
+                base.Columns.Add("TotalE8b", typeof(decimal));
+                base.Columns.Add("TotalE9b", typeof(decimal));
+                base.Columns.Add("TotalE10b", typeof(decimal));
+                base.Columns.Add("TotalE11", typeof(decimal));
+                base.Columns.Add("TotalE11a", typeof(decimal));
+                base.Columns.Add("TotalE11b", typeof(decimal));
+                base.Columns.Add("TotalE12", typeof(decimal));
+                base.Columns.Add("AdvanceRule", typeof(int));
+                base.Columns.Add("MatDifference", typeof(bool));
+                base.Columns.Add("ComplianceAdvanceRule", typeof(bool));
+                base.Columns.Add("AdvancePricing", typeof(int));
+                base.Columns.Add("TransferPricing", typeof(int));
+                base.Columns.Add("MatDifferencePricing", typeof(bool));
+                base.Columns.Add("ComplianceAdvancePricing", typeof(bool));
+                base.Columns.Add("EstTaxPayable", typeof(decimal));
+                base.Columns.Add("IncludePrePrinted", typeof(bool));
+                base.Columns.Add("IsSubstantialChange", typeof(int));
+                base.Columns.Add("S109EgrossAmt", typeof(decimal));
+                base.Columns.Add("S109ElhdnmAmt", typeof(decimal));
+                base.Columns.Add("AuditorCompName", typeof(string));
+                base.Columns.Add("AuditorAddress", typeof(string));
                 base.Columns.Add("AuditorPostCode", typeof(string));
                 base.Columns.Add("AuditorTown", typeof(string));
                 base.Columns.Add("AuditorState", typeof(string));
@@ -751,8 +751,6 @@ namespace Tax.Common {
         public partial class RptFormCRow : DataRow {
             private RptFormCDataTable tableRptFormC;
             internal RptFormCRow(DataRowBuilder rb) : base(rb) { this.tableRptFormC = ((RptFormCDataTable)(this.Table)); }
-            public int IsSubstantialChange { get { return ((int)(this[this.tableRptFormC.IsSubstantialChangeColumn])); } set { this[this.tableRptFormC.IsSubstantialChangeColumn] = value; } }
-            public string AuditorAddress { get { return ((string)(this[this.tableRptFormC.AuditorAddressColumn])); } set { this[this.tableRptFormC.AuditorAddressColumn] = value; } }
             public System.DateTime FinancePeriodFrom { get { return ((System.DateTime)(this[this.tableRptFormC.FinancePeriodFromColumn])); } set { this[this.tableRptFormC.FinancePeriodFromColumn] = value; } }
             public System.DateTime FinancePeriodTo { get { return ((System.DateTime)(this[this.tableRptFormC.FinancePeriodToColumn])); } set { this[this.tableRptFormC.FinancePeriodToColumn] = value; } }
             public bool IsRecordKeeping { get { return ((bool)(this[this.tableRptFormC.IsRecordKeepingColumn])); } set { this[this.tableRptFormC.IsRecordKeepingColumn] = value; } }
@@ -797,6 +795,8 @@ namespace Tax.Common {
             public string EmployerNumber { get { return ((string)(this[this.tableRptFormC.EmployerNumberColumn])); } set { this[this.tableRptFormC.EmployerNumberColumn] = value; } }
             public string BankName { get { return ((string)(this[this.tableRptFormC.BankNameColumn])); } set { this[this.tableRptFormC.BankNameColumn] = value; } }
             public string BankAccNo { get { return ((string)(this[this.tableRptFormC.BankAccNoColumn])); } set { this[this.tableRptFormC.BankAccNoColumn] = value; } }
+            public int IsSubstantialChange { get { return ((int)(this[this.tableRptFormC.IsSubstantialChangeColumn])); } set { this[this.tableRptFormC.IsSubstantialChangeColumn] = value; } }
+            public string AuditorAddress { get { return ((string)(this[this.tableRptFormC.AuditorAddressColumn])); } set { this[this.tableRptFormC.AuditorAddressColumn] = value; } }
             public string AuditorPostCode { get { return ((string)(this[this.tableRptFormC.AuditorPostCodeColumn])); } set { this[this.tableRptFormC.AuditorPostCodeColumn] = value; } }
             public string AuditorTown { get { return ((string)(this[this.tableRptFormC.AuditorTownColumn])); } set { this[this.tableRptFormC.AuditorTownColumn] = value; } }
             public string AuditorState { get { return ((string)(this[this.tableRptFormC.AuditorStateColumn])); } set { this[this.tableRptFormC.AuditorStateColumn] = value; } }

@@ -97,88 +97,6 @@ namespace Tax.Common {
         [Serializable()]
         public partial class RptFormM2009DataTable : DataTable, IEnumerable {
             public RptFormM2009DataTable() { this.TableName = "RptFormM2009"; this.BeginInit(); this.InitClass(); this.EndInit(); }
-            public DataColumn PicPage8Column { get { return base.Columns["PicPage8"]; } }
-            public DataColumn PicPage9Column { get { return base.Columns["PicPage9"]; } }
-            public DataColumn PicPage10Column { get { return base.Columns["PicPage10"]; } }
-            public DataColumn PicPage11Column { get { return base.Columns["PicPage11"]; } }
-            public DataColumn PicPage12Column { get { return base.Columns["PicPage12"]; } }
-            public DataColumn PicPage13Column { get { return base.Columns["PicPage13"]; } }
-            public DataColumn PicPage14Column { get { return base.Columns["PicPage14"]; } }
-            public DataColumn TotalK2a1Column { get { return base.Columns["TotalK2a1"]; } }
-            public DataColumn TotalK2a2Column { get { return base.Columns["TotalK2a2"]; } }
-            public DataColumn TotalK2b1Column { get { return base.Columns["TotalK2b1"]; } }
-            public DataColumn TotalK2b2Column { get { return base.Columns["TotalK2b2"]; } }
-            public DataColumn TotalK2c1Column { get { return base.Columns["TotalK2c1"]; } }
-            public DataColumn TotalK2c2Column { get { return base.Columns["TotalK2c2"]; } }
-            public DataColumn TotalK2d1Column { get { return base.Columns["TotalK2d1"]; } }
-            public DataColumn TotalK2d2Column { get { return base.Columns["TotalK2d2"]; } }
-            public DataColumn TotalK2e1Column { get { return base.Columns["TotalK2e1"]; } }
-            public DataColumn TotalK2e2Column { get { return base.Columns["TotalK2e2"]; } }
-            public DataColumn TotalK2f1Column { get { return base.Columns["TotalK2f1"]; } }
-            public DataColumn TotalK2f2Column { get { return base.Columns["TotalK2f2"]; } }
-            public DataColumn TotalM1aColumn { get { return base.Columns["TotalM1a"]; } }
-            public DataColumn TotalM1bColumn { get { return base.Columns["TotalM1b"]; } }
-            public DataColumn TotalM2aColumn { get { return base.Columns["TotalM2a"]; } }
-            public DataColumn TotalM2bColumn { get { return base.Columns["TotalM2b"]; } }
-            public DataColumn TotalM3Column { get { return base.Columns["TotalM3"]; } }
-            public DataColumn TotalM4Column { get { return base.Columns["TotalM4"]; } }
-            public DataColumn TotalM5Column { get { return base.Columns["TotalM5"]; } }
-            public DataColumn ClaimCode1Column { get { return base.Columns["ClaimCode1"]; } }
-            public DataColumn ClaimCode2Column { get { return base.Columns["ClaimCode2"]; } }
-            public DataColumn ClaimCode3Column { get { return base.Columns["ClaimCode3"]; } }
-            public DataColumn ClaimCode4Column { get { return base.Columns["ClaimCode4"]; } }
-            public DataColumn ClaimAmt1Column { get { return base.Columns["ClaimAmt1"]; } }
-            public DataColumn ClaimAmt2Column { get { return base.Columns["ClaimAmt2"]; } }
-            public DataColumn ClaimAmt3Column { get { return base.Columns["ClaimAmt3"]; } }
-            public DataColumn ClaimAmt4Column { get { return base.Columns["ClaimAmt4"]; } }
-            public DataColumn TotalClaimAmtColumn { get { return base.Columns["TotalClaimAmt"]; } }
-            public DataColumn S107AgrossAmtColumn { get { return base.Columns["S107AgrossAmt"]; } }
-            public DataColumn S109grossAmtColumn { get { return base.Columns["S109grossAmt"]; } }
-            public DataColumn S109AgrossAmtColumn { get { return base.Columns["S109AgrossAmt"]; } }
-            public DataColumn S109BgrossAmtColumn { get { return base.Columns["S109BgrossAmt"]; } }
-            public DataColumn S109FgrossAmtColumn { get { return base.Columns["S109FgrossAmt"]; } }
-            public DataColumn S107AlhdnmAmtColumn { get { return base.Columns["S107AlhdnmAmt"]; } }
-            public DataColumn S109lhdnmAmtColumn { get { return base.Columns["S109lhdnmAmt"]; } }
-            public DataColumn S109AlhdnmAmtColumn { get { return base.Columns["S109AlhdnmAmt"]; } }
-            public DataColumn S109BlhdnmAmtColumn { get { return base.Columns["S109BlhdnmAmt"]; } }
-            public DataColumn S109FlhdnmAmtColumn { get { return base.Columns["S109FlhdnmAmt"]; } }
-            public DataColumn C1BusCodeColumn { get { return base.Columns["C1BusCode"]; } }
-            public DataColumn C2BusCodeColumn { get { return base.Columns["C2BusCode"]; } }
-            public DataColumn C3BusCodeColumn { get { return base.Columns["C3BusCode"]; } }
-            public DataColumn C4TaxRefNumberColumn { get { return base.Columns["C4TaxRefNumber"]; } }
-            public DataColumn C5TaxRefNumberColumn { get { return base.Columns["C5TaxRefNumber"]; } }
-            public DataColumn C6TaxRefNumberColumn { get { return base.Columns["C6TaxRefNumber"]; } }
-            public DataColumn IsRecordKeepingColumn { get { return base.Columns["IsRecordKeeping"]; } }
-            public DataColumn PioneerLossTotalFColumn { get { return base.Columns["PioneerLossTotalF"]; } }
-            public DataColumn IncExpAllowanceBalCarForwardColumn { get { return base.Columns["IncExpAllowanceBalCarForward"]; } }
-            public DataColumn IncExpAllowanceM7Column { get { return base.Columns["IncExpAllowanceM7"]; } }
-            public DataColumn S7AAllowanceBalCarForwardColumn { get { return base.Columns["S7AAllowanceBalCarForward"]; } }
-            public DataColumn S7AAllowanceP4Column { get { return base.Columns["S7AAllowanceP4"]; } }
-            public DataColumn PioneerIncomeResLimitAmtColumn { get { return base.Columns["PioneerIncomeResLimitAmt"]; } }
-            public DataColumn PioneerIncomeTaxPercentAmtColumn { get { return base.Columns["PioneerIncomeTaxPercentAmt"]; } }
-            public DataColumn PioneerLossCarForwardColumn { get { return base.Columns["PioneerLossCarForward"]; } }
-            public DataColumn IncludePrePrintedColumn { get { return base.Columns["IncludePrePrinted"]; } }
-            public DataColumn WebPageColumn { get { return base.Columns["WebPage"]; } }
-            public DataColumn CarryBackLoseColumn { get { return base.Columns["CarryBackLose"]; } }
-            public DataColumn HaveEmploymentRecordColumn { get { return base.Columns["HaveEmploymentRecord"]; } }
-            public DataColumn InterestAmtColumn { get { return base.Columns["InterestAmt"]; } }
-            public DataColumn InterestTaxDeductColumn { get { return base.Columns["InterestTaxDeduct"]; } }
-            public DataColumn OtherIncomeAmtColumn { get { return base.Columns["OtherIncomeAmt"]; } }
-            public DataColumn OtherIncomeTaxDeductColumn { get { return base.Columns["OtherIncomeTaxDeduct"]; } }
-            public DataColumn RoyaltyAmtColumn { get { return base.Columns["RoyaltyAmt"]; } }
-            public DataColumn RoyaltyTaxDeductColumn { get { return base.Columns["RoyaltyTaxDeduct"]; } }
-            public DataColumn Section4AAmtColumn { get { return base.Columns["Section4AAmt"]; } }
-            public DataColumn Section4ATaxDeductColumn { get { return base.Columns["Section4ATaxDeduct"]; } }
-            public DataColumn n5PercentAmtColumn { get { return base.Columns["n5PercentAmt"]; } }
-            public DataColumn n5PercentTaxDeductColumn { get { return base.Columns["n5PercentTaxDeduct"]; } }
-            public DataColumn n8PercentAmtColumn { get { return base.Columns["n8PercentAmt"]; } }
-            public DataColumn n8PercentTaxDeductColumn { get { return base.Columns["n8PercentTaxDeduct"]; } }
-            public DataColumn n10PercentAmtColumn { get { return base.Columns["n10PercentAmt"]; } }
-            public DataColumn n10PercentTaxDeductColumn { get { return base.Columns["n10PercentTaxDeduct"]; } }
-            public DataColumn n12PercentAmtColumn { get { return base.Columns["n12PercentAmt"]; } }
-            public DataColumn n12PercentTaxDeductColumn { get { return base.Columns["n12PercentTaxDeduct"]; } }
-            public DataColumn n15PercentAmtColumn { get { return base.Columns["n15PercentAmt"]; } }
-            public DataColumn n15PercentTaxDeductColumn { get { return base.Columns["n15PercentTaxDeduct"]; } }
             public DataColumn _2PaidYearColumn { get { return base.Columns["2PaidYear"]; } }
             public DataColumn _2GrossAmountColumn { get { return base.Columns["2GrossAmount"]; } }
             public DataColumn _2ProvidentFundColumn { get { return base.Columns["2ProvidentFund"]; } }
@@ -267,6 +185,88 @@ namespace Tax.Common {
             public DataColumn PicPage5Column { get { return base.Columns["PicPage5"]; } }
             public DataColumn PicPage6Column { get { return base.Columns["PicPage6"]; } }
             public DataColumn PicPage7Column { get { return base.Columns["PicPage7"]; } }
+            public DataColumn PicPage8Column { get { return base.Columns["PicPage8"]; } }
+            public DataColumn PicPage9Column { get { return base.Columns["PicPage9"]; } }
+            public DataColumn PicPage10Column { get { return base.Columns["PicPage10"]; } }
+            public DataColumn PicPage11Column { get { return base.Columns["PicPage11"]; } }
+            public DataColumn PicPage12Column { get { return base.Columns["PicPage12"]; } }
+            public DataColumn PicPage13Column { get { return base.Columns["PicPage13"]; } }
+            public DataColumn PicPage14Column { get { return base.Columns["PicPage14"]; } }
+            public DataColumn TotalK2a1Column { get { return base.Columns["TotalK2a1"]; } }
+            public DataColumn TotalK2a2Column { get { return base.Columns["TotalK2a2"]; } }
+            public DataColumn TotalK2b1Column { get { return base.Columns["TotalK2b1"]; } }
+            public DataColumn TotalK2b2Column { get { return base.Columns["TotalK2b2"]; } }
+            public DataColumn TotalK2c1Column { get { return base.Columns["TotalK2c1"]; } }
+            public DataColumn TotalK2c2Column { get { return base.Columns["TotalK2c2"]; } }
+            public DataColumn TotalK2d1Column { get { return base.Columns["TotalK2d1"]; } }
+            public DataColumn TotalK2d2Column { get { return base.Columns["TotalK2d2"]; } }
+            public DataColumn TotalK2e1Column { get { return base.Columns["TotalK2e1"]; } }
+            public DataColumn TotalK2e2Column { get { return base.Columns["TotalK2e2"]; } }
+            public DataColumn TotalK2f1Column { get { return base.Columns["TotalK2f1"]; } }
+            public DataColumn TotalK2f2Column { get { return base.Columns["TotalK2f2"]; } }
+            public DataColumn TotalM1aColumn { get { return base.Columns["TotalM1a"]; } }
+            public DataColumn TotalM1bColumn { get { return base.Columns["TotalM1b"]; } }
+            public DataColumn TotalM2aColumn { get { return base.Columns["TotalM2a"]; } }
+            public DataColumn TotalM2bColumn { get { return base.Columns["TotalM2b"]; } }
+            public DataColumn TotalM3Column { get { return base.Columns["TotalM3"]; } }
+            public DataColumn TotalM4Column { get { return base.Columns["TotalM4"]; } }
+            public DataColumn TotalM5Column { get { return base.Columns["TotalM5"]; } }
+            public DataColumn ClaimCode1Column { get { return base.Columns["ClaimCode1"]; } }
+            public DataColumn ClaimCode2Column { get { return base.Columns["ClaimCode2"]; } }
+            public DataColumn ClaimCode3Column { get { return base.Columns["ClaimCode3"]; } }
+            public DataColumn ClaimCode4Column { get { return base.Columns["ClaimCode4"]; } }
+            public DataColumn ClaimAmt1Column { get { return base.Columns["ClaimAmt1"]; } }
+            public DataColumn ClaimAmt2Column { get { return base.Columns["ClaimAmt2"]; } }
+            public DataColumn ClaimAmt3Column { get { return base.Columns["ClaimAmt3"]; } }
+            public DataColumn ClaimAmt4Column { get { return base.Columns["ClaimAmt4"]; } }
+            public DataColumn TotalClaimAmtColumn { get { return base.Columns["TotalClaimAmt"]; } }
+            public DataColumn S107AgrossAmtColumn { get { return base.Columns["S107AgrossAmt"]; } }
+            public DataColumn S109grossAmtColumn { get { return base.Columns["S109grossAmt"]; } }
+            public DataColumn S109AgrossAmtColumn { get { return base.Columns["S109AgrossAmt"]; } }
+            public DataColumn S109BgrossAmtColumn { get { return base.Columns["S109BgrossAmt"]; } }
+            public DataColumn S109FgrossAmtColumn { get { return base.Columns["S109FgrossAmt"]; } }
+            public DataColumn S107AlhdnmAmtColumn { get { return base.Columns["S107AlhdnmAmt"]; } }
+            public DataColumn S109lhdnmAmtColumn { get { return base.Columns["S109lhdnmAmt"]; } }
+            public DataColumn S109AlhdnmAmtColumn { get { return base.Columns["S109AlhdnmAmt"]; } }
+            public DataColumn S109BlhdnmAmtColumn { get { return base.Columns["S109BlhdnmAmt"]; } }
+            public DataColumn S109FlhdnmAmtColumn { get { return base.Columns["S109FlhdnmAmt"]; } }
+            public DataColumn C1BusCodeColumn { get { return base.Columns["C1BusCode"]; } }
+            public DataColumn C2BusCodeColumn { get { return base.Columns["C2BusCode"]; } }
+            public DataColumn C3BusCodeColumn { get { return base.Columns["C3BusCode"]; } }
+            public DataColumn C4TaxRefNumberColumn { get { return base.Columns["C4TaxRefNumber"]; } }
+            public DataColumn C5TaxRefNumberColumn { get { return base.Columns["C5TaxRefNumber"]; } }
+            public DataColumn C6TaxRefNumberColumn { get { return base.Columns["C6TaxRefNumber"]; } }
+            public DataColumn IsRecordKeepingColumn { get { return base.Columns["IsRecordKeeping"]; } }
+            public DataColumn PioneerLossTotalFColumn { get { return base.Columns["PioneerLossTotalF"]; } }
+            public DataColumn IncExpAllowanceBalCarForwardColumn { get { return base.Columns["IncExpAllowanceBalCarForward"]; } }
+            public DataColumn IncExpAllowanceM7Column { get { return base.Columns["IncExpAllowanceM7"]; } }
+            public DataColumn S7AAllowanceBalCarForwardColumn { get { return base.Columns["S7AAllowanceBalCarForward"]; } }
+            public DataColumn S7AAllowanceP4Column { get { return base.Columns["S7AAllowanceP4"]; } }
+            public DataColumn PioneerIncomeResLimitAmtColumn { get { return base.Columns["PioneerIncomeResLimitAmt"]; } }
+            public DataColumn PioneerIncomeTaxPercentAmtColumn { get { return base.Columns["PioneerIncomeTaxPercentAmt"]; } }
+            public DataColumn PioneerLossCarForwardColumn { get { return base.Columns["PioneerLossCarForward"]; } }
+            public DataColumn IncludePrePrintedColumn { get { return base.Columns["IncludePrePrinted"]; } }
+            public DataColumn WebPageColumn { get { return base.Columns["WebPage"]; } }
+            public DataColumn CarryBackLoseColumn { get { return base.Columns["CarryBackLose"]; } }
+            public DataColumn HaveEmploymentRecordColumn { get { return base.Columns["HaveEmploymentRecord"]; } }
+            public DataColumn InterestAmtColumn { get { return base.Columns["InterestAmt"]; } }
+            public DataColumn InterestTaxDeductColumn { get { return base.Columns["InterestTaxDeduct"]; } }
+            public DataColumn OtherIncomeAmtColumn { get { return base.Columns["OtherIncomeAmt"]; } }
+            public DataColumn OtherIncomeTaxDeductColumn { get { return base.Columns["OtherIncomeTaxDeduct"]; } }
+            public DataColumn RoyaltyAmtColumn { get { return base.Columns["RoyaltyAmt"]; } }
+            public DataColumn RoyaltyTaxDeductColumn { get { return base.Columns["RoyaltyTaxDeduct"]; } }
+            public DataColumn Section4AAmtColumn { get { return base.Columns["Section4AAmt"]; } }
+            public DataColumn Section4ATaxDeductColumn { get { return base.Columns["Section4ATaxDeduct"]; } }
+            public DataColumn n5PercentAmtColumn { get { return base.Columns["n5PercentAmt"]; } }
+            public DataColumn n5PercentTaxDeductColumn { get { return base.Columns["n5PercentTaxDeduct"]; } }
+            public DataColumn n8PercentAmtColumn { get { return base.Columns["n8PercentAmt"]; } }
+            public DataColumn n8PercentTaxDeductColumn { get { return base.Columns["n8PercentTaxDeduct"]; } }
+            public DataColumn n10PercentAmtColumn { get { return base.Columns["n10PercentAmt"]; } }
+            public DataColumn n10PercentTaxDeductColumn { get { return base.Columns["n10PercentTaxDeduct"]; } }
+            public DataColumn n12PercentAmtColumn { get { return base.Columns["n12PercentAmt"]; } }
+            public DataColumn n12PercentTaxDeductColumn { get { return base.Columns["n12PercentTaxDeduct"]; } }
+            public DataColumn n15PercentAmtColumn { get { return base.Columns["n15PercentAmt"]; } }
+            public DataColumn n15PercentTaxDeductColumn { get { return base.Columns["n15PercentTaxDeduct"]; } }
             [Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public RptFormM2009Row this[int index] { get { return ((RptFormM2009Row)(this.Rows[index])); } }
@@ -274,187 +274,6 @@ namespace Tax.Common {
             public void AddRptFormM2009Row(RptFormM2009Row row) { this.Rows.Add(row); }
             public virtual IEnumerator GetEnumerator() { return this.Rows.GetEnumerator(); }
             private void InitClass() {
-                base.Columns.Add("PicPage8", typeof(byte[]));
-                base.Columns.Add("PicPage9", typeof(byte[]));
-                base.Columns.Add("PicPage10", typeof(byte[]));
-                base.Columns.Add("PicPage11", typeof(byte[]));
-                base.Columns.Add("PicPage12", typeof(byte[]));
-                base.Columns.Add("PicPage13", typeof(byte[]));
-                base.Columns.Add("PicPage14", typeof(byte[]));
-                base.Columns.Add("TotalK2a1", typeof(decimal));
-                base.Columns.Add("TotalK2a2", typeof(decimal));
-                base.Columns.Add("TotalK2b1", typeof(decimal));
-                base.Columns.Add("TotalK2b2", typeof(decimal));
-                base.Columns.Add("TotalK2c1", typeof(decimal));
-                base.Columns.Add("TotalK2c2", typeof(decimal));
-                base.Columns.Add("TotalK2d1", typeof(decimal));
-                base.Columns.Add("TotalK2d2", typeof(decimal));
-                base.Columns.Add("TotalK2e1", typeof(decimal));
-                base.Columns.Add("TotalK2e2", typeof(decimal));
-                base.Columns.Add("TotalK2f1", typeof(decimal));
-                base.Columns.Add("TotalK2f2", typeof(decimal));
-                base.Columns.Add("TotalM1a", typeof(decimal));
-                base.Columns.Add("TotalM1b", typeof(decimal));
-                base.Columns.Add("TotalM2a", typeof(decimal));
-                base.Columns.Add("TotalM2b", typeof(decimal));
-                base.Columns.Add("TotalM3", typeof(decimal));
-                base.Columns.Add("TotalM4", typeof(decimal));
-                base.Columns.Add("TotalM5", typeof(decimal));
-                base.Columns.Add("ClaimCode1", typeof(string));
-                base.Columns.Add("ClaimCode2", typeof(string));
-                base.Columns.Add("ClaimCode3", typeof(string));
-                base.Columns.Add("ClaimCode4", typeof(string));
-                base.Columns.Add("ClaimAmt1", typeof(decimal));
-                base.Columns.Add("ClaimAmt2", typeof(decimal));
-                base.Columns.Add("ClaimAmt3", typeof(decimal));
-                base.Columns.Add("ClaimAmt4", typeof(decimal));
-                base.Columns.Add("TotalClaimAmt", typeof(decimal));
-                base.Columns.Add("S107AgrossAmt", typeof(decimal));
-                base.Columns.Add("S109grossAmt", typeof(decimal));
-                base.Columns.Add("S109AgrossAmt", typeof(decimal));
-                base.Columns.Add("S109BgrossAmt", typeof(decimal));
-                base.Columns.Add("S109FgrossAmt", typeof(decimal));
-                base.Columns.Add("S107AlhdnmAmt", typeof(decimal));
-                base.Columns.Add("S109lhdnmAmt", typeof(decimal));
-                base.Columns.Add("S109AlhdnmAmt", typeof(decimal));
-                base.Columns.Add("S109BlhdnmAmt", typeof(decimal));
-                base.Columns.Add("S109FlhdnmAmt", typeof(decimal));
-                base.Columns.Add("C1BusCode", typeof(string));
-                base.Columns.Add("C2BusCode", typeof(string));
-                base.Columns.Add("C3BusCode", typeof(string));
-                base.Columns.Add("C4TaxRefNumber", typeof(string));
-                base.Columns.Add("C5TaxRefNumber", typeof(string));
-                base.Columns.Add("C6TaxRefNumber", typeof(string));
-                base.Columns.Add("IsRecordKeeping", typeof(bool));
-                base.Columns.Add("PioneerLossTotalF", typeof(decimal));
-                base.Columns.Add("IncExpAllowanceBalCarForward", typeof(decimal));
-                base.Columns.Add("IncExpAllowanceM7", typeof(decimal));
-                base.Columns.Add("S7AAllowanceBalCarForward", typeof(decimal));
-                base.Columns.Add("S7AAllowanceP4", typeof(decimal));
-                base.Columns.Add("PioneerIncomeResLimitAmt", typeof(decimal));
-                base.Columns.Add("PioneerIncomeTaxPercentAmt", typeof(decimal));
-                base.Columns.Add("PioneerLossCarForward", typeof(decimal));
-                base.Columns.Add("IncludePrePrinted", typeof(bool));
-                base.Columns.Add("WebPage", typeof(string));
-                base.Columns.Add("CarryBackLose", typeof(decimal));
-                base.Columns.Add("HaveEmploymentRecord", typeof(bool));
-                base.Columns.Add("InterestAmt", typeof(decimal));
-                base.Columns.Add("InterestTaxDeduct", typeof(decimal));
-                base.Columns.Add("OtherIncomeAmt", typeof(decimal));
-                base.Columns.Add("OtherIncomeTaxDeduct", typeof(decimal));
-                base.Columns.Add("RoyaltyAmt", typeof(decimal));
-                base.Columns.Add("RoyaltyTaxDeduct", typeof(decimal));
-                base.Columns.Add("Section4AAmt", typeof(decimal));
-                base.Columns.Add("Section4ATaxDeduct", typeof(decimal));
-                base.Columns.Add("n5PercentAmt", typeof(decimal));
-                base.Columns.Add("n5PercentTaxDeduct", typeof(decimal));
-                base.Columns.Add("n8PercentAmt", typeof(decimal));
-                base.Columns.Add("n8PercentTaxDeduct", typeof(decimal));
-                base.Columns.Add("n10PercentAmt", typeof(decimal));
-                base.Columns.Add("n10PercentTaxDeduct", typeof(decimal));
-                base.Columns.Add("n12PercentAmt", typeof(decimal));
-                base.Columns.Add("n12PercentTaxDeduct", typeof(decimal));
-                base.Columns.Add("n15PercentAmt", typeof(decimal));
-                base.Columns.Add("n15PercentTaxDeduct", typeof(decimal));
-                base.Columns.Add("2PaidYear", typeof(int));
-                base.Columns.Add("2GrossAmount", typeof(decimal));
-                base.Columns.Add("2ProvidentFund", typeof(decimal));
-                base.Columns.Add("3ItemNo", typeof(int));
-                base.Columns.Add("3TypeOfIncome", typeof(string));
-                base.Columns.Add("3PaidYear", typeof(int));
-                base.Columns.Add("3GrossAmount", typeof(decimal));
-                base.Columns.Add("3ProvidentFund", typeof(decimal));
-                base.Columns.Add("HaveDisposal", typeof(bool));
-                base.Columns.Add("DisposalDeclared", typeof(bool));
-                base.Columns.Add("TotalC1", typeof(decimal));
-                base.Columns.Add("TotalC2", typeof(decimal));
-                base.Columns.Add("TotalC3", typeof(decimal));
-                base.Columns.Add("TotalC4", typeof(decimal));
-                base.Columns.Add("TotalC5", typeof(decimal));
-                base.Columns.Add("TotalC6", typeof(decimal));
-                base.Columns.Add("TotalC7", typeof(decimal));
-                base.Columns.Add("TotalC8", typeof(decimal));
-                base.Columns.Add("TotalC9", typeof(decimal));
-                base.Columns.Add("TotalC10", typeof(decimal));
-                base.Columns.Add("TotalC11", typeof(decimal));
-                base.Columns.Add("TotalC12", typeof(decimal));
-                base.Columns.Add("TotalC13", typeof(decimal));
-                base.Columns.Add("TotalC13a", typeof(decimal));
-                base.Columns.Add("TotalC13b", typeof(decimal));
-                base.Columns.Add("TotalC13c", typeof(decimal));
-                base.Columns.Add("TotalC13aOriginal", typeof(decimal));
-                base.Columns.Add("TotalC13bOriginal", typeof(decimal));
-                base.Columns.Add("TotalC13cOriginal", typeof(decimal));
-                base.Columns.Add("TotalC13abc", typeof(decimal));
-                base.Columns.Add("TotalC14", typeof(decimal));
-                base.Columns.Add("TotalC15", typeof(decimal));
-                base.Columns.Add("TotalC16", typeof(decimal));
-                base.Columns.Add("TotalC17", typeof(decimal));
-                base.Columns.Add("TotalC17a", typeof(decimal));
-                base.Columns.Add("TotalC17b", typeof(decimal));
-                base.Columns.Add("TotalC18", typeof(decimal));
-                base.Columns.Add("TotalC18a", typeof(decimal));
-                base.Columns.Add("TotalC18b", typeof(decimal));
-                base.Columns.Add("TotalC18c", typeof(decimal));
-                base.Columns.Add("TotalC19", typeof(decimal));
-                base.Columns.Add("TotalC20", typeof(decimal));
-                base.Columns.Add("TotalC21", typeof(decimal));
-                base.Columns.Add("TotalC22", typeof(decimal));
-                base.Columns.Add("TotalC23", typeof(decimal));
-                base.Columns.Add("TotalC26", typeof(decimal));
-                base.Columns.Add("TotalC27", typeof(decimal));
-                base.Columns.Add("TotalC28", typeof(decimal));
-                base.Columns.Add("TotalC29", typeof(decimal));
-                base.Columns.Add("TotalC30", typeof(decimal));
-                base.Columns.Add("TotalC31", typeof(decimal));
-                base.Columns.Add("TotalC32", typeof(decimal));
-                base.Columns.Add("TotalC34", typeof(decimal));
-                base.Columns.Add("TotalC35", typeof(decimal));
-                base.Columns.Add("TotalC36", typeof(decimal));
-                base.Columns.Add("D1", typeof(decimal));
-                base.Columns.Add("D2a", typeof(decimal));
-                base.Columns.Add("D2aRate", typeof(decimal));
-                base.Columns.Add("D2aIncomeTax", typeof(decimal));
-                base.Columns.Add("D3", typeof(decimal));
-                base.Columns.Add("D4", typeof(decimal));
-                base.Columns.Add("D5", typeof(decimal));
-                base.Columns.Add("D6", typeof(decimal));
-                base.Columns.Add("D7", typeof(decimal));
-                base.Columns.Add("D8", typeof(decimal));
-                base.Columns.Add("D9", typeof(decimal));
-                base.Columns.Add("D10", typeof(decimal));
-                base.Columns.Add("D11", typeof(decimal));
-                base.Columns.Add("E1", typeof(decimal));
-                base.Columns.Add("E2", typeof(decimal));
-                base.Columns.Add("E3", typeof(decimal));
-                base.Columns.Add("E4", typeof(decimal));
-                base.Columns.Add("TotalK1", typeof(decimal));
-                base.Columns.Add("TotalF1", typeof(decimal));
-                base.Columns.Add("TotalF2", typeof(decimal));
-                base.Columns.Add("TotalF3", typeof(decimal));
-                base.Columns.Add("TotalF4", typeof(decimal));
-                base.Columns.Add("TotalF5", typeof(decimal));
-                base.Columns.Add("ResE4", typeof(decimal));
-                base.Columns.Add("ResE5", typeof(decimal));
-                base.Columns.Add("ResE7", typeof(decimal));
-                base.Columns.Add("PicPage1", typeof(byte[]));
-                base.Columns.Add("PicPage2", typeof(byte[]));
-                base.Columns.Add("PicPage3", typeof(byte[]));
-                base.Columns.Add("PicPage4", typeof(byte[]));
-                base.Columns.Add("PicPage5", typeof(byte[]));
-                base.Columns.Add("PicPage6", typeof(byte[]));
-                base.Columns.Add("PicPage7", typeof(byte[]));
-                base.Columns.Add("OtherIncomeDesc", typeof(string));
-                base.Columns.Add("PerAddress", typeof(string));
-                base.Columns.Add("PerPostCode", typeof(string));
-                base.Columns.Add("PerTown", typeof(string));
-                base.Columns.Add("PerState", typeof(string));
-                base.Columns.Add("PassportExpiryDate", typeof(System.DateTime));
-                base.Columns.Add("DateOfBirth", typeof(System.DateTime));
-                base.Columns.Add("EmployerAmountExempted", typeof(decimal));
-                base.Columns.Add("EmployerCountryCode", typeof(string));
-                base.Columns.Add("EmployerClaimExemptUnder", typeof(int));
-                base.Columns.Add("TaxStatus", typeof(int));
                 base.Columns.Add("TaxId", typeof(int));
                 base.Columns.Add("PersonId", typeof(int));
                 base.Columns.Add("HavePioneerStatus", typeof(bool));
@@ -565,6 +384,187 @@ namespace Tax.Common {
                 base.Columns.Add("1ProvidentFund", typeof(decimal));
                 base.Columns.Add("2ItemNo", typeof(int));
                 base.Columns.Add("2TypeOfIncome", typeof(string));
+                base.Columns.Add("2PaidYear", typeof(int));
+                base.Columns.Add("2GrossAmount", typeof(decimal));
+                base.Columns.Add("2ProvidentFund", typeof(decimal));
+                base.Columns.Add("3ItemNo", typeof(int));
+                base.Columns.Add("3TypeOfIncome", typeof(string));
+                base.Columns.Add("3PaidYear", typeof(int));
+                base.Columns.Add("3GrossAmount", typeof(decimal));
+                base.Columns.Add("3ProvidentFund", typeof(decimal));
+                base.Columns.Add("HaveDisposal", typeof(bool));
+                base.Columns.Add("DisposalDeclared", typeof(bool));
+                base.Columns.Add("TotalC1", typeof(decimal));
+                base.Columns.Add("TotalC2", typeof(decimal));
+                base.Columns.Add("TotalC3", typeof(decimal));
+                base.Columns.Add("TotalC4", typeof(decimal));
+                base.Columns.Add("TotalC5", typeof(decimal));
+                base.Columns.Add("TotalC6", typeof(decimal));
+                base.Columns.Add("TotalC7", typeof(decimal));
+                base.Columns.Add("TotalC8", typeof(decimal));
+                base.Columns.Add("TotalC9", typeof(decimal));
+                base.Columns.Add("TotalC10", typeof(decimal));
+                base.Columns.Add("TotalC11", typeof(decimal));
+                base.Columns.Add("TotalC12", typeof(decimal));
+                base.Columns.Add("TotalC13", typeof(decimal));
+                base.Columns.Add("TotalC13a", typeof(decimal));
+                base.Columns.Add("TotalC13b", typeof(decimal));
+                base.Columns.Add("TotalC13c", typeof(decimal));
+                base.Columns.Add("TotalC13aOriginal", typeof(decimal));
+                base.Columns.Add("TotalC13bOriginal", typeof(decimal));
+                base.Columns.Add("TotalC13cOriginal", typeof(decimal));
+                base.Columns.Add("TotalC13abc", typeof(decimal));
+                base.Columns.Add("TotalC14", typeof(decimal));
+                base.Columns.Add("TotalC15", typeof(decimal));
+                base.Columns.Add("TotalC16", typeof(decimal));
+                base.Columns.Add("TotalC17", typeof(decimal));
+                base.Columns.Add("TotalC17a", typeof(decimal));
+                base.Columns.Add("TotalC17b", typeof(decimal));
+                base.Columns.Add("TotalC18", typeof(decimal));
+                base.Columns.Add("TotalC18a", typeof(decimal));
+                base.Columns.Add("TotalC18b", typeof(decimal));
+                base.Columns.Add("TotalC18c", typeof(decimal));
+                base.Columns.Add("TotalC19", typeof(decimal));
+                base.Columns.Add("TotalC20", typeof(decimal));
+                base.Columns.Add("TotalC21", typeof(decimal));
+                base.Columns.Add("TotalC22", typeof(decimal));
+                base.Columns.Add("TotalC23", typeof(decimal));
+                base.Columns.Add("TotalC26", typeof(decimal));
+                base.Columns.Add("TotalC27", typeof(decimal));
+                base.Columns.Add("TotalC28", typeof(decimal));
+                base.Columns.Add("TotalC29", typeof(decimal));
+                base.Columns.Add("TotalC30", typeof(decimal));
+                base.Columns.Add("TotalC31", typeof(decimal));
+                base.Columns.Add("TotalC32", typeof(decimal));
+                base.Columns.Add("TotalC34", typeof(decimal));
+                base.Columns.Add("TotalC35", typeof(decimal));
+                base.Columns.Add("TotalC36", typeof(decimal));
+                base.Columns.Add("D1", typeof(decimal));
+                base.Columns.Add("D2a", typeof(decimal));
+                base.Columns.Add("D2aRate", typeof(decimal));
+                base.Columns.Add("D2aIncomeTax", typeof(decimal));
+                base.Columns.Add("D3", typeof(decimal));
+                base.Columns.Add("D4", typeof(decimal));
+                base.Columns.Add("D5", typeof(decimal));
+                base.Columns.Add("D6", typeof(decimal));
+                base.Columns.Add("D7", typeof(decimal));
+                base.Columns.Add("D8", typeof(decimal));
+                base.Columns.Add("D9", typeof(decimal));
+                base.Columns.Add("D10", typeof(decimal));
+                base.Columns.Add("D11", typeof(decimal));
+                base.Columns.Add("E1", typeof(decimal));
+                base.Columns.Add("E2", typeof(decimal));
+                base.Columns.Add("E3", typeof(decimal));
+                base.Columns.Add("E4", typeof(decimal));
+                base.Columns.Add("TotalK1", typeof(decimal));
+                base.Columns.Add("TotalF1", typeof(decimal));
+                base.Columns.Add("TotalF2", typeof(decimal));
+                base.Columns.Add("TotalF3", typeof(decimal));
+                base.Columns.Add("TotalF4", typeof(decimal));
+                base.Columns.Add("TotalF5", typeof(decimal));
+                base.Columns.Add("ResE4", typeof(decimal));
+                base.Columns.Add("ResE5", typeof(decimal));
+                base.Columns.Add("ResE7", typeof(decimal));
+                base.Columns.Add("PicPage1", typeof(byte[]));
+                base.Columns.Add("PicPage2", typeof(byte[]));
+                base.Columns.Add("PicPage3", typeof(byte[]));
+                base.Columns.Add("PicPage4", typeof(byte[]));
+                base.Columns.Add("PicPage5", typeof(byte[]));
+                base.Columns.Add("PicPage6", typeof(byte[]));
+                base.Columns.Add("PicPage7", typeof(byte[]));
+                base.Columns.Add("PicPage8", typeof(byte[]));
+                base.Columns.Add("PicPage9", typeof(byte[]));
+                base.Columns.Add("PicPage10", typeof(byte[]));
+                base.Columns.Add("PicPage11", typeof(byte[]));
+                base.Columns.Add("PicPage12", typeof(byte[]));
+                base.Columns.Add("PicPage13", typeof(byte[]));
+                base.Columns.Add("PicPage14", typeof(byte[]));
+                base.Columns.Add("TotalK2a1", typeof(decimal));
+                base.Columns.Add("TotalK2a2", typeof(decimal));
+                base.Columns.Add("TotalK2b1", typeof(decimal));
+                base.Columns.Add("TotalK2b2", typeof(decimal));
+                base.Columns.Add("TotalK2c1", typeof(decimal));
+                base.Columns.Add("TotalK2c2", typeof(decimal));
+                base.Columns.Add("TotalK2d1", typeof(decimal));
+                base.Columns.Add("TotalK2d2", typeof(decimal));
+                base.Columns.Add("TotalK2e1", typeof(decimal));
+                base.Columns.Add("TotalK2e2", typeof(decimal));
+                base.Columns.Add("TotalK2f1", typeof(decimal));
+                base.Columns.Add("TotalK2f2", typeof(decimal));
+                base.Columns.Add("TotalM1a", typeof(decimal));
+                base.Columns.Add("TotalM1b", typeof(decimal));
+                base.Columns.Add("TotalM2a", typeof(decimal));
+                base.Columns.Add("TotalM2b", typeof(decimal));
+                base.Columns.Add("TotalM3", typeof(decimal));
+                base.Columns.Add("TotalM4", typeof(decimal));
+                base.Columns.Add("TotalM5", typeof(decimal));
+                base.Columns.Add("ClaimCode1", typeof(string));
+                base.Columns.Add("ClaimCode2", typeof(string));
+                base.Columns.Add("ClaimCode3", typeof(string));
+                base.Columns.Add("ClaimCode4", typeof(string));
+                base.Columns.Add("ClaimAmt1", typeof(decimal));
+                base.Columns.Add("ClaimAmt2", typeof(decimal));
+                base.Columns.Add("ClaimAmt3", typeof(decimal));
+                base.Columns.Add("ClaimAmt4", typeof(decimal));
+                base.Columns.Add("TotalClaimAmt", typeof(decimal));
+                base.Columns.Add("S107AgrossAmt", typeof(decimal));
+                base.Columns.Add("S109grossAmt", typeof(decimal));
+                base.Columns.Add("S109AgrossAmt", typeof(decimal));
+                base.Columns.Add("S109BgrossAmt", typeof(decimal));
+                base.Columns.Add("S109FgrossAmt", typeof(decimal));
+                base.Columns.Add("S107AlhdnmAmt", typeof(decimal));
+                base.Columns.Add("S109lhdnmAmt", typeof(decimal));
+                base.Columns.Add("S109AlhdnmAmt", typeof(decimal));
+                base.Columns.Add("S109BlhdnmAmt", typeof(decimal));
+                base.Columns.Add("S109FlhdnmAmt", typeof(decimal));
+                base.Columns.Add("C1BusCode", typeof(string));
+                base.Columns.Add("C2BusCode", typeof(string));
+                base.Columns.Add("C3BusCode", typeof(string));
+                base.Columns.Add("C4TaxRefNumber", typeof(string));
+                base.Columns.Add("C5TaxRefNumber", typeof(string));
+                base.Columns.Add("C6TaxRefNumber", typeof(string));
+                base.Columns.Add("IsRecordKeeping", typeof(bool));
+                base.Columns.Add("PioneerLossTotalF", typeof(decimal));
+                base.Columns.Add("IncExpAllowanceBalCarForward", typeof(decimal));
+                base.Columns.Add("IncExpAllowanceM7", typeof(decimal));
+                base.Columns.Add("S7AAllowanceBalCarForward", typeof(decimal));
+                base.Columns.Add("S7AAllowanceP4", typeof(decimal));
+                base.Columns.Add("PioneerIncomeResLimitAmt", typeof(decimal));
+                base.Columns.Add("PioneerIncomeTaxPercentAmt", typeof(decimal));
+                base.Columns.Add("PioneerLossCarForward", typeof(decimal));
+                base.Columns.Add("IncludePrePrinted", typeof(bool));
+                base.Columns.Add("WebPage", typeof(string));
+                base.Columns.Add("CarryBackLose", typeof(decimal));
+                base.Columns.Add("HaveEmploymentRecord", typeof(bool));
+                base.Columns.Add("InterestAmt", typeof(decimal));
+                base.Columns.Add("InterestTaxDeduct", typeof(decimal));
+                base.Columns.Add("OtherIncomeAmt", typeof(decimal));
+                base.Columns.Add("OtherIncomeTaxDeduct", typeof(decimal));
+                base.Columns.Add("RoyaltyAmt", typeof(decimal));
+                base.Columns.Add("RoyaltyTaxDeduct", typeof(decimal));
+                base.Columns.Add("Section4AAmt", typeof(decimal));
+                base.Columns.Add("Section4ATaxDeduct", typeof(decimal));
+                base.Columns.Add("n5PercentAmt", typeof(decimal));
+                base.Columns.Add("n5PercentTaxDeduct", typeof(decimal));
+                base.Columns.Add("n8PercentAmt", typeof(decimal));
+                base.Columns.Add("n8PercentTaxDeduct", typeof(decimal));
+                base.Columns.Add("n10PercentAmt", typeof(decimal));
+                base.Columns.Add("n10PercentTaxDeduct", typeof(decimal));
+                base.Columns.Add("n12PercentAmt", typeof(decimal));
+                base.Columns.Add("n12PercentTaxDeduct", typeof(decimal));
+                base.Columns.Add("n15PercentAmt", typeof(decimal));
+                base.Columns.Add("n15PercentTaxDeduct", typeof(decimal));
+                base.Columns.Add("OtherIncomeDesc", typeof(string));
+                base.Columns.Add("PerAddress", typeof(string));
+                base.Columns.Add("PerPostCode", typeof(string));
+                base.Columns.Add("PerTown", typeof(string));
+                base.Columns.Add("PerState", typeof(string));
+                base.Columns.Add("PassportExpiryDate", typeof(System.DateTime));
+                base.Columns.Add("DateOfBirth", typeof(System.DateTime));
+                base.Columns.Add("EmployerAmountExempted", typeof(decimal));
+                base.Columns.Add("EmployerCountryCode", typeof(string));
+                base.Columns.Add("EmployerClaimExemptUnder", typeof(int));
+                base.Columns.Add("TaxStatus", typeof(int));
             }
             public RptFormM2009Row NewRptFormM2009Row() { return ((RptFormM2009Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RptFormM2009Row(builder); }
