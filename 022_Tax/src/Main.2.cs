@@ -3,7 +3,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using Tax.BusinessFacade;
-using FilteredTextBox;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using Tax.Common;
@@ -79,7 +78,7 @@ namespace Tax
                 DsReport ds = new DsReport();
                 ds = pInfo.Print_BlankFormBE(Main.gtaxYear);
 
-                Stimulsoft.Report.StiReport stiReport = Stimulsoft.Report.StiReport.GetReportFromAssembly(@"E:\Tax\Solution\StimulReport\2013\BlankFormBE.dll");
+                Stimulsoft.Report.StiReport stiReport = Stimulsoft.Report.StiReport.GetReportFromAssembly(Assembly.GetExecutingAssembly().GetManifestResourceStream("Tax.StimulReport._2013.BlankFormBE.dll"));
                 // ReportName is set before rendering so the rendered document carries the form
                 // name and year, for example "Blank Form BE 2013".
                 stiReport.ReportName = String.Format("Blank Form BE {0}", Main.gtaxYear);
@@ -152,7 +151,7 @@ namespace Tax
                 DsReport ds = new DsReport();
                 ds = pInfo.Print_BlankFormP(Main.gtaxYear);
 
-                Stimulsoft.Report.StiReport stiReport = Stimulsoft.Report.StiReport.GetReportFromAssembly(@"E:\Tax\Solution\StimulReport\2012\BlankFormP.dll");
+                Stimulsoft.Report.StiReport stiReport = Stimulsoft.Report.StiReport.GetReportFromAssembly(Assembly.GetExecutingAssembly().GetManifestResourceStream("Tax.StimulReport._2012.BlankFormP.dll"));
                 stiReport.ReportName = String.Format("Blank Form P {0}", Main.gtaxYear);
                 stiReport.RegData(ds);
                 stiReport.Render(true);
@@ -413,7 +412,7 @@ namespace Tax
                 // This call is what passes the edited margin values to the report. Editing mar
                 // alone does not change the output.
                 rptDoc.PrintOptions.ApplyPageMargins(mar);
-                frmCrystalRpt frmShow = new frmCrystalRpt();
+                frmCrystalRpt2 frmShow = new frmCrystalRpt2();
                 frmShow.Text = String.Format("Blank Form CP30 - {0}", Main.gtaxYear);
                 frmShow.MdiParent = this;
                 frmShow.ReportDoc = rptDoc;
@@ -449,7 +448,7 @@ namespace Tax
                 mar.topMargin = Main.gFormPortTopMargin;
                 rptDoc.SetDataSource(ds);
                 rptDoc.PrintOptions.ApplyPageMargins(mar);
-                frmCrystalRpt frmShow = new frmCrystalRpt();
+                frmCrystalRpt2 frmShow = new frmCrystalRpt2();
                 frmShow.Text = String.Format("Blank Form CP30 - {0}", Main.gtaxYear);
                 frmShow.MdiParent = this;
                 frmShow.ReportDoc = rptDoc;
@@ -484,7 +483,7 @@ namespace Tax
                 mar.topMargin = Main.gFormPortTopMargin;
                 rptDoc.SetDataSource(ds);
                 rptDoc.PrintOptions.ApplyPageMargins(mar);
-                frmCrystalRpt frmShow = new frmCrystalRpt();
+                frmCrystalRpt2 frmShow = new frmCrystalRpt2();
                 frmShow.Text = String.Format("Blank Form CP30 - {0}", Main.gtaxYear);
                 frmShow.MdiParent = this;
                 frmShow.ReportDoc = rptDoc;
@@ -517,7 +516,7 @@ namespace Tax
                 mar.topMargin = Main.gFormPortTopMargin;
                 rptDoc.SetDataSource(ds);
                 rptDoc.PrintOptions.ApplyPageMargins(mar);
-                frmCrystalRpt frmShow = new frmCrystalRpt();
+                frmCrystalRpt2 frmShow = new frmCrystalRpt2();
                 frmShow.Text = String.Format("Blank Form CP30 - {0}", Main.gtaxYear);
                 frmShow.MdiParent = this;
                 frmShow.ReportDoc = rptDoc;

@@ -40,6 +40,82 @@ namespace Tax
             ChopPartnershipSummarySchedule
         };
 
+        // Group relief provision of a company (RptFormC.GrpReliefProvision): 1 = RKT, 2 = RKS.
+        public enum Group_Reliefs
+        {
+            None,
+            Turnover,
+            Special_Deduction
+        };
+
+        // The tax file chosen in frmSchPersonal, and the settings every job reads.
+        public static int gtaxYear;
+        public static int gtaxId;
+        public static int gpersonId;
+        public static int gUseForm;
+        public static string gpersonName = String.Empty;
+        public static string gXMLFolder = String.Empty;
+        public static string gFirmName = String.Empty;
+        public static string gLoginName = String.Empty;
+        public static bool gIsCompany;
+        public static bool gIsPartnership;
+        public static bool gIsMobileDongleKey;
+
+        // Report margins in twips (LoadReportMargin).
+        public static int gFormPortTopMargin;
+        public static int gFormPortLeftMargin;
+        public static int gHKPortTopMargin;
+        public static int gHKPortLeftMargin;
+        public static int gHKLandTopMargin;
+        public static int gHKLandLeftMargin;
+
+        public static DsUser dsCurrentUser = new DsUser();
+
+        private PersonalInfo pInfo = new PersonalInfo();
+        private bool includePrePrinted;
+        private bool taxAgentAppoint;
+        private bool includeWaterMark;
+        private string waterMarkWord = String.Empty;
+        private string gCompName = Environment.MachineName;
+        private string gServerName = Convert.ToString(System.Configuration.ConfigurationManager.AppSettings["ServerName"]);
+        private string gCurDirectory;
+        private decimal gDividendTaxRate;
+        private string tutorialDir;
+        private bool reloadServerSoftware;
+        private ActionCode currentAction;
+        private bool notCreatePersonal;
+        private bool notCreatePartnership;
+        private bool notCreateCompany;
+        private bool notSearchPersonal;
+        private bool notSearchPartnership;
+        private bool notSearchCompany;
+        private bool notAllowToDeleteAttachment;
+
+        public Main()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Whether the licence key grants the package.
+        /// </summary>
+        public static bool SupportsPackage(Packages package)
+        {
+            return (Dongle.DongleKey.ReadPackages() & (int)package) == (int)package;
+        }
+
+        private void CheckIsMobileDongleKey()
+        {
+            gIsMobileDongleKey = Dongle.DongleKey.IsMobileKeyPresent();
+        }
+
+        // There is no sign-in form: the user is the one named by LoginName in the settings.
+        private void LoadUserInfo()
+        {
+            gLoginName = Convert.ToString(System.Configuration.ConfigurationManager.AppSettings["LoginName"]);
+            dsCurrentUser = new UserInfo().Get_User(gLoginName);
+        }
+
         private void LoadReportMargin()
         {
             DsReportMargin ds = new DsReportMargin();
@@ -220,6 +296,52 @@ namespace Tax
         private void menuExit_Click(object sender, EventArgs e)
         {
             Close();
+        }
+
+        private void menuSelectTaxFile_Click(object sender, EventArgs e)
+        {
+            using (frmSchPersonal frm = new frmSchPersonal())
+            {
+                if (frm.ShowDialog(this) == DialogResult.OK)
+                    this.Text = String.Format("Superior TaxComp - {0} ({1})", Main.gpersonName, Main.gtaxYear);
+            }
+        }
+
+        private void menuPartnership_Click(object sender, EventArgs e)
+        {
+            frmPartnership frm = new frmPartnership();
+            frm.taxId = Main.gtaxId;
+            frm.MdiParent = this;
+            frm.Show();
+        }
+
+        private void menuBlankFormR50_Click(object sender, EventArgs e) { PressPrintBlankFormR502008(); }
+        private void menuBlankFormBE_Click(object sender, EventArgs e) { PressPrintBlankFormBE(); }
+        private void menuBlankFormB_Click(object sender, EventArgs e) { PressPrintBlankFormB(); }
+        private void menuBlankFormP_Click(object sender, EventArgs e) { PressPrintBlankFormP(); }
+        private void menuBlankFormM_Click(object sender, EventArgs e) { PressPrintBlankFormM(); }
+        private void menuBlankFormE2010_Click(object sender, EventArgs e) { PressPrintBlankFormE2010(); }
+        private void menuBlankFormEA2008_Click(object sender, EventArgs e) { PressPrintBlankFormEA2008(); }
+        private void menuBlankFormEA2009_Click(object sender, EventArgs e) { PressPrintBlankFormEA2009(); }
+        private void menuBlankFormEA2010_Click(object sender, EventArgs e) { PressPrintBlankFormEA(); }
+        private void menuBlankFormCP207_Click(object sender, EventArgs e) { PressPrintBlankFormCP207(); }
+        private void menuBlankFormCP30_2005_Click(object sender, EventArgs e) { PressPrintBlankFormCP30_2005(); }
+        private void menuBlankFormCP30_2006_Click(object sender, EventArgs e) { PressPrintBlankFormCP30_2006(); }
+        private void menuBlankFormCP30_2007_Click(object sender, EventArgs e) { PressPrintBlankFormCP30_2007(); }
+        private void menuBlankFormCP30_2008_Click(object sender, EventArgs e) { PressPrintBlankFormCP30_2008(); }
+        private void menuBlankFormCP30_2009_Click(object sender, EventArgs e) { PressPrintBlankFormCP30_2009(); }
+        private void menuBlankFormCP30_2010_Click(object sender, EventArgs e) { PressPrintBlankFormCP30_2010(); }
+        private void menuFormBE2007_Click(object sender, EventArgs e) { PrintFormBE_2007(); }
+        private void menuFormBE2008_Click(object sender, EventArgs e) { PrintFormBE_2008(); }
+        private void menuFormBE2009_Click(object sender, EventArgs e) { PrintFormBE_2009(); }
+        private void menuFormBE2010_Click(object sender, EventArgs e) { PrintFormBE_2010(); }
+
+        private void menuWorkingSheet_Click(object sender, EventArgs e)
+        {
+            frmWorkingSheet frm = new frmWorkingSheet();
+            frm.taxId = Main.gtaxId;
+            frm.MdiParent = this;
+            frm.Show();
         }
 
         #region " Privilege Setting "

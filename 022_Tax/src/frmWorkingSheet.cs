@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Tax.Common;
-using Tax.TDataGrid;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 
@@ -9,6 +8,43 @@ namespace Tax
 {
 	public partial class frmWorkingSheet : System.Windows.Forms.Form
 	{
+		private Tax.BusinessFacade.PersonalInfo pInfo = new Tax.BusinessFacade.PersonalInfo();
+
+		// The tax file and the print options, set by the caller before the form is shown.
+		public int taxId;
+		public bool includePrintDate;
+		public bool includeTaxAgent;
+		public bool includePrepareBy;
+		public bool includeCertifiedBy;
+		public bool includeIdentifier;
+		public string certifiedByName = string.Empty;
+		// Direct print sends each working sheet to printerSettings without asking.
+		public bool isDirectPrint;
+		public System.Drawing.Printing.PrinterSettings printerSettings = new System.Drawing.Printing.PrinterSettings();
+
+		public frmWorkingSheet()
+		{
+			InitializeComponent();
+		}
+
+		private void btnTaxCompM2011_Click(object sender, System.EventArgs e) { Print_TaxCompM2011(); }
+		private void btnTaxCompM2012_Click(object sender, System.EventArgs e) { Print_TaxCompM2012(); }
+		private void btnTaxCompM2013_Click(object sender, System.EventArgs e) { Print_TaxCompM2013(); }
+		private void btnTaxCompP2006_Click(object sender, System.EventArgs e) { Print_TaxCompP2006(); }
+		private void btnTaxCompP2007_Click(object sender, System.EventArgs e) { Print_TaxCompP2007(); }
+
+		// The BE 2006 computation is a Crystal window that fills itself through its refresh.
+		private void btnTaxCompBE2006_Click(object sender, System.EventArgs e)
+		{
+			frmCrystalRpt2 frmShow = new frmCrystalRpt2();
+			frmShow.Text = "Tax Computation BE 2006";
+			frmShow.MdiParent = this.MdiParent;
+			frmShow.ReportDoc = new Tax.Reports.CrystalReport1();
+			frmShow.RefreshReport += new System.EventHandler(this.f_RefreshTaxCompBBE2006);
+			f_RefreshTaxCompBBE2006(frmShow, System.EventArgs.Empty);
+			frmShow.Show();
+		}
+
 		/// <summary>
 		/// Prints or previews the M tax computation. The remark is read first, then partnership
 		/// income is recalculated, the report data is loaded, and the Stimulsoft report is filled
@@ -508,13 +544,13 @@ namespace Tax
 
 		/// <summary>
 		/// Refresh handler for a Crystal preview window. It does nothing unless the sender is a
-		/// frmCrystalRpt that holds a report document.
+		/// frmCrystalRpt2 that holds a report document.
 		/// </summary>
 		private void f_RefreshTaxCompBBE2006(object sender, System.EventArgs e)
 		{
 			DsReport dsTaxCompBBE2006 = new DsReport();
 
-			frmCrystalRpt frmCR = sender as frmCrystalRpt;
+			frmCrystalRpt2 frmCR = sender as frmCrystalRpt2;
 			if (frmCR != null)
 			{
 				CrystalDecisions.CrystalReports.Engine.ReportDocument rptDoc = frmCR.ReportDoc;

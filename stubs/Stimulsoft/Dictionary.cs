@@ -11,6 +11,7 @@ namespace Stimulsoft.Report.Dictionary
 	{
 		private readonly List<StiVariable> variables = new List<StiVariable>();
 		private readonly List<object> relations = new List<object>();
+		private readonly List<DataTable> dataStore = new List<DataTable>();
 
 		public StiDictionary(StiReport report)
 		{
@@ -22,6 +23,12 @@ namespace Stimulsoft.Report.Dictionary
 		public List<StiVariable> Variables
 		{
 			get { return variables; }
+		}
+
+		/// <summary>The tables given to RegData, in order, each once.</summary>
+		public List<DataTable> DataStore
+		{
+			get { return dataStore; }
 		}
 
 		/// <summary>

@@ -129,6 +129,7 @@ namespace Stimulsoft.Report
 			{
 				data[dataSet.DataSetName + "." + table.TableName] = table;
 				data[table.TableName] = table;
+				if (!dictionary.DataStore.Contains(table)) dictionary.DataStore.Add(table);
 			}
 			ConnectData();
 		}

@@ -1,0 +1,94 @@
+using System;
+using Microsoft.Win32;
+using Stimulsoft.Report;
+using Stimulsoft.Report.Components;
+
+namespace Tax
+{
+    /// <summary>
+    /// Helpers shared by the forms of Superior TaxComp.
+    /// </summary>
+    public class GlobalFunction
+    {
+        // The program's own registry key, under the current user (the machine-wide copy is read by Main).
+        private const string RegistryKeyName = "SOFTWARE\\JALRATO System";
+
+        #region Registry
+        /// <summary>
+        /// Returns the string value of the program's registry key, or an empty string when it is not set.
+        /// </summary>
+        public static string Register_GetValue_String(string valueName)
+        {
+            using (RegistryKey key = Registry.CurrentUser.OpenSubKey(RegistryKeyName, false))
+            {
+                if (key == null) return String.Empty;
+                return Convert.ToString(key.GetValue(valueName, String.Empty));
+            }
+        }
+
+        public static void Register_SetValue_String(string valueName, string value)
+        {
+            using (RegistryKey key = Registry.CurrentUser.CreateSubKey(RegistryKeyName))
+            {
+                key.SetValue(valueName, value);
+            }
+        }
+        #endregion
+
+        #region Partnership
+        /// <summary>
+        /// Brings a partner's tax file up to date with its partnerships' income before a
+        /// computation is printed. The figures the reports print are the rows the tax file holds
+        /// (the computation itself is not in the first commit), so there is nothing to work out
+        /// here and the rows are printed as saved.
+        /// </summary>
+        public static void CalPartnershipIncome(int taxId, int personId, int taxYear)
+        {
+        }
+        #endregion
+
+        public static void Clean_GarbageMemory()
+        {
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+        }
+
+        #region Stimulsoft page size
+        /// <summary>
+        /// Sets every page of a form report to A4 (in the reports' inches, turned for landscape
+        /// pages) and puts the watermark word on it when one is asked for.
+        /// </summary>
+        public static void Resize_StimulReport_Page_Size_For_Form(StiReport report, bool includeWaterMark, string waterMarkWord)
+        {
+            foreach (StiPage page in report.Pages)
+            {
+                page.PaperSize = System.Drawing.Printing.PaperKind.A4;
+                if (page.Orientation == StiPageOrientation.Landscape)
+                {
+                    page.PageWidth = 11.69;
+                    page.PageHeight = 8.27;
+                }
+                else
+                {
+                    page.PageWidth = 8.27;
+                    page.PageHeight = 11.69;
+                }
+                if (includeWaterMark)
+                {
+                    if (page.Watermark == null) page.Watermark = new StiWatermark();
+                    page.Watermark.Text = waterMarkWord;
+                }
+            }
+        }
+
+        /// <summary>
+        /// The same for working sheets; print date, tax agent and prepared-by reach the report
+        /// through its variables, which the callers set.
+        /// </summary>
+        public static void Resize_StimulReport_Page_Size(StiReport report, bool includePrintDate, bool includeTaxAgent, bool includePrepareBy, bool includeWaterMark, string waterMarkWord)
+        {
+            Resize_StimulReport_Page_Size_For_Form(report, includeWaterMark, waterMarkWord);
+        }
+        #endregion
+    }
+}

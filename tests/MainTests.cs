@@ -1,0 +1,183 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Tax.Tests
+{
+    /// <summary>
+    /// The main window (022_Tax Main) loaded under Xvfb against the test database, and jobs run from
+    /// its menu items. Message boxes are answered from a timer, as a user would.
+    /// </summary>
+    [Collection("Database")]
+    public class MainTests
+    {
+        private static T Field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+        }
+
+        /// <summary>
+        /// Runs action while a timer answers every message box that opens with the button whose
+        /// text is answer; returns the texts of the boxes answered.
+        /// </summary>
+        internal static string[] Answering(string answer, Action action)
+        {
+            var texts = new System.Collections.Generic.List<string>();
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+                    {
+                        if (f.GetType().Name != "MessageBoxForm") continue;
+                        Button b = Controls(f).OfType<Button>().FirstOrDefault(x => x.Text.Replace("&", "") == answer);
+                        if (b == null) continue;
+                        texts.Add(f.Text + ": " + MessageText(f));
+                        b.PerformClick();
+                    }
+                };
+                timer.Start();
+                action();
+                timer.Stop();
+            }
+            return texts.ToArray();
+        }
+
+        private static string MessageText(Form box)
+        {
+            FieldInfo fi = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+            return fi == null ? "" : Convert.ToString(fi.GetValue(box));
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> Controls(Control c)
+        {
+            foreach (Control child in c.Controls)
+            {
+                yield return child;
+                foreach (Control d in Controls(child)) yield return d;
+            }
+        }
+
+        /// <summary>Shows a new main window, runs test on it, then closes it (answering its exit prompt).</summary>
+        private static void WithMain(Action<Main> test)
+        {
+            Main main = new Main();
+            try
+            {
+                main.Show();
+                Application.DoEvents();
+                test(main);
+            }
+            finally
+            {
+                Answering("Yes", main.Close);
+                main.Dispose();
+            }
+        }
+
+        private static MenuItem MenuItem(Main main, string tag)
+        {
+            foreach (MenuItem top in main.Menu.MenuItems)
+                foreach (MenuItem item in top.MenuItems)
+                    if (Convert.ToString(item.Tag) == tag) return item;
+            throw new ArgumentException(tag);
+        }
+
+        [Fact]
+        public void Load_ShowsTheConfiguredTaxYear()
+        {
+            WithMain(main =>
+            {
+                Assert.Equal("2013", Field<Label>(main, "lblTaxYear").Text);
+                Assert.Equal(2013, Main.gtaxYear);
+            });
+        }
+
+        [Fact]
+        public void Privilege10_DisablesTheProfileMenus()
+        {
+            TestDatabase.Sql("UPDATE \"User\" SET \"PrivilegeId\" = 10 WHERE \"LoginName\" = 'admin'");
+            try
+            {
+                WithMain(main =>
+                {
+                    Assert.False(MenuItem(main, "menuItemCompanyProfile").Enabled);
+                    Assert.False(MenuItem(main, "menuItemUserProfile").Enabled);
+                    Assert.False(MenuItem(main, "menuItemReminderLetter").Enabled);
+                });
+            }
+            finally
+            {
+                TestDatabase.Sql("UPDATE \"User\" SET \"PrivilegeId\" = 1 WHERE \"LoginName\" = 'admin'");
+            }
+        }
+
+        [Fact]
+        public void RestrictItemsRow_HidesItsMenuItem()
+        {
+            TestDatabase.Sql("INSERT INTO \"EMainMenu\" (\"PrivilegeId\", \"MenuName\", \"ParentName\") VALUES (1, 'menuBlankFormCP207', 'menuBlankForm')");
+            try
+            {
+                WithMain(main =>
+                {
+                    Assert.False(MenuItem(main, "menuBlankFormCP207").Visible);
+                    Assert.True(MenuItem(main, "menuBlankFormEA2010").Visible);
+                });
+            }
+            finally
+            {
+                TestDatabase.Sql("DELETE FROM \"EMainMenu\"");
+            }
+        }
+
+        [Fact]
+        public void NoMarginRows_GiveTheBuiltInMargins()
+        {
+            TestDatabase.Sql("DELETE FROM \"ReportMargin\"");
+            Main.gFormPortTopMargin = Main.gHKLandLeftMargin = 0;
+            WithMain(main =>
+            {
+                Assert.Equal(480, Main.gFormPortTopMargin);
+                Assert.Equal(560, Main.gFormPortLeftMargin);
+                Assert.Equal(200, Main.gHKLandTopMargin);
+                Assert.Equal(350, Main.gHKLandLeftMargin);
+            });
+        }
+
+        private static frmStiReport Preview(Main main, string title)
+        {
+            return main.MdiChildren.OfType<frmStiReport>().Single(f => f.Text == title);
+        }
+
+        [Fact]
+        public void BlankFormJob_PreviewsTheYearsRows()
+        {
+            TestDatabase.Sql("DELETE FROM \"RptBlankFormBE\"");
+            TestDatabase.Sql("INSERT INTO \"RptBlankFormBE\" (\"TaxYear\") VALUES (2013)");
+            WithMain(main =>
+            {
+                string[] asked = Answering("Yes", () => MenuItem(main, "menuBlankFormBE").PerformClick());
+                Assert.Contains(asked, t => t.Contains("Preview [Yes] or Print [No]"));
+                frmStiReport preview = Preview(main, "Blank Form BE 2013");
+                Assert.Contains("2013", string.Join("\n", preview.Report.RenderedPages));
+            });
+        }
+
+        [Fact]
+        public void FormBEJob_PreviewsTheChosenTaxFile()
+        {
+            TestDatabase.Sql("DELETE FROM \"RptFormBE2005\" WHERE \"TaxId\" = 9001");
+            TestDatabase.Sql("INSERT INTO \"RptFormBE2005\" (\"TaxId\", \"Name\", \"TaxRefNumber\") VALUES (9001, 'TAN AH KOW', 'SG1234567890')");
+            WithMain(main =>
+            {
+                Main.gtaxId = 9001;
+                Answering("Yes", () => MenuItem(main, "menuFormBE2010").PerformClick());
+                string pages = string.Join("\n", Preview(main, "Form BE 2010").Report.RenderedPages);
+                Assert.Contains("TAN AH KOW", pages);
+                Assert.Contains("SG1234567890", pages);
+            });
+        }
+    }
+}
