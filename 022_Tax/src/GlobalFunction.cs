@@ -1,5 +1,7 @@
 using System;
 using Microsoft.Win32;
+using Tax.BusinessFacade;
+using Tax.Common;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
 
@@ -32,6 +34,38 @@ namespace Tax
             {
                 key.SetValue(valueName, value);
             }
+        }
+        #endregion
+
+        #region Tax file status
+        /// <summary>
+        /// Whether the tax file is marked completed (no more changes).
+        /// </summary>
+        public static bool Tax_IsCompleted_NoMsg(int taxId)
+        {
+            DsPersonal ds = new PersonalInfo().Get_Personal(taxId);
+            return ds.Personal.Count == 1 && true.Equals(ds.Personal[0]["IsCompleted"]);
+        }
+
+        /// <summary>
+        /// Whether the tax file is locked (taken out with a mobile key).
+        /// </summary>
+        public static bool Tax_IsLocked_NoMsg(int taxId)
+        {
+            DsPersonal ds = new PersonalInfo().Get_Personal(taxId);
+            return ds.Personal.Count == 1 && true.Equals(ds.Personal[0]["IsLock"]);
+        }
+
+        /// <summary>
+        /// Whether any tax file of the person, of any year, is locked.
+        /// </summary>
+        public static bool Tax_IsLocked_By_PersonId_NoMsg(int personId)
+        {
+            foreach (DsPersonal.PersonalAllTaxYearsRow row in new PersonalInfo().GetPersonal_AllTaxYear(personId).PersonalAllTaxYears)
+            {
+                if (Tax_IsLocked_NoMsg(row.TaxId)) return true;
+            }
+            return false;
         }
         #endregion
 

@@ -503,6 +503,8 @@ namespace Tax
 					case Selection.From_ReliefD12:             rInfo.UpdateReliefD12(dsrelief);				break;
 					case Selection.From_ReliefD18:             rInfo.UpdateReliefD18(dsrelief);				break;
 
+						// Part N: every other selection is a PN*/PNC* schedule
+					default:                                   pnlInfo.Update(dsPartNLink);					break;
 				}
 			}
 			catch (DBConcurrencyException) 
@@ -518,12 +520,98 @@ namespace Tax
 		
 		private void StatusBar_Message (string message)
 		{
-			barStatus.Caption = string.Empty;
+			barStatus.Caption = message;
 		}
 
 		public frmDialog1New()
 		{
 			InitializeComponent();
+		}
+
+		/// <summary>
+		/// The table of the selected schedule: From_X edits table X of the dataset the caller gave.
+		/// </summary>
+		private DataTable SelectedTable()
+		{
+			string name = dSelected.ToString().Substring("From_".Length);
+			foreach (DataSet ds in new DataSet[] { dsDonation, dsinterest, dsDIV_Int, dsemployment, dsrelief, dsPartNLink })
+				if (ds != null && ds.Tables.Contains(name)) return ds.Tables[name];
+			return null;
+		}
+
+		/// <summary>
+		/// Shows the schedule's rows of this tax file (and employer); new rows belong to them.
+		/// </summary>
+		protected override void OnLoad(EventArgs e)
+		{
+			DataTable table = SelectedTable();
+			table.Columns["TaxId"].DefaultValue = this.taxId;
+			string filter = string.Format("TaxId = {0}", this.taxId);
+			if (table.Columns.Contains("EmployerId"))
+			{
+				table.Columns["EmployerId"].DefaultValue = this.employerId;
+				filter += string.Format(" AND EmployerId = {0}", this.employerId);
+			}
+			dgItems.DataSource = new DataView(table, filter, string.Empty, DataViewRowState.CurrentRows);
+			if (headerText != null) this.Text = headerText;
+			barStatus.Caption = string.Empty;
+			// The schedule's amount before any edit (ValidEntry's GainIncome check).
+			GetTotalAmount();
+			curAmount = totalAmount;
+			CheckTaxFile();
+			base.OnLoad(e);
+		}
+
+		// Update saves through OnClosing.
+		private void Click_Update(object sender, EventArgs e)
+		{
+			this.Close();
+		}
+
+		// Close drops the edits, so OnClosing has nothing to save.
+		private void Click_Close(object sender, EventArgs e)
+		{
+			gridView1.CloseEditor();
+			RejectChange();
+			this.Close();
+		}
+
+		private void KeyDown_Esc(object sender, KeyEventArgs e)
+		{
+			if (e.KeyCode == Keys.Escape) Click_Close(sender, e);
+		}
+
+		private void GotFocus_FirstCell(object sender, EventArgs e)
+		{
+			gridView1.FocusedRowHandle = 0;
+			gridView1.FocusedColumn = gCDescription;
+		}
+
+		// Rows marked ReadOnly keep their values.
+		private void ShowingEditor_Checked(object sender, CancelEventArgs e)
+		{
+			object readOnly = gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "ReadOnly");
+			if (readOnly != null && readOnly != DBNull.Value && Convert.ToBoolean(readOnly)) e.Cancel = true;
+		}
+
+		/// <summary>
+		/// Adds a row for each line of cells copied from a spreadsheet: the first cell is the
+		/// description and the last the amount; a line whose last cell is not a number is skipped.
+		/// </summary>
+		private void barPasteExcel_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+		{
+			if (!dgItems.Enabled) return;
+			DataTable table = SelectedTable();
+			foreach (string line in Clipboard.GetText().Split(new char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries))
+			{
+				string[] cells = line.Split('\t');
+				decimal amount;
+				if (!decimal.TryParse(cells[cells.Length - 1].Replace(",", string.Empty), out amount)) continue;
+				DataRow row = table.NewRow();
+				if (cells.Length > 1) row["Description"] = cells[0];
+				row["Amount"] = amount;
+				table.Rows.Add(row);
+			}
 		}
 	
 	}

@@ -10,7 +10,7 @@ namespace Stimulsoft.Report.Dictionary
 	public class StiDictionary
 	{
 		private readonly List<StiVariable> variables = new List<StiVariable>();
-		private readonly List<object> relations = new List<object>();
+		private readonly List<StiDataRelation> relations = new List<StiDataRelation>();
 		private readonly List<DataTable> dataStore = new List<DataTable>();
 
 		public StiDictionary(StiReport report)
@@ -35,10 +35,25 @@ namespace Stimulsoft.Report.Dictionary
 		/// The relations the report declares. GetParentData and master-detail bands find a relation
 		/// by its name among the registered DataSet's own DataRelations.
 		/// </summary>
-		public List<object> Relations
+		public List<StiDataRelation> Relations
 		{
 			get { return relations; }
 		}
+	}
+
+	/// <summary>A relation the report declares, between the sources it joins (017 creates one).</summary>
+	public class StiDataRelation
+	{
+		public StiDataRelation(string name, StiDataSource parentSource, StiDataSource childSource)
+		{
+			Name = name;
+			ParentSource = parentSource;
+			ChildSource = childSource;
+		}
+
+		public string Name { get; private set; }
+		public StiDataSource ParentSource { get; private set; }
+		public StiDataSource ChildSource { get; private set; }
 	}
 
 	public class StiVariable
