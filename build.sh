@@ -1,7 +1,9 @@
 #!/bin/bash
-# Builds the whole solution and runs the tests under mono (and Xvfb where there is no display).
+# Builds the whole solution and runs the tests under mono (and Xvfb where there is no display),
+# after starting PostgreSQL for the tests that use the database.
 set -o pipefail
 cd "$(dirname "$0")"
+bash ./db.sh || exit 1
 dotnet build Tax.sln -nologo -v q || exit 1
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 export MONO_IOMAP=all
