@@ -22,6 +22,19 @@ namespace Tax.BusinessFacade
             }
         }
 
+        public DsDividend GetAll(DsDividend ds, int taxId)
+        {
+            Dividends d = new Dividends();
+            try
+            {
+                return d.GetAll(ds, taxId);
+            }
+            finally
+            {
+                ((IDisposable)d).Dispose();
+            }
+        }
+
         public void UpdateDividendInterest(DsDividend ds)
         {
             Dividends d = new Dividends();

@@ -5,10 +5,23 @@ using Tax.DataAccess;
 namespace Tax.BusinessFacade
 {
     /// <summary>
-    /// Facade over the Employments data helper; each schedule is saved by its own method.
+    /// Facade over the Employments data helper; the schedules of a tax file are read together and each is saved by its own method.
     /// </summary>
     public class EmploymentInfo : System.MarshalByRefObject
     {
+        public DsEmployment GetAll(DsEmployment ds, int taxId)
+        {
+            Employments e = new Employments();
+            try
+            {
+                return e.GetAll(ds, taxId);
+            }
+            finally
+            {
+                ((IDisposable)e).Dispose();
+            }
+        }
+
         public void UpdateEmploymentG(DsEmployment ds)
         {
             Employments e = new Employments();

@@ -5,10 +5,23 @@ using Tax.DataAccess;
 namespace Tax.BusinessFacade
 {
     /// <summary>
-    /// Facade over the Interests data helper; each schedule is saved by its own method.
+    /// Facade over the Interests data helper; the schedules of a tax file are read together and each is saved by its own method.
     /// </summary>
     public class InterestInfo : System.MarshalByRefObject
     {
+        public DsInterest GetAll(DsInterest ds, int taxId)
+        {
+            Interests i = new Interests();
+            try
+            {
+                return i.GetAll(ds, taxId);
+            }
+            finally
+            {
+                ((IDisposable)i).Dispose();
+            }
+        }
+
         public void UpdateInterestA(DsInterest ds)
         {
             Interests i = new Interests();

@@ -5,10 +5,23 @@ using Tax.DataAccess;
 namespace Tax.BusinessFacade
 {
     /// <summary>
-    /// Facade over the Reliefs data helper; each schedule is saved by its own method.
+    /// Facade over the Reliefs data helper; the schedules of a tax file are read together and each is saved by its own method.
     /// </summary>
     public class ReliefInfo : System.MarshalByRefObject
     {
+        public DsRelief GetAll(DsRelief ds, int taxId)
+        {
+            Reliefs r = new Reliefs();
+            try
+            {
+                return r.GetAll(ds, taxId);
+            }
+            finally
+            {
+                ((IDisposable)r).Dispose();
+            }
+        }
+
         public void UpdateReliefD2(DsRelief ds)
         {
             Reliefs r = new Reliefs();

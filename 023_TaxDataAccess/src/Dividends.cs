@@ -6,6 +6,13 @@ namespace Tax.DataAccess
     /// <summary>Dividends: the year's tax rate, the dividend schedule and its report.</summary>
     public class Dividends : DataAccessBase
     {
+        /// <summary>Fills every table of the dataset with the rows of the tax file, as Donations.GetAll does.</summary>
+        public DsDividend GetAll(DsDividend ds, int taxId)
+        {
+            foreach (System.Data.DataTable table in ds.Tables) FillByTaxId(ds, taxId, table.TableName);
+            return ds;
+        }
+
         /// <summary>The dividend tax rate of the year, 0 when none is held.</summary>
         public decimal GetTaxRate(int taxYear)
         {

@@ -6,6 +6,13 @@ namespace Tax.DataAccess
     /// <summary>Saves of the employment schedules.</summary>
     public class Employments : DataAccessBase
     {
+        /// <summary>Fills every table of the dataset with the rows of the tax file, as Donations.GetAll does.</summary>
+        public DsEmployment GetAll(DsEmployment ds, int taxId)
+        {
+            foreach (System.Data.DataTable table in ds.Tables) FillByTaxId(ds, taxId, table.TableName);
+            return ds;
+        }
+
         public void UpdateEmploymentG(DsEmployment ds) { Save(ds.Tables["EmploymentG"]); }
         public void UpdateEmploymentH(DsEmployment ds) { Save(ds.Tables["EmploymentH"]); }
         public void UpdateEmploymentJ(DsEmployment ds) { Save(ds.Tables["EmploymentJ"]); }

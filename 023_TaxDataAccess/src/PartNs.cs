@@ -7,6 +7,13 @@ namespace Tax.DataAccess
     /// <summary>Saves of the Part N schedules.</summary>
     public class PartNs : DataAccessBase
     {
+        /// <summary>Fills every table of the dataset with the rows of the tax file, as Donations.GetAll does.</summary>
+        public DsPartN GetAll(DsPartN ds, int taxId)
+        {
+            foreach (System.Data.DataTable table in ds.Tables) FillByTaxId(ds, taxId, table.TableName);
+            return ds;
+        }
+
         /// <summary>Saves the changes of every Part N table of the dataset.</summary>
         public void Update(DsPartN ds)
         {

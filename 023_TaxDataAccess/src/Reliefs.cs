@@ -6,6 +6,13 @@ namespace Tax.DataAccess
     /// <summary>Saves of the relief schedules.</summary>
     public class Reliefs : DataAccessBase
     {
+        /// <summary>Fills every table of the dataset with the rows of the tax file, as Donations.GetAll does.</summary>
+        public DsRelief GetAll(DsRelief ds, int taxId)
+        {
+            foreach (System.Data.DataTable table in ds.Tables) FillByTaxId(ds, taxId, table.TableName);
+            return ds;
+        }
+
         public void UpdateReliefD2(DsRelief ds) { Save(ds.Tables["ReliefD2"]); }
         public void UpdateReliefD3(DsRelief ds) { Save(ds.Tables["ReliefD3"]); }
         public void UpdateReliefD5(DsRelief ds) { Save(ds.Tables["ReliefD5"]); }
