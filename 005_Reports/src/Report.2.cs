@@ -15,40 +15,6 @@ namespace Reports
 {
     public partial class Report : Stimulsoft.Report.StiReport
     {
-        /// <summary>
-        /// CertifiedByName and CertifiedBy are read while the report renders, so they must be set
-        /// before rendering starts.
-        /// </summary>
-        public String CertifiedByName;
-        public Boolean CertifiedBy;
-        public Stimulsoft.Report.Components.StiText Text70;
-        public Stimulsoft.Report.Components.StiText Text15;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text15_Sum;
-        public Stimulsoft.Report.Components.StiText Text33;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text33_Sum;
-        public Stimulsoft.Report.Components.StiText Text34;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text34_Sum;
-        public Stimulsoft.Report.Components.StiText Text35;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text35_Sum;
-        public Stimulsoft.Report.Components.StiText Text40;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text40_Sum;
-        public Stimulsoft.Report.Components.StiDataBand DataDividendAllocate;
-        public Stimulsoft.Report.Components.StiText Text39;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text39_Sum;
-        public Stimulsoft.Report.Components.StiText Text42;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text42_Sum;
-        public Stimulsoft.Report.Components.StiText Text44;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text44_Sum;
-        public Stimulsoft.Report.Components.StiText Text45;
-        /// <summary>
-        /// Text45 needs two running sums, one for gross dividend and one for expenditure, because
-        /// it prints their difference rather than a single total.
-        /// </summary>
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text45_Sum1;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text45_Sum2;
-        public Report.RptDividendsDataSource RptDividends;
-        public Report.DividendAllocateDataSource DividendAllocate;
-        
         public void Text39__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
             // The placeholder is kept on the printed component (StoreToPrinted) so the engine can
