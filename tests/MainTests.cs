@@ -19,8 +19,9 @@ namespace Tax.Tests
         }
 
         /// <summary>
-        /// Runs action while a timer answers every message box that opens with the button whose
-        /// text is answer; returns the texts of the boxes answered.
+        /// Runs action while a timer answers every message box (or file dialog) that opens with
+        /// the button whose text is answer (answers may be given as "Save|OK"); returns the texts
+        /// of the boxes answered.
         /// </summary>
         internal static string[] Answering(string answer, Action action)
         {
@@ -31,8 +32,8 @@ namespace Tax.Tests
                 {
                     foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
                     {
-                        if (f.GetType().Name != "MessageBoxForm") continue;
-                        Button b = Controls(f).OfType<Button>().FirstOrDefault(x => x.Text.Replace("&", "") == answer);
+                        if (f.GetType().Name != "MessageBoxForm" && f.GetType().Name != "DialogForm") continue;
+                        Button b = Controls(f).OfType<Button>().FirstOrDefault(x => answer.Split('|').Contains(x.Text.Replace("&", "")));
                         if (b == null) continue;
                         texts.Add(f.Text + ": " + MessageText(f));
                         b.PerformClick();
@@ -161,7 +162,9 @@ namespace Tax.Tests
                 string[] asked = Answering("Yes", () => MenuItem(main, "menuBlankFormBE").PerformClick());
                 Assert.Contains(asked, t => t.Contains("Preview [Yes] or Print [No]"));
                 frmStiReport preview = Preview(main, "Blank Form BE 2013");
-                Assert.Contains("2013", string.Join("\n", preview.Report.RenderedPages));
+                string pages = string.Join("\n", preview.Report.RenderedPages);
+                Assert.Contains("RptBlankFormBE", pages);
+                Assert.Contains("TaxYear=2013", pages);
             });
         }
 

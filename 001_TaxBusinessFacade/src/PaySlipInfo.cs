@@ -9,6 +9,32 @@ namespace Tax.BusinessFacade
     /// </summary>
     public class PaySlipInfo : System.MarshalByRefObject
     {
+        public DsPaySlip GetAll_BusinessStaff(int taxId)
+        {
+            PaySlips p = new PaySlips();
+            try
+            {
+                return p.GetAll_BusinessStaff(taxId);
+            }
+            finally
+            {
+                ((IDisposable)p).Dispose();
+            }
+        }
+
+        public DsPaySlip GetAll(int taxId, int businessId, int employeeId)
+        {
+            PaySlips p = new PaySlips();
+            try
+            {
+                return p.GetAll(taxId, businessId, employeeId);
+            }
+            finally
+            {
+                ((IDisposable)p).Dispose();
+            }
+        }
+
         public void Update(DsPaySlip ds)
         {
             PaySlips p = new PaySlips();
@@ -54,6 +80,19 @@ namespace Tax.BusinessFacade
             try
             {
                 p.Update_BusinessStaff_IsShowInFormE(taxId, businessId, employeeId, isShowInFormE);
+            }
+            finally
+            {
+                ((IDisposable)p).Dispose();
+            }
+        }
+
+        public void Update_BusinessStaff_UseAnnual(int taxId, int businessId, int employeeId, bool useAnnual)
+        {
+            PaySlips p = new PaySlips();
+            try
+            {
+                p.Update_BusinessStaff_UseAnnual(taxId, businessId, employeeId, useAnnual);
             }
             finally
             {

@@ -113,6 +113,19 @@ namespace Tax.BusinessFacade
             }
         }
 
+        public DsReport Print_FormC2007(int taxId, bool includePrePrinted, bool taxAgentAppoint, bool isWorkingSheet)
+        {
+            Personals p = new Personals();
+            try
+            {
+                return p.Print_FormC2007(taxId, includePrePrinted, taxAgentAppoint, isWorkingSheet);
+            }
+            finally
+            {
+                ((IDisposable)p).Dispose();
+            }
+        }
+
         public DsReport2007 Print_FormBE2007(int taxId, bool includePrePrinted, bool taxAgentAppoint, bool isWorkingSheet)
         {
             Personals p = new Personals();

@@ -17,6 +17,7 @@ namespace Tax.Common {
         private PayrollSettingDataTable tablePayrollSetting;
         private EAEmploymentCDataTable tableEAEmploymentC;
         private RptFormE2008DataTable tableRptFormE2008;
+        private BusinessStaffDataTable tableBusinessStaff;
         private SalaryMonthlyDetailDataTable tableSalaryMonthlyDetail;
         private SchemaSerializationMode _schemaSerializationMode = SchemaSerializationMode.IncludeSchema;
         
@@ -35,6 +36,7 @@ namespace Tax.Common {
         public PayrollSettingDataTable PayrollSetting { get { return this.tablePayrollSetting; } }
         public EAEmploymentCDataTable EAEmploymentC { get { return this.tableEAEmploymentC; } }
         public RptFormE2008DataTable RptFormE2008 { get { return this.tableRptFormE2008; } }
+        public BusinessStaffDataTable BusinessStaff { get { return this.tableBusinessStaff; } }
         public SalaryMonthlyDetailDataTable SalaryMonthlyDetail { get { return this.tableSalaryMonthlyDetail; } }
         
         public override SchemaSerializationMode SchemaSerializationMode {
@@ -71,6 +73,7 @@ namespace Tax.Common {
             this.tablePayrollSetting = ((PayrollSettingDataTable)(base.Tables["PayrollSetting"]));
             this.tableEAEmploymentC = ((EAEmploymentCDataTable)(base.Tables["EAEmploymentC"]));
             this.tableRptFormE2008 = ((RptFormE2008DataTable)(base.Tables["RptFormE2008"]));
+            this.tableBusinessStaff = ((BusinessStaffDataTable)(base.Tables["BusinessStaff"]));
             this.tableSalaryMonthlyDetail = ((SalaryMonthlyDetailDataTable)(base.Tables["SalaryMonthlyDetail"]));
             if ((initTable == true)) {
                 if ((this.tableBusinessStaffInfo != null)) { this.tableBusinessStaffInfo.InitVars(); }
@@ -89,6 +92,7 @@ namespace Tax.Common {
             base.Tables.Add(this.tablePayrollSetting = new PayrollSettingDataTable());
             base.Tables.Add(this.tableEAEmploymentC = new EAEmploymentCDataTable());
             base.Tables.Add(this.tableRptFormE2008 = new RptFormE2008DataTable());
+            base.Tables.Add(this.tableBusinessStaff = new BusinessStaffDataTable());
             base.Tables.Add(this.tableSalaryMonthlyDetail = new SalaryMonthlyDetailDataTable());
         }
         
@@ -116,6 +120,7 @@ namespace Tax.Common {
         public delegate void PayrollSettingRowChangeEventHandler(object sender, PayrollSettingRowChangeEvent e);
         public delegate void EAEmploymentCRowChangeEventHandler(object sender, EAEmploymentCRowChangeEvent e);
         public delegate void RptFormE2008RowChangeEventHandler(object sender, RptFormE2008RowChangeEvent e);
+        public delegate void BusinessStaffRowChangeEventHandler(object sender, BusinessStaffRowChangeEvent e);
         public delegate void SalaryMonthlyDetailRowChangeEventHandler(object sender, SalaryMonthlyDetailRowChangeEvent e);
         
         [Serializable()]
@@ -201,6 +206,9 @@ namespace Tax.Common {
             public DataColumn Month6CP38ReceiptDateColumn { get { return base.Columns["Month6CP38ReceiptDate"]; } }
             public DataColumn Month7CP38ReceiptDateColumn { get { return base.Columns["Month7CP38ReceiptDate"]; } }
             public DataColumn Month8CP38ReceiptDateColumn { get { return base.Columns["Month8CP38ReceiptDate"]; } }
+            public DataColumn TaxIdColumn { get { return base.Columns["TaxId"]; } }
+            public DataColumn BusinessIdColumn { get { return base.Columns["BusinessId"]; } }
+            public DataColumn EmployeeIdColumn { get { return base.Columns["EmployeeId"]; } }
             public DataColumn LoanSubsidyColumn { get { return base.Columns["LoanSubsidy"]; } }
             public DataColumn PaymentDetailColumn { get { return base.Columns["PaymentDetail"]; } }
             public DataColumn TotalA4Column { get { return base.Columns["TotalA4"]; } }
@@ -345,6 +353,9 @@ namespace Tax.Common {
             public System.DateTime BonusTo { get { return ((System.DateTime)(this[this.tablePaySlipHeader.BonusToColumn])); } set { this[this.tablePaySlipHeader.BonusToColumn] = value; } }
             public string ApproveFundName { get { return ((string)(this[this.tablePaySlipHeader.ApproveFundNameColumn])); } set { this[this.tablePaySlipHeader.ApproveFundNameColumn] = value; } }
             public decimal TotalBBE { get { return ((decimal)(this[this.tablePaySlipHeader.TotalBBEColumn])); } set { this[this.tablePaySlipHeader.TotalBBEColumn] = value; } }
+            public int TaxId { get { return ((int)(this[this.tablePaySlipHeader.TaxIdColumn])); } set { this[this.tablePaySlipHeader.TaxIdColumn] = value; } }
+            public int BusinessId { get { return ((int)(this[this.tablePaySlipHeader.BusinessIdColumn])); } set { this[this.tablePaySlipHeader.BusinessIdColumn] = value; } }
+            public int EmployeeId { get { return ((int)(this[this.tablePaySlipHeader.EmployeeIdColumn])); } set { this[this.tablePaySlipHeader.EmployeeIdColumn] = value; } }
             public decimal LoanSubsidy { get { return ((decimal)(this[this.tablePaySlipHeader.LoanSubsidyColumn])); } set { this[this.tablePaySlipHeader.LoanSubsidyColumn] = value; } }
             public string PaymentDetail { get { return ((string)(this[this.tablePaySlipHeader.PaymentDetailColumn])); } set { this[this.tablePaySlipHeader.PaymentDetailColumn] = value; } }
             public decimal TotalA4 { get { return ((decimal)(this[this.tablePaySlipHeader.TotalA4Column])); } set { this[this.tablePaySlipHeader.TotalA4Column] = value; } }
@@ -968,6 +979,12 @@ namespace Tax.Common {
         [Serializable()]
         public partial class PaySlipSummaryDataTable : DataTable, IEnumerable {
             public PaySlipSummaryDataTable() { this.TableName = "PaySlipSummary"; this.BeginInit(); this.InitClass(); this.EndInit(); }
+            public DataColumn TaxIdColumn { get { return base.Columns["TaxId"]; } }
+            public DataColumn BusinessIdColumn { get { return base.Columns["BusinessId"]; } }
+            public DataColumn EmployeeIdColumn { get { return base.Columns["EmployeeId"]; } }
+            public DataColumn TypeIdColumn { get { return base.Columns["TypeId"]; } }
+            public DataColumn TaxableAmtColumn { get { return base.Columns["TaxableAmt"]; } }
+            public DataColumn NonTaxableAmtColumn { get { return base.Columns["NonTaxableAmt"]; } }
             [Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public PaySlipSummaryRow this[int index] { get { return ((PaySlipSummaryRow)(this.Rows[index])); } }
@@ -995,6 +1012,12 @@ namespace Tax.Common {
         public partial class PaySlipSummaryRow : DataRow {
             private PaySlipSummaryDataTable tablePaySlipSummary;
             internal PaySlipSummaryRow(DataRowBuilder rb) : base(rb) { this.tablePaySlipSummary = ((PaySlipSummaryDataTable)(this.Table)); }
+            public int TaxId { get { return ((int)(this[this.tablePaySlipSummary.TaxIdColumn])); } set { this[this.tablePaySlipSummary.TaxIdColumn] = value; } }
+            public int BusinessId { get { return ((int)(this[this.tablePaySlipSummary.BusinessIdColumn])); } set { this[this.tablePaySlipSummary.BusinessIdColumn] = value; } }
+            public int EmployeeId { get { return ((int)(this[this.tablePaySlipSummary.EmployeeIdColumn])); } set { this[this.tablePaySlipSummary.EmployeeIdColumn] = value; } }
+            public int TypeId { get { return ((int)(this[this.tablePaySlipSummary.TypeIdColumn])); } set { this[this.tablePaySlipSummary.TypeIdColumn] = value; } }
+            public decimal TaxableAmt { get { return ((decimal)(this[this.tablePaySlipSummary.TaxableAmtColumn])); } set { this[this.tablePaySlipSummary.TaxableAmtColumn] = value; } }
+            public decimal NonTaxableAmt { get { return ((decimal)(this[this.tablePaySlipSummary.NonTaxableAmtColumn])); } set { this[this.tablePaySlipSummary.NonTaxableAmtColumn] = value; } }
         }
         public class PaySlipSummaryRowChangeEvent : EventArgs {
             public PaySlipSummaryRowChangeEvent(PaySlipSummaryRow row, DataRowAction action) { this.Row = row; this.Action = action; }
@@ -1167,8 +1190,55 @@ namespace Tax.Common {
             public DataRowAction Action { get; private set; }
         }
         [Serializable()]
+        public partial class BusinessStaffDataTable : DataTable, IEnumerable {
+            public BusinessStaffDataTable() { this.TableName = "BusinessStaff"; this.BeginInit(); this.InitClass(); this.EndInit(); }
+            public DataColumn NameColumn { get { return base.Columns["Name"]; } }
+            public DataColumn UseAnnualColumn { get { return base.Columns["UseAnnual"]; } }
+            public DataColumn IsExemptedAllowanceColumn { get { return base.Columns["IsExemptedAllowance"]; } }
+            [Browsable(false)]
+            public int Count { get { return this.Rows.Count; } }
+            public BusinessStaffRow this[int index] { get { return ((BusinessStaffRow)(this.Rows[index])); } }
+            public event BusinessStaffRowChangeEventHandler BusinessStaffRowChanging, BusinessStaffRowChanged, BusinessStaffRowDeleting, BusinessStaffRowDeleted;
+            public void AddBusinessStaffRow(BusinessStaffRow row) { this.Rows.Add(row); }
+            public virtual IEnumerator GetEnumerator() { return this.Rows.GetEnumerator(); }
+            private void InitClass() {
+                base.Columns.Add("TaxId", typeof(int));
+                base.Columns.Add("BusinessId", typeof(int));
+                base.Columns.Add("EmployeeId", typeof(int));
+                base.Columns.Add("Name", typeof(string));
+                base.Columns.Add("IsShowInFormE", typeof(bool));
+                base.Columns.Add("UseAnnual", typeof(bool));
+                base.Columns.Add("IsExemptedAllowance", typeof(bool));
+                this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] { base.Columns["TaxId"], base.Columns["BusinessId"], base.Columns["EmployeeId"] }, true));
+            }
+            public BusinessStaffRow NewBusinessStaffRow() { return ((BusinessStaffRow)(this.NewRow())); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new BusinessStaffRow(builder); }
+            protected override Type GetRowType() { return typeof(BusinessStaffRow); }
+            protected override void OnRowChanged(DataRowChangeEventArgs e) { base.OnRowChanged(e); this.Raise(this.BusinessStaffRowChanged, e); }
+            protected override void OnRowChanging(DataRowChangeEventArgs e) { base.OnRowChanging(e); this.Raise(this.BusinessStaffRowChanging, e); }
+            protected override void OnRowDeleted(DataRowChangeEventArgs e) { base.OnRowDeleted(e); this.Raise(this.BusinessStaffRowDeleted, e); }
+            protected override void OnRowDeleting(DataRowChangeEventArgs e) { base.OnRowDeleting(e); this.Raise(this.BusinessStaffRowDeleting, e); }
+            private void Raise(BusinessStaffRowChangeEventHandler handler, DataRowChangeEventArgs e) { if ((handler != null)) { handler(this, new BusinessStaffRowChangeEvent(((BusinessStaffRow)(e.Row)), e.Action)); } }
+        }
+        public partial class BusinessStaffRow : DataRow {
+            private BusinessStaffDataTable tableBusinessStaff;
+            internal BusinessStaffRow(DataRowBuilder rb) : base(rb) { this.tableBusinessStaff = ((BusinessStaffDataTable)(this.Table)); }
+            public string Name { get { return ((string)(this[this.tableBusinessStaff.NameColumn])); } set { this[this.tableBusinessStaff.NameColumn] = value; } }
+            public bool UseAnnual { get { return ((bool)(this[this.tableBusinessStaff.UseAnnualColumn])); } set { this[this.tableBusinessStaff.UseAnnualColumn] = value; } }
+            public bool IsExemptedAllowance { get { return ((bool)(this[this.tableBusinessStaff.IsExemptedAllowanceColumn])); } set { this[this.tableBusinessStaff.IsExemptedAllowanceColumn] = value; } }
+        }
+        public class BusinessStaffRowChangeEvent : EventArgs {
+            public BusinessStaffRowChangeEvent(BusinessStaffRow row, DataRowAction action) { this.Row = row; this.Action = action; }
+            public BusinessStaffRow Row { get; private set; }
+            public DataRowAction Action { get; private set; }
+        }
+        [Serializable()]
         public partial class SalaryMonthlyDetailDataTable : DataTable, IEnumerable {
             public SalaryMonthlyDetailDataTable() { this.TableName = "SalaryMonthlyDetail"; this.BeginInit(); this.InitClass(); this.EndInit(); }
+            public DataColumn TaxIdColumn { get { return base.Columns["TaxId"]; } }
+            public DataColumn BusinessIdColumn { get { return base.Columns["BusinessId"]; } }
+            public DataColumn EmployeeIdColumn { get { return base.Columns["EmployeeId"]; } }
+            public DataColumn TypeIdColumn { get { return base.Columns["TypeId"]; } }
             [Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public SalaryMonthlyDetailRow this[int index] { get { return ((SalaryMonthlyDetailRow)(this.Rows[index])); } }
@@ -1177,11 +1247,11 @@ namespace Tax.Common {
             public virtual IEnumerator GetEnumerator() { return this.Rows.GetEnumerator(); }
             private void InitClass() {
                 base.Columns.Add("TaxId", typeof(int));
-                base.Columns.Add("PersonId", typeof(int));
-                base.Columns.Add("TaxYear", typeof(int));
                 base.Columns.Add("BusinessId", typeof(int));
                 base.Columns.Add("EmployeeId", typeof(int));
                 base.Columns.Add("TypeId", typeof(int));
+                base.Columns.Add("PersonId", typeof(int));
+                base.Columns.Add("TaxYear", typeof(int));
                 base.Columns.Add("TypeName", typeof(string));
                 base.Columns.Add("EmployeeName", typeof(string));
                 base.Columns.Add("JanAmt", typeof(decimal));
@@ -1198,6 +1268,7 @@ namespace Tax.Common {
                 base.Columns.Add("DecAmt", typeof(decimal));
                 base.Columns.Add("OrderNo", typeof(int));
                 base.Columns.Add("CardNo", typeof(string));
+                this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] { base.Columns["TaxId"], base.Columns["BusinessId"], base.Columns["EmployeeId"], base.Columns["TypeId"] }, true));
             }
             public SalaryMonthlyDetailRow NewSalaryMonthlyDetailRow() { return ((SalaryMonthlyDetailRow)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SalaryMonthlyDetailRow(builder); }
@@ -1211,6 +1282,10 @@ namespace Tax.Common {
         public partial class SalaryMonthlyDetailRow : DataRow {
             private SalaryMonthlyDetailDataTable tableSalaryMonthlyDetail;
             internal SalaryMonthlyDetailRow(DataRowBuilder rb) : base(rb) { this.tableSalaryMonthlyDetail = ((SalaryMonthlyDetailDataTable)(this.Table)); }
+            public int TaxId { get { return ((int)(this[this.tableSalaryMonthlyDetail.TaxIdColumn])); } set { this[this.tableSalaryMonthlyDetail.TaxIdColumn] = value; } }
+            public int BusinessId { get { return ((int)(this[this.tableSalaryMonthlyDetail.BusinessIdColumn])); } set { this[this.tableSalaryMonthlyDetail.BusinessIdColumn] = value; } }
+            public int EmployeeId { get { return ((int)(this[this.tableSalaryMonthlyDetail.EmployeeIdColumn])); } set { this[this.tableSalaryMonthlyDetail.EmployeeIdColumn] = value; } }
+            public int TypeId { get { return ((int)(this[this.tableSalaryMonthlyDetail.TypeIdColumn])); } set { this[this.tableSalaryMonthlyDetail.TypeIdColumn] = value; } }
         }
         public class SalaryMonthlyDetailRowChangeEvent : EventArgs {
             public SalaryMonthlyDetailRowChangeEvent(SalaryMonthlyDetailRow row, DataRowAction action) { this.Row = row; this.Action = action; }

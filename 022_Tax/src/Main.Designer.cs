@@ -33,6 +33,8 @@ namespace Tax
             this.menuFile = new System.Windows.Forms.MenuItem();
             this.menuSelectTaxFile = new System.Windows.Forms.MenuItem();
             this.menuPartnership = new System.Windows.Forms.MenuItem();
+            this.menuPayslip = new System.Windows.Forms.MenuItem();
+            this.menuPayslipNone = new System.Windows.Forms.MenuItem();
             this.menuItemSep1 = new System.Windows.Forms.MenuItem();
             this.menuExit = new System.Windows.Forms.MenuItem();
             this.menuBlankForm = new System.Windows.Forms.MenuItem();
@@ -58,11 +60,14 @@ namespace Tax
             this.menuFormBE2009 = new System.Windows.Forms.MenuItem();
             this.menuFormBE2010 = new System.Windows.Forms.MenuItem();
             this.menuWorkingSheet = new System.Windows.Forms.MenuItem();
+            this.menuFormC2007 = new System.Windows.Forms.MenuItem();
+            this.menuFormR2007 = new System.Windows.Forms.MenuItem();
             this.menuSetting = new System.Windows.Forms.MenuItem();
             this.menuItemCompanyProfile = new System.Windows.Forms.MenuItem();
             this.menuItemUserProfile = new System.Windows.Forms.MenuItem();
             this.menuItemReminderLetter = new System.Windows.Forms.MenuItem();
             this.menuItemReportMarginSetting = new System.Windows.Forms.MenuItem();
+            this.menuItemised = new System.Windows.Forms.MenuItem();
             this.menuTools = new System.Windows.Forms.MenuItem();
             this.menuItemReloadServerSoftware = new System.Windows.Forms.MenuItem();
             this.menuItemReloadMasterTableData = new System.Windows.Forms.MenuItem();
@@ -93,6 +98,7 @@ namespace Tax
             this.menuFile,
             this.menuBlankForm,
             this.menuReports,
+            this.menuItemised,
             this.menuSetting,
             this.menuTools});
             // 
@@ -102,6 +108,7 @@ namespace Tax
             this.menuFile.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
             this.menuSelectTaxFile,
             this.menuPartnership,
+            this.menuPayslip,
             this.menuItemSep1,
             this.menuExit});
             this.menuFile.Tag = "menuFile";
@@ -121,15 +128,30 @@ namespace Tax
             this.menuPartnership.Text = "&Partnership...";
             this.menuPartnership.Click += new System.EventHandler(this.menuPartnership_Click);
             // 
+            // menuPayslip
+            // 
+            this.menuPayslip.Index = 2;
+            this.menuPayslip.Tag = "menuPayslip";
+            this.menuPayslip.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+            this.menuPayslipNone});
+            this.menuPayslip.Text = "Pay &Slip";
+            this.menuPayslip.Popup += new System.EventHandler(this.menuPayslip_Popup);
+            // 
+            // menuPayslipNone
+            // 
+            this.menuPayslipNone.Enabled = false;
+            this.menuPayslipNone.Index = 0;
+            this.menuPayslipNone.Text = "(no employee)";
+            // 
             // menuItemSep1
             // 
-            this.menuItemSep1.Index = 2;
+            this.menuItemSep1.Index = 3;
             this.menuItemSep1.Tag = "menuItemSep1";
             this.menuItemSep1.Text = "-";
             // 
             // menuExit
             // 
-            this.menuExit.Index = 3;
+            this.menuExit.Index = 4;
             this.menuExit.Tag = "menuExit";
             this.menuExit.Text = "E&xit";
             this.menuExit.Click += new System.EventHandler(this.menuExit_Click);
@@ -277,7 +299,9 @@ namespace Tax
             this.menuFormBE2008,
             this.menuFormBE2009,
             this.menuFormBE2010,
-            this.menuWorkingSheet});
+            this.menuWorkingSheet,
+            this.menuFormC2007,
+            this.menuFormR2007});
             this.menuReports.Tag = "menuReports";
             this.menuReports.Text = "&Reports";
             // 
@@ -316,9 +340,29 @@ namespace Tax
             this.menuWorkingSheet.Text = "Working Sheet...";
             this.menuWorkingSheet.Click += new System.EventHandler(this.menuWorkingSheet_Click);
             // 
+            // menuFormC2007
+            // 
+            this.menuFormC2007.Index = 5;
+            this.menuFormC2007.Tag = "menuFormC2007";
+            this.menuFormC2007.Text = "Form C 2007...";
+            this.menuFormC2007.Click += new System.EventHandler(this.menuFormC2007_Click);
+            // 
+            // menuFormR2007
+            // 
+            this.menuFormR2007.Index = 6;
+            this.menuFormR2007.Tag = "menuFormR2007";
+            this.menuFormR2007.Text = "Form R 2007...";
+            this.menuFormR2007.Click += new System.EventHandler(this.menuFormR2007_Click);
+            // 
+            // menuItemised
+            // 
+            this.menuItemised.Index = 3;
+            this.menuItemised.Tag = "menuItemised";
+            this.menuItemised.Text = "&Items";
+            // 
             // menuSetting
             // 
-            this.menuSetting.Index = 3;
+            this.menuSetting.Index = 4;
             this.menuSetting.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
             this.menuItemCompanyProfile,
             this.menuItemUserProfile,
@@ -353,7 +397,7 @@ namespace Tax
             // 
             // menuTools
             // 
-            this.menuTools.Index = 4;
+            this.menuTools.Index = 5;
             this.menuTools.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
             this.menuItemReloadServerSoftware,
             this.menuItemReloadMasterTableData,
@@ -548,6 +592,8 @@ namespace Tax
         private System.Windows.Forms.MenuItem menuFile;
         private System.Windows.Forms.MenuItem menuSelectTaxFile;
         private System.Windows.Forms.MenuItem menuPartnership;
+        private System.Windows.Forms.MenuItem menuPayslip;
+        private System.Windows.Forms.MenuItem menuPayslipNone;
         private System.Windows.Forms.MenuItem menuItemSep1;
         private System.Windows.Forms.MenuItem menuExit;
         private System.Windows.Forms.MenuItem menuBlankForm;
@@ -573,6 +619,9 @@ namespace Tax
         private System.Windows.Forms.MenuItem menuFormBE2009;
         private System.Windows.Forms.MenuItem menuFormBE2010;
         private System.Windows.Forms.MenuItem menuWorkingSheet;
+        private System.Windows.Forms.MenuItem menuFormC2007;
+        private System.Windows.Forms.MenuItem menuFormR2007;
+        private System.Windows.Forms.MenuItem menuItemised;
         private System.Windows.Forms.MenuItem menuSetting;
         private System.Windows.Forms.MenuItem menuItemCompanyProfile;
         private System.Windows.Forms.MenuItem menuItemUserProfile;

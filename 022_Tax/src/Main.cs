@@ -94,6 +94,14 @@ namespace Tax
         public Main()
         {
             InitializeComponent();
+            // One item per schedule of the itemised-amount dialog, in columns of 24.
+            foreach (frmDialog1New.Selection package in Enum.GetValues(typeof(frmDialog1New.Selection)))
+            {
+                MenuItem item = new MenuItem(package.ToString().Substring("From_".Length), new EventHandler(menuItemised_Click));
+                item.Tag = package.ToString();
+                item.BarBreak = menuItemised.MenuItems.Count > 0 && menuItemised.MenuItems.Count % 24 == 0;
+                menuItemised.MenuItems.Add(item);
+            }
         }
 
         /// <summary>
@@ -311,6 +319,69 @@ namespace Tax
         {
             frmPartnership frm = new frmPartnership();
             frm.taxId = Main.gtaxId;
+            frm.MdiParent = this;
+            frm.Show();
+        }
+
+        // The itemised amounts of one schedule of the chosen tax file.
+        private void menuItemised_Click(object sender, EventArgs e)
+        {
+            MenuItem item = (MenuItem)sender;
+            using (frmDialog1New frm = new frmDialog1New())
+            {
+                frm.taxId = Main.gtaxId;
+                frm.personId = Main.gpersonId;
+                frm.taxYear = Main.gtaxYear;
+                frm.headerText = item.Text;
+                frm.dsDonation = new DonationInfo().GetAll(new DsDonation(), Main.gtaxId);
+                frm.dsinterest = new InterestInfo().GetAll(new DsInterest(), Main.gtaxId);
+                frm.dsDIV_Int = new DividendInfo().GetAll(new DsDividend(), Main.gtaxId);
+                frm.dsemployment = new EmploymentInfo().GetAll(new DsEmployment(), Main.gtaxId);
+                frm.dsrelief = new ReliefInfo().GetAll(new DsRelief(), Main.gtaxId);
+                frm.dsPartNLink = new PartNInfo().GetAll(new DsPartN(), Main.gtaxId);
+                frm.Package = (frmDialog1New.Selection)Enum.Parse(typeof(frmDialog1New.Selection), Convert.ToString(item.Tag));
+                frm.ShowDialog(this);
+            }
+        }
+
+        private void menuFormC2007_Click(object sender, EventArgs e) { OpenFormCR2007(frmCrystalRptFormCR2007.Selection.FromCR, "Form C 2007"); }
+        private void menuFormR2007_Click(object sender, EventArgs e) { OpenFormCR2007(frmCrystalRptFormCR2007.Selection.FromR, "Form R 2007"); }
+
+        // Form C / Form R 2007 of the chosen tax file, whose window also writes the e-Filing XML.
+        private void OpenFormCR2007(frmCrystalRptFormCR2007.Selection package, string title)
+        {
+            frmCrystalRptFormCR2007 frm = new frmCrystalRptFormCR2007();
+            frm.dsRpt = pInfo.Print_FormC2007(Main.gtaxId, this.includePrePrinted, this.taxAgentAppoint, false);
+            frm.Package = package;
+            Tax.Reports.CrystalReport1 rptDoc = new Tax.Reports.CrystalReport1();
+            rptDoc.SetDataSource(frm.dsRpt);
+            frm.ReportDoc = rptDoc;
+            frm.Text = title;
+            frm.MdiParent = this;
+            frm.Show();
+        }
+
+        // The employees of the chosen tax file, each opening its pay slip.
+        private void menuPayslip_Popup(object sender, EventArgs e)
+        {
+            menuPayslip.MenuItems.Clear();
+            foreach (DsPaySlip.BusinessStaffRow staff in new PaySlipInfo().GetAll_BusinessStaff(Main.gtaxId).BusinessStaff)
+            {
+                MenuItem item = new MenuItem(staff.Name, new EventHandler(menuPayslipEmployee_Click));
+                item.Tag = staff;
+                menuPayslip.MenuItems.Add(item);
+            }
+            if (menuPayslip.MenuItems.Count == 0)
+                menuPayslip.MenuItems.Add(menuPayslipNone);
+        }
+
+        private void menuPayslipEmployee_Click(object sender, EventArgs e)
+        {
+            DsPaySlip.BusinessStaffRow staff = (DsPaySlip.BusinessStaffRow)((MenuItem)sender).Tag;
+            frmPayslip frm = new frmPayslip();
+            frm.taxId = (int)staff["TaxId"];
+            frm.businessId = (int)staff["BusinessId"];
+            frm.employeeId = (int)staff["EmployeeId"];
             frm.MdiParent = this;
             frm.Show();
         }

@@ -108,6 +108,7 @@ namespace Tax
         private CrystalDecisions.Windows.Forms.CrystalReportViewer crystalReportViewer1;
         private CrystalDecisions.CrystalReports.Engine.ReportDocument reportDocument1;
         private System.Windows.Forms.Button btnPrintToPrinter;
+        private System.Windows.Forms.Button btnGenerateXML;
 		private System.ComponentModel.Container components = null;
 
         public event EventHandler RefreshReport;
@@ -122,6 +123,7 @@ namespace Tax
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmCrystalRptFormCR2007));
             this.panel1 = new System.Windows.Forms.Panel();
             this.btnPrintToPrinter = new System.Windows.Forms.Button();
+            this.btnGenerateXML = new System.Windows.Forms.Button();
             this.crystalReportViewer1 = new CrystalDecisions.Windows.Forms.CrystalReportViewer();
             this.reportDocument1 = new CrystalDecisions.CrystalReports.Engine.ReportDocument();
             this.panel1.SuspendLayout();
@@ -129,6 +131,7 @@ namespace Tax
             // 
             // panel1
             // 
+            this.panel1.Controls.Add(this.btnGenerateXML);
             this.panel1.Controls.Add(this.btnPrintToPrinter);
             this.panel1.Controls.Add(this.crystalReportViewer1);
             this.panel1.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -147,6 +150,17 @@ namespace Tax
             this.btnPrintToPrinter.Text = "Print to Printer";
             this.btnPrintToPrinter.UseVisualStyleBackColor = true;
             this.btnPrintToPrinter.Click += new System.EventHandler(this.btnPrintToPrinter_Click);
+            // 
+            // btnGenerateXML
+            // 
+            this.btnGenerateXML.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnGenerateXML.Location = new System.Drawing.Point(646, 3);
+            this.btnGenerateXML.Name = "btnGenerateXML";
+            this.btnGenerateXML.Size = new System.Drawing.Size(94, 23);
+            this.btnGenerateXML.TabIndex = 2;
+            this.btnGenerateXML.Text = "Generate XML";
+            this.btnGenerateXML.UseVisualStyleBackColor = true;
+            this.btnGenerateXML.Click += new System.EventHandler(this.btnGenerateXML_Click);
             // 
             // crystalReportViewer1
             // 
@@ -184,7 +198,7 @@ namespace Tax
 		#endregion
 
         /// <summary>
-        /// The value is only stored and returned. Nothing in this class branches on it.
+        /// Picks the e-Filing XML that Generate XML writes: Form R for FromR, Form C for FromCR.
         /// </summary>
         public Selection Package
         {
@@ -2242,6 +2256,15 @@ namespace Tax
         #endregion
 
         #endregion
+
+        // The XML file is named after the form and the tax file, in the XML folder.
+        private void btnGenerateXML_Click(object sender, EventArgs e)
+        {
+            if (dSelected == Selection.FromR)
+                GenerateFormR(String.Format("R2007_{0}", Main.gtaxId));
+            else
+                GenerateFormC(String.Format("C2007_{0}", Main.gtaxId));
+        }
 
         private void btnPrintToPrinter_Click(object sender, EventArgs e)
         {

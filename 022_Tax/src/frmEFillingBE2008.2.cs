@@ -3,10 +3,8 @@ using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
 
-using BusinessFacade;
-using Common;
-using Common.Report;
-using TDataGrid;
+using Tax.BusinessFacade;
+using Tax.Common;
 
 namespace Tax
 {

@@ -1,7 +1,5 @@
  using System;
 using System.Windows.Forms;
-using Tax.TaxAssessService;
-using Excel = Microsoft.Office.Interop.Excel;
 using System.Timers;
 using Tax;
 using Tax.Common;

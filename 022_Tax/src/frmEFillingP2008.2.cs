@@ -9,7 +9,6 @@ using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraPrinting;
 
-using Microsoft.Office.Interop.Excel;
 
 using CrystalDecisions.Shared;
 

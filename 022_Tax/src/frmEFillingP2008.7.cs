@@ -6,7 +6,7 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors;
 
 using Tax.Common;
-using BusinessFacade;
+using Tax.BusinessFacade;
 using Microsoft.Win32;
 
 namespace Tax

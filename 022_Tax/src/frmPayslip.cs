@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;
-using FProfMod;
 using Tax.Common;
 using Tax.BusinessFacade;
 
@@ -11,6 +10,311 @@ namespace Tax
 {
 	public partial class frmPayslip : System.Windows.Forms.Form
 	{
+        private PaySlipInfo pSInfo = new PaySlipInfo();
+        private DsPaySlip dsPayslip = new DsPaySlip();
+
+        // The employee whose pay is entered; set by the caller.
+        public int taxId;
+        public int businessId;
+        public int employeeId;
+
+        // isFirstLoad keeps the TextChanged handlers quiet while the screen is filled.
+        private bool isFirstLoad = true;
+        private bool isEdited;
+        private bool useAnnual;
+        private bool isExemptedAllowance;
+        private bool havePaymentDetail;
+        private bool haveBonus;
+        private bool haveApproveFund;
+        private bool haveTypeId117;
+        private int haveTypeId117_InItem;
+        private decimal loanSubsidy;
+
+        // The month columns of SalaryMonthlyDetail, January first.
+        private static readonly string[] monthColumns = { "JanAmt", "FebAmt", "MarAmt", "AprAmt", "MayAmt", "JunAmt", "JulAmt", "AugAmt", "SepAmt", "OctAmt", "NovAmt", "DecAmt" };
+
+        public frmPayslip()
+        {
+            InitializeComponent();
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            isFirstLoad = true;
+            LoadData();
+            isFirstLoad = false;
+            base.OnLoad(e);
+        }
+
+        protected override void OnClosing(System.ComponentModel.CancelEventArgs e)
+        {
+            if (isEdited && MessageBox.Show(this, "Save changes?", "Superior TaxComp", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                btnSave_Click(this, EventArgs.Empty);
+            base.OnClosing(e);
+        }
+
+        private Control Slot(string name, int slot)
+        {
+            return this.Controls[name + slot];
+        }
+
+        private static decimal Amount(string text)
+        {
+            return text.Trim().Length == 0 ? 0 : Convert.ToDecimal(text);
+        }
+
+        /// <summary>
+        /// The employee's summary row of a pay type, added when the type has none yet.
+        /// </summary>
+        private DsPaySlip.PaySlipSummaryRow Summary(int typeId)
+        {
+            foreach (DsPaySlip.PaySlipSummaryRow row in dsPayslip.PaySlipSummary)
+                if (row.RowState != System.Data.DataRowState.Deleted && row.TypeId == typeId) return row;
+            DsPaySlip.PaySlipSummaryRow added = dsPayslip.PaySlipSummary.NewPaySlipSummaryRow();
+            added.TaxId = taxId;
+            added.BusinessId = businessId;
+            added.EmployeeId = employeeId;
+            added.TypeId = typeId;
+            added.TaxableAmt = 0;
+            added.NonTaxableAmt = 0;
+            dsPayslip.PaySlipSummary.AddPaySlipSummaryRow(added);
+            return added;
+        }
+
+        /// <summary>
+        /// The pay type shown in a slot (PayrollSetting.OrderNo), or -1.
+        /// </summary>
+        private int TypeOfSlot(int slot)
+        {
+            foreach (DsPaySlip.PayrollSettingRow row in dsPayslip.PayrollSetting)
+                if (row.OrderNo == slot) return row.TypeId;
+            return -1;
+        }
+
+        /// <summary>
+        /// Reads the employee's pay and shows it: the slots of the pay types, their annual
+        /// amounts, the month totals and the stored header totals.
+        /// </summary>
+        private void LoadData()
+        {
+            dsPayslip = pSInfo.GetAll(taxId, businessId, employeeId);
+            DsPaySlip.BusinessStaffRow staff = dsPayslip.BusinessStaff[0];
+            lblEmployeeName.Text = staff.Name;
+            useAnnual = staff.UseAnnual;
+            isExemptedAllowance = staff.IsExemptedAllowance;
+            rBtnByAnnual.Checked = useAnnual;
+            rBtnByMonthly.Checked = !useAnnual;
+
+            if (dsPayslip.PaySlipHeader.Count == 0)
+            {
+                DsPaySlip.PaySlipHeaderRow header = dsPayslip.PaySlipHeader.NewPaySlipHeaderRow();
+                foreach (System.Data.DataColumn c in dsPayslip.PaySlipHeader.Columns)
+                    if (c.DataType == typeof(decimal)) header[c] = 0m;
+                header.TaxId = taxId;
+                header.BusinessId = businessId;
+                header.EmployeeId = employeeId;
+                header.PaymentDetail = String.Empty;
+                header.ApproveFundName = String.Empty;
+                dsPayslip.PaySlipHeader.AddPaySlipHeaderRow(header);
+            }
+
+            AssignUI_Plus_G117_n_PaymentDetail();
+
+            foreach (DsPaySlip.PayrollSettingRow setting in dsPayslip.PayrollSetting)
+            {
+                if (setting.OrderNo < 1 || setting.OrderNo > 25) continue;
+                DsPaySlip.PaySlipSummaryRow summary = Summary(setting.TypeId);
+                Slot("txtOrder", setting.OrderNo).Text = summary.TaxableAmt.ToString("0.00");
+                // A monthly employee's taxable amounts come from the months.
+                ((TextBox)Slot("txtOrder", setting.OrderNo)).ReadOnly = !useAnnual;
+                if (!(haveTypeId117 && setting.OrderNo == haveTypeId117_InItem))
+                    Slot("txtNonTax", setting.OrderNo).Text = summary.NonTaxableAmt.ToString("0.00");
+            }
+            for (int month = 1; month <= 12; month++)
+            {
+                Slot("btn", month).Enabled = !useAnnual;
+                object total = dsPayslip.SalaryMonthlyDetail.Compute("SUM(" + monthColumns[month - 1] + ")", string.Empty);
+                Slot("lbl", month).Text = total is DBNull ? string.Empty : ((decimal)total).ToString("0.00");
+            }
+        }
+
+        /// <summary>
+        /// Empties the screen before a reload: slots hidden, amounts and month totals cleared, and
+        /// the section flags reset so the settings decide them again.
+        /// </summary>
+        private void ClearFields()
+        {
+            for (int slot = 1; slot <= 25; slot++)
+            {
+                foreach (string name in new string[] { "lblOrder", "txtNonTax", "lblTaxable", "txtOrder" })
+                    Slot(name, slot).Visible = false;
+                Slot("txtNonTax", slot).Text = string.Empty;
+                Slot("txtOrder", slot).Text = string.Empty;
+            }
+            for (int month = 1; month <= 12; month++)
+                Slot("lbl", month).Text = string.Empty;
+            txtPaymentDetail.Text = string.Empty;
+            txtApproveFundName.Text = string.Empty;
+            havePaymentDetail = haveBonus = haveApproveFund = haveTypeId117 = false;
+            haveTypeId117_InItem = 0;
+            loanSubsidy = 0;
+        }
+
+        /// <summary>
+        /// Stores whether the employee's pay is entered by year (true) or by month.
+        /// </summary>
+        private bool UpdateUseAnnual(bool annual)
+        {
+            try
+            {
+                pSInfo.Update_BusinessStaff_UseAnnual(taxId, businessId, employeeId, annual);
+                useAnnual = annual;
+                return true;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// An annual amount typed in a slot becomes the taxable amount of its pay type.
+        /// </summary>
+        private void Recalculate_ByAnnual(int slot)
+        {
+            int typeId = TypeOfSlot(slot);
+            if (!useAnnual || typeId < 0) return;
+            try
+            {
+                Summary(typeId).TaxableAmt = Amount(Slot("txtOrder", slot).Text);
+            }
+            catch (FormatException)
+            {
+                return;
+            }
+            ReCalculate_TotalTaxable();
+            isEdited = true;
+        }
+
+        /// <summary>
+        /// A non-taxable amount typed in a slot becomes the non-taxable amount of its pay type;
+        /// the loan subsidy slot (type 117) also sets the header's LoanSubsidy.
+        /// </summary>
+        private void Get117Figure(int slot)
+        {
+            int typeId = TypeOfSlot(slot);
+            if (typeId < 0) return;
+            decimal amount;
+            try
+            {
+                amount = Amount(Slot("txtNonTax", slot).Text);
+            }
+            catch (FormatException)
+            {
+                return;
+            }
+            Summary(typeId).NonTaxableAmt = amount;
+            if (haveTypeId117 && slot == haveTypeId117_InItem)
+            {
+                loanSubsidy = amount;
+                dsPayslip.PaySlipHeader[0].LoanSubsidy = amount;
+            }
+            ReCalculate_TotalTaxable();
+            isEdited = true;
+        }
+
+        /// <summary>
+        /// After a month is entered: each pay type's taxable amount is the sum of its months, and
+        /// each month label the sum of that month.
+        /// </summary>
+        private void Recalculate_ByMonthly()
+        {
+            foreach (DsPaySlip.SalaryMonthlyDetailRow row in dsPayslip.SalaryMonthlyDetail)
+            {
+                decimal year = 0;
+                foreach (string column in monthColumns)
+                    year += row.IsNull(column) ? 0 : (decimal)row[column];
+                Summary(row.TypeId).TaxableAmt = year;
+            }
+            isFirstLoad = true;
+            foreach (DsPaySlip.PayrollSettingRow setting in dsPayslip.PayrollSetting)
+                if (setting.OrderNo >= 1 && setting.OrderNo <= 25)
+                    Slot("txtOrder", setting.OrderNo).Text = Summary(setting.TypeId).TaxableAmt.ToString("0.00");
+            for (int month = 1; month <= 12; month++)
+            {
+                object total = dsPayslip.SalaryMonthlyDetail.Compute("SUM(" + monthColumns[month - 1] + ")", string.Empty);
+                Slot("lbl", month).Text = total is DBNull ? string.Empty : ((decimal)total).ToString("0.00");
+            }
+            isFirstLoad = false;
+            ReCalculate_TotalTaxable();
+        }
+
+        /// <summary>
+        /// EA part C carries no figures of its own in this program (only the employee's keys), so
+        /// there is nothing to work out again from the totals.
+        /// </summary>
+        private void ReCalculateEmploymentC(bool isSave)
+        {
+        }
+
+        /// <summary>
+        /// Puts the screen's entries into the dataset before a save: the slot amounts (annual
+        /// entry), the loan subsidy, payment detail, bonus dates and fund name. A non-taxable amount
+        /// above its pay type's limit, or an entry that is not a number, stops the save.
+        /// </summary>
+        private bool SaveRecord_ByAnnual()
+        {
+            DsPaySlip.PaySlipHeaderRow header = dsPayslip.PaySlipHeader[0];
+            foreach (DsPaySlip.PayrollSettingRow setting in dsPayslip.PayrollSetting)
+            {
+                if (setting.OrderNo < 1 || setting.OrderNo > 25) continue;
+                decimal taxable, nonTaxable;
+                try
+                {
+                    taxable = Amount(Slot("txtOrder", setting.OrderNo).Text);
+                    nonTaxable = Amount(Slot("txtNonTax", setting.OrderNo).Text);
+                }
+                catch (FormatException)
+                {
+                    MessageBox.Show(this, String.Format("{0}: please enter an amount.", setting.TypeName), "Superior TaxComp", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    Slot("txtOrder", setting.OrderNo).Focus();
+                    return false;
+                }
+                if (setting.RestrictAmt > 0 && nonTaxable > setting.RestrictAmt)
+                {
+                    MessageBox.Show(this, String.Format("{0}: the non-taxable amount may not be more than {1}.", setting.TypeName, setting.RestrictAmt), "Superior TaxComp", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    Slot("txtNonTax", setting.OrderNo).Focus();
+                    return false;
+                }
+                DsPaySlip.PaySlipSummaryRow summary = Summary(setting.TypeId);
+                if (useAnnual) summary.TaxableAmt = taxable;
+                summary.NonTaxableAmt = nonTaxable;
+                if (haveTypeId117 && setting.OrderNo == haveTypeId117_InItem)
+                    header.LoanSubsidy = loanSubsidy = nonTaxable;
+            }
+            if (havePaymentDetail) header.PaymentDetail = txtPaymentDetail.Text.Trim();
+            if (haveApproveFund) header.ApproveFundName = txtApproveFundName.Text.Trim();
+            if (haveBonus)
+            {
+                if (dtBonusFrom.Checked) header.BonusFrom = dtBonusFrom.Value.Date; else header.SetBonusFromNull();
+                if (dtBonusTo.Checked) header.BonusTo = dtBonusTo.Value.Date; else header.SetBonusToNull();
+            }
+            ReCalculate_TotalTaxable();
+            return true;
+        }
+
+        // The month dialog is as tall as its pay types need.
+        private void Set_PayslipInfo_Height(frmPayslipInfo frm)
+        {
+            frm.Height = 130 + 26 * dsPayslip.PayrollSetting.Count;
+        }
+
+        private void StatusBar_Message(string message)
+        {
+            statusBar1.Text = message;
+        }
+
         
         /// <summary>
         /// Lays out the pay statement screen from the PayrollSetting rows, then loads the saved

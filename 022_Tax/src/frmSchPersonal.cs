@@ -157,10 +157,18 @@ namespace Tax
         }
         #endregion
 
+        /// <summary>
+        /// Whether the list holds company tax files instead of personal ones.
+        /// </summary>
+        protected virtual bool IsCompany
+        {
+            get { return false; }
+        }
+
         protected override void OnLoad(EventArgs e)
         {
-            // Persons only: companies are chosen in frmSchSdnBhd.
-            dsPersonal = new PersonalInfo().GetAll_Personal(Main.gtaxYear, false);
+            // Persons here; companies in frmSchSdnBhd.
+            dsPersonal = new PersonalInfo().GetAll_Personal(Main.gtaxYear, IsCompany);
             dvPersonal = new DataView(dsPersonal.Personal, "", "Name", DataViewRowState.CurrentRows);
             dgPersonal.DataSource = dvPersonal;
             base.OnLoad(e);

@@ -110,6 +110,15 @@ namespace Tax.DataAccess
             return ds;
         }
 
+        /// <summary>Form C / Form R 2007 of the company's tax file: the tables the Form C/R XML is written from.</summary>
+        public DsReport Print_FormC2007(int taxId, bool includePrePrinted, bool taxAgentAppoint, bool isWorkingSheet)
+        {
+            DsReport ds = new DsReport();
+            FillByTaxId(ds, taxId, "RptFormC2006", "S108", "OriginalAssess", "ReduceAssess", "DividendPaid", "PartNC", "IncentiveClaim",
+                "ExemptAccount", "ExemptAccountInfo", "ExemptAccountIncome", "TaxRebate", "BusAdjustmentLossComp");
+            return ds;
+        }
+
         public DsReport2007 Print_FormP2010(int taxId, bool includePrePrinted, bool taxAgentAppoint, bool isWorkingSheet)
         {
             DsReport2007 ds = new DsReport2007();
