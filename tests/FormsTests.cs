@@ -163,6 +163,60 @@ namespace Tax.Tests
             Assert.Equal("123450", xml.SelectSingleNode("/BorangR2007/field[@name='I1']").InnerText);
         }
 
+        [Fact]
+        public void Payslip_MonthEntry_IsSavedAndTotalled()
+        {
+            TestDatabase.Sql("DELETE FROM \"BusinessStaff\" WHERE \"TaxId\" = 7201");
+            TestDatabase.Sql("DELETE FROM \"PaySlipSummary\" WHERE \"TaxId\" = 7201");
+            TestDatabase.Sql("DELETE FROM \"SalaryMonthlyDetail\" WHERE \"TaxId\" = 7201");
+            TestDatabase.Sql("DELETE FROM \"PaySlipHeader\" WHERE \"TaxId\" = 7201");
+            TestDatabase.Sql("DELETE FROM \"PayrollSetting\"");
+            TestDatabase.Sql("INSERT INTO \"BusinessStaff\" VALUES (7201, 1, 1, 'LIM AH HOCK', false, false, false)");
+            TestDatabase.Sql("INSERT INTO \"PayrollSetting\" (\"TypeId\", \"TypeName\", \"OrderNo\", \"RestrictAmt\") VALUES (1, 'Salary', 1, 0), (2, 'Allowance', 2, 0)");
+            Main.gtaxYear = 2013;
+
+            frmPayslip frm = new frmPayslip();
+            frm.taxId = 7201;
+            frm.businessId = 1;
+            frm.employeeId = 1;
+            frm.Show();
+            Application.DoEvents();
+            Assert.Equal("LIM AH HOCK", Field<Label>(frm, "lblEmployeeName").Text);
+
+            // January: the month dialog gets 3000 salary and 200 allowance.
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form f in Application.OpenForms)
+                    {
+                        frmPayslipInfo info = f as frmPayslipInfo;
+                        if (info == null || !info.Visible) continue;
+                        timer.Stop();
+                        info.Controls.Find("txtType1", true)[0].Text = "3000";
+                        info.Controls.Find("txtType2", true)[0].Text = "200";
+                        Field<Button>(info, "btnOK").PerformClick();
+                        return;
+                    }
+                };
+                timer.Start();
+                Field<Button>(frm, "btn1").PerformClick();
+            }
+            Assert.Equal("3200.00", Field<Label>(frm, "lbl1").Text);
+            Assert.Equal("3000.00", Field<TextBox>(frm, "txtOrder1").Text);
+            Assert.Equal("3200.00", Field<Label>(frm, "lblTotalTaxable").Text);
+
+            // Save: January is at least 2,800, so the Form E question comes up; Yes sets the flag.
+            string[] asked = MainTests.Answering("Yes", () => Field<Button>(frm, "btnSave").PerformClick());
+            frm.Close();
+            Assert.Contains(asked, a => a.Contains("monthly gross remuneration is >= RM2,800"));
+            Assert.True(new PaySlipInfo().Get_BusinessStaff_IsShowInFormE(7201, 1, 1));
+            DsPaySlip saved = new PaySlipInfo().GetAll(7201, 1, 1);
+            Assert.Equal(3000m, saved.PaySlipSummary.Select("TypeId = 1")[0]["TaxableAmt"]);
+            Assert.Equal(3000m, saved.SalaryMonthlyDetail.Select("TypeId = 1")[0]["JanAmt"]);
+            Assert.Equal(3200m, saved.PaySlipHeader[0].TotalTaxable);
+        }
+
         private static DataRow NewRow(DataTable table, string description, decimal amount)
         {
             DataRow row = table.NewRow();

@@ -100,8 +100,8 @@ namespace Tax
             dsPayslip = pSInfo.GetAll(taxId, businessId, employeeId);
             DsPaySlip.BusinessStaffRow staff = dsPayslip.BusinessStaff[0];
             lblEmployeeName.Text = staff.Name;
-            useAnnual = staff.UseAnnual;
-            isExemptedAllowance = staff.IsExemptedAllowance;
+            useAnnual = !staff.IsNull("UseAnnual") && staff.UseAnnual;
+            isExemptedAllowance = !staff.IsNull("IsExemptedAllowance") && staff.IsExemptedAllowance;
             rBtnByAnnual.Checked = useAnnual;
             rBtnByMonthly.Checked = !useAnnual;
 
