@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Stimulsoft.Report;
 using Xunit;
 
 namespace Tax.Tests
@@ -177,9 +178,56 @@ namespace Tax.Tests
             {
                 Main.gtaxId = 9001;
                 Answering("Yes", () => MenuItem(main, "menuFormBE2010").PerformClick());
-                string pages = string.Join("\n", Preview(main, "Form BE 2010").Report.RenderedPages);
-                Assert.Contains("TAN AH KOW", pages);
-                Assert.Contains("SG1234567890", pages);
+                StiReport report = Preview(main, "Form BE 2010").Report;
+                Assert.Equal(14, report.RenderedPages.Count);
+                Assert.Contains("TAN AH KOW", report.RenderedPages[0]);
+                Assert.Contains("SG1234567890", report.RenderedPages[0]);
+            });
+        }
+
+        [Fact]
+        public void FormBE2008Job_PreviewsTheEightPageForm()
+        {
+            TestDatabase.Sql("DELETE FROM \"RptFormBE2005\" WHERE \"TaxId\" = 9002");
+            TestDatabase.Sql("INSERT INTO \"RptFormBE2005\" (\"TaxId\", \"Name\", \"ICNumber\") VALUES (9002, 'LIM BEE LENG', '700101-01-5566')");
+            WithMain(main =>
+            {
+                Main.gtaxId = 9002;
+                Answering("Yes", () => MenuItem(main, "menuFormBE2008").PerformClick());
+                StiReport report = Preview(main, "Form BE 2008").Report;
+                Assert.Equal(8, report.RenderedPages.Count);
+                Assert.Contains("LIM BEE LENG", report.RenderedPages[0]);
+                Assert.Contains("700101-01-5566", report.RenderedPages[0]);
+            });
+        }
+
+        [Fact]
+        public void BlankFormEAJob_ShowsTheTaxYearTheLoaderSets()
+        {
+            WithMain(main =>
+            {
+                Answering("Yes", () => MenuItem(main, "menuBlankFormEA2010").PerformClick());
+                Assert.Contains("TaxYear: 2013", Preview(main, "Blank EA Form 2013").Report.RenderedPages[0]);
+            });
+        }
+
+        [Fact]
+        public void WorkingSheetTaxCompM_PreviewsTheRemarkAndTheFormRows()
+        {
+            TestDatabase.Sql("DELETE FROM \"Personal\" WHERE \"TaxId\" = 9003");
+            TestDatabase.Sql("INSERT INTO \"Personal\" (\"TaxId\", \"TaxCompRemark\", \"IsShowTaxCompRemark\") VALUES (9003, 'Joint assessment', true)");
+            TestDatabase.Sql("DELETE FROM \"RptFormM2009\" WHERE \"TaxId\" = 9003");
+            TestDatabase.Sql("INSERT INTO \"RptFormM2009\" (\"TaxId\", \"Name\") VALUES (9003, 'WONG MEI LING')");
+            WithMain(main =>
+            {
+                Main.gtaxId = 9003;
+                MenuItem(main, "menuWorkingSheet").PerformClick();
+                frmWorkingSheet sheet = main.MdiChildren.OfType<frmWorkingSheet>().Single();
+                Answering("Yes", () => Field<Button>(sheet, "btnTaxCompM2013").PerformClick());
+                string page = Preview(main, "Tax Computation M 2013").Report.RenderedPages[0];
+                Assert.Contains("TaxCompRemark: Joint assessment", page);
+                Assert.Contains("Name=WONG MEI LING", page);
+                sheet.Close();
             });
         }
     }
