@@ -339,7 +339,8 @@ namespace Tax
                 frm.dsemployment = new EmploymentInfo().GetAll(new DsEmployment(), Main.gtaxId);
                 frm.dsrelief = new ReliefInfo().GetAll(new DsRelief(), Main.gtaxId);
                 frm.dsPartNLink = new PartNInfo().GetAll(new DsPartN(), Main.gtaxId);
-                frm.Package = (frmDialog1New.Selection)Enum.Parse(typeof(frmDialog1New.Selection), Convert.ToString(item.Tag));
+                // The text, not the tag: Mono copies no Tag when it merges the menu of a maximised MDI child.
+                frm.Package = (frmDialog1New.Selection)Enum.Parse(typeof(frmDialog1New.Selection), "From_" + item.Text);
                 frm.ShowDialog(this);
             }
         }
@@ -362,17 +363,19 @@ namespace Tax
         }
 
         // The employees of the chosen tax file, each opening its pay slip.
+        // The sender, not menuPayslip: with a maximised MDI child, Mono shows a merged copy of the menu.
         private void menuPayslip_Popup(object sender, EventArgs e)
         {
-            menuPayslip.MenuItems.Clear();
+            MenuItem menu = (MenuItem)sender;
+            menu.MenuItems.Clear();
             foreach (DsPaySlip.BusinessStaffRow staff in new PaySlipInfo().GetAll_BusinessStaff(Main.gtaxId).BusinessStaff)
             {
                 MenuItem item = new MenuItem(staff.Name, new EventHandler(menuPayslipEmployee_Click));
                 item.Tag = staff;
-                menuPayslip.MenuItems.Add(item);
+                menu.MenuItems.Add(item);
             }
-            if (menuPayslip.MenuItems.Count == 0)
-                menuPayslip.MenuItems.Add(menuPayslipNone);
+            if (menu.MenuItems.Count == 0)
+                menu.MenuItems.Add(menu == menuPayslip ? menuPayslipNone : menuPayslipNone.CloneMenu());
         }
 
         private void menuPayslipEmployee_Click(object sender, EventArgs e)
