@@ -1284,6 +1284,28 @@ CREATE TABLE "PayrollSetting" (
     PRIMARY KEY ("TypeId")
 );
 
+CREATE TABLE "RptFormE2008" (
+    "TaxId" integer,
+    "BusinessId" integer,
+    "BusRegisterNo" text,
+    "CorAddress" text,
+    "CorPostCode" text,
+    "CorState" text,
+    "CorTown" text,
+    "Email" text,
+    "EmployerTelNumber" text,
+    "ICNumber" text,
+    "PassportNo" text,
+    "ReportLeftMalaysia" numeric,
+    "TaxRefNumber" text,
+    "TaxType" integer,
+    "TotalCesEmployee" numeric,
+    "TotalCurEmployee" numeric,
+    "TotalEmployeeLeftMalaysia" numeric,
+    "TotalNewEmployee" numeric,
+    "TotalSTDEmployee" numeric
+);
+
 CREATE TABLE "Personal" (
     "TaxId" integer,
     "FirmId" integer,

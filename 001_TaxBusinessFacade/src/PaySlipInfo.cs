@@ -35,6 +35,19 @@ namespace Tax.BusinessFacade
             }
         }
 
+        public DsPaySlip Print_FormE2008(int taxId, int businessId)
+        {
+            PaySlips p = new PaySlips();
+            try
+            {
+                return p.Print_FormE2008(taxId, businessId);
+            }
+            finally
+            {
+                ((IDisposable)p).Dispose();
+            }
+        }
+
         public void Update(DsPaySlip ds)
         {
             PaySlips p = new PaySlips();

@@ -79,6 +79,42 @@ namespace Tax
         public static void CalPartnershipIncome(int taxId, int personId, int taxYear)
         {
         }
+
+        /// <summary>
+        /// Adds a partner's share of its partnerships' dividends to the dividend list of a Form BE
+        /// upload. How a partnership's dividends are allocated is part of the computation that is
+        /// not in the first commit, so the list keeps the tax file's own dividends.
+        /// </summary>
+        public static void IncludePartnershipAllocateItems_Dividend_ForDSReport(DsReport ds, int taxId, int personId, int taxYear, string personName)
+        {
+        }
+        #endregion
+
+        #region Form C e-Filing
+        /// <summary>
+        /// Recalculates a company's E11 figures before its Form C is built. The computation is not
+        /// in the first commit: Form C is built from the figures the tax file holds.
+        /// </summary>
+        public static void CalE11Info(int taxId, int personId, int taxYear, bool showMessage)
+        {
+        }
+
+        /// <summary>
+        /// Adds the company's incentive claims to its Form C data. Which figures they are is part of
+        /// the computation that is not in the first commit, so the data is uploaded as built.
+        /// </summary>
+        public static void Include_incentives_Data(DsReport2008 rptForm, int taxId, bool isCompany, int personId, int taxYear)
+        {
+        }
+
+        /// <summary>
+        /// True (after its own message) when a figure of the tax file that e-Filing can't take is
+        /// negative. Which figures those are is not in the first commit, so none is found.
+        /// </summary>
+        public static bool Check_IsNegative_Value(int taxId, bool isCompany, int personId, int taxYear)
+        {
+            return false;
+        }
         #endregion
 
         public static void Clean_GarbageMemory()

@@ -74,6 +74,14 @@ namespace Tax
             this.menuItemRegenerateMasterList = new System.Windows.Forms.MenuItem();
             this.menuMobileLockTaxFile = new System.Windows.Forms.MenuItem();
             this.menuMobileReload = new System.Windows.Forms.MenuItem();
+            this.menuEFilling = new System.Windows.Forms.MenuItem();
+            this.menuEFillingBE = new System.Windows.Forms.MenuItem();
+            this.menuEFillingB = new System.Windows.Forms.MenuItem();
+            this.menuEFillingM = new System.Windows.Forms.MenuItem();
+            this.menuEFillingE = new System.Windows.Forms.MenuItem();
+            this.menuEFillingCR = new System.Windows.Forms.MenuItem();
+            this.menuEFillingP = new System.Windows.Forms.MenuItem();
+            this.menuEFillingCP204 = new System.Windows.Forms.MenuItem();
             this.navBarControl1 = new DevExpress.XtraNavBar.NavBarControl();
             this.navBarGroup4 = new DevExpress.XtraNavBar.NavBarGroup();
             this.nBarReports = new DevExpress.XtraNavBar.NavBarGroup();
@@ -100,7 +108,8 @@ namespace Tax
             this.menuReports,
             this.menuItemised,
             this.menuSetting,
-            this.menuTools});
+            this.menuTools,
+            this.menuEFilling});
             // 
             // menuFile
             // 
@@ -437,6 +446,69 @@ namespace Tax
             this.menuMobileReload.Tag = "menuMobileReload";
             this.menuMobileReload.Text = "Mobile Reload";
             // 
+            // menuEFilling
+            // 
+            this.menuEFilling.Index = 6;
+            this.menuEFilling.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+            this.menuEFillingBE,
+            this.menuEFillingB,
+            this.menuEFillingM,
+            this.menuEFillingE,
+            this.menuEFillingCR,
+            this.menuEFillingP,
+            this.menuEFillingCP204});
+            this.menuEFilling.Tag = "menuEFilling";
+            this.menuEFilling.Text = "e-&Filing";
+            // 
+            // menuEFillingBE
+            // 
+            this.menuEFillingBE.Index = 0;
+            this.menuEFillingBE.Tag = "menuEFillingBE";
+            this.menuEFillingBE.Text = "Form BE";
+            this.menuEFillingBE.Click += new System.EventHandler(this.menuEFillingBE_Click);
+            // 
+            // menuEFillingB
+            // 
+            this.menuEFillingB.Index = 1;
+            this.menuEFillingB.Tag = "menuEFillingB";
+            this.menuEFillingB.Text = "Form B";
+            this.menuEFillingB.Click += new System.EventHandler(this.menuEFillingB_Click);
+            // 
+            // menuEFillingM
+            // 
+            this.menuEFillingM.Index = 2;
+            this.menuEFillingM.Tag = "menuEFillingM";
+            this.menuEFillingM.Text = "Form M";
+            this.menuEFillingM.Click += new System.EventHandler(this.menuEFillingM_Click);
+            // 
+            // menuEFillingE
+            // 
+            this.menuEFillingE.Index = 3;
+            this.menuEFillingE.Tag = "menuEFillingE";
+            this.menuEFillingE.Text = "Form E";
+            this.menuEFillingE.Click += new System.EventHandler(this.menuEFillingE_Click);
+            // 
+            // menuEFillingCR
+            // 
+            this.menuEFillingCR.Index = 4;
+            this.menuEFillingCR.Tag = "menuEFillingCR";
+            this.menuEFillingCR.Text = "Form C / R";
+            this.menuEFillingCR.Click += new System.EventHandler(this.menuEFillingCR_Click);
+            // 
+            // menuEFillingP
+            // 
+            this.menuEFillingP.Index = 5;
+            this.menuEFillingP.Tag = "menuEFillingP";
+            this.menuEFillingP.Text = "Form P";
+            this.menuEFillingP.Click += new System.EventHandler(this.menuEFillingP_Click);
+            // 
+            // menuEFillingCP204
+            // 
+            this.menuEFillingCP204.Index = 6;
+            this.menuEFillingCP204.Tag = "menuEFillingCP204";
+            this.menuEFillingCP204.Text = "CP204";
+            this.menuEFillingCP204.Click += new System.EventHandler(this.menuEFillingCP204_Click);
+            // 
             // navBarControl1
             // 
             this.navBarControl1.Dock = System.Windows.Forms.DockStyle.Left;
@@ -633,6 +705,14 @@ namespace Tax
         private System.Windows.Forms.MenuItem menuItemRegenerateMasterList;
         private System.Windows.Forms.MenuItem menuMobileLockTaxFile;
         private System.Windows.Forms.MenuItem menuMobileReload;
+        private System.Windows.Forms.MenuItem menuEFilling;
+        private System.Windows.Forms.MenuItem menuEFillingBE;
+        private System.Windows.Forms.MenuItem menuEFillingB;
+        private System.Windows.Forms.MenuItem menuEFillingM;
+        private System.Windows.Forms.MenuItem menuEFillingE;
+        private System.Windows.Forms.MenuItem menuEFillingCR;
+        private System.Windows.Forms.MenuItem menuEFillingP;
+        private System.Windows.Forms.MenuItem menuEFillingCP204;
         private DevExpress.XtraNavBar.NavBarControl navBarControl1;
         private DevExpress.XtraNavBar.NavBarGroup navBarGroup4;
         private DevExpress.XtraNavBar.NavBarGroup nBarReports;

@@ -418,6 +418,92 @@ namespace Tax
             frm.Show();
         }
 
+        #region e-Filing: the chosen tax file's return on the tax authority's web portal
+        private void ShowEFilling(Form frm)
+        {
+            frm.MdiParent = this;
+            frm.Show();
+        }
+
+        private void menuEFillingBE_Click(object sender, EventArgs e)
+        {
+            frmEFillingBE2008 frm = new frmEFillingBE2008();
+            frm.taxId = Main.gtaxId;
+            frm.personId = Main.gpersonId;
+            frm.taxYear = Main.gtaxYear;
+            frm.taxFileName = Main.gpersonName;
+            frm.taxFileNo = pInfo.GetTaxFileNo_ForEFilling(Main.gtaxId);
+            ShowEFilling(frm);
+        }
+
+        private void menuEFillingB_Click(object sender, EventArgs e)
+        {
+            frmEFillingB2008 frm = new frmEFillingB2008();
+            frm.taxId = Main.gtaxId;
+            frm.personId = Main.gpersonId;
+            frm.taxYear = Main.gtaxYear;
+            frm.taxFileName = Main.gpersonName;
+            frm.icNumber = pInfo.Get_ICNumber(Main.gtaxId);
+            ShowEFilling(frm);
+        }
+
+        private void menuEFillingM_Click(object sender, EventArgs e)
+        {
+            frmEFillingM frm = new frmEFillingM();
+            frm.taxId = Main.gtaxId;
+            frm.personId = Main.gpersonId;
+            frm.taxYear = Main.gtaxYear;
+            frm.taxFileName = Main.gpersonName;
+            frm.icNumber = pInfo.Get_ICNumber(Main.gtaxId);
+            ShowEFilling(frm);
+        }
+
+        private void menuEFillingE_Click(object sender, EventArgs e)
+        {
+            frmEFillingE2008 frm = new frmEFillingE2008();
+            frm.taxId = Main.gtaxId;
+            frm.personId = Main.gpersonId;
+            frm.taxYear = Main.gtaxYear;
+            frm.taxFileName = Main.gpersonName;
+            // The tax file's business, as frmPartnership's staff information uses it.
+            frm.businessId = 1;
+            frm.isCompany = Main.gIsCompany;
+            frm.isPartnership = Main.gIsPartnership;
+            ShowEFilling(frm);
+        }
+
+        private void menuEFillingCR_Click(object sender, EventArgs e)
+        {
+            frmEFillingCR2008 frm = new frmEFillingCR2008();
+            frm.taxId = Main.gtaxId;
+            frm.personId = Main.gpersonId;
+            frm.taxYear = Main.gtaxYear;
+            frm.taxFileName = Main.gpersonName;
+            frm.isCompany = Main.gIsCompany;
+            ShowEFilling(frm);
+        }
+
+        private void menuEFillingP_Click(object sender, EventArgs e)
+        {
+            frmEFillingP2008 frm = new frmEFillingP2008();
+            frm.taxId = Main.gtaxId;
+            frm.personId = Main.gpersonId;
+            frm.taxYear = Main.gtaxYear;
+            frm.taxFileName = Main.gpersonName;
+            ShowEFilling(frm);
+        }
+
+        private void menuEFillingCP204_Click(object sender, EventArgs e)
+        {
+            frmEFillingCP204 frm = new frmEFillingCP204();
+            frm.taxId = Main.gtaxId;
+            frm.personId = Main.gpersonId;
+            frm.taxYear = Main.gtaxYear;
+            frm.taxFileName = Main.gpersonName;
+            ShowEFilling(frm);
+        }
+        #endregion
+
         #region " Privilege Setting "
 
         private void PrivilegeSetting_ForNavBar_n_mainMenu()

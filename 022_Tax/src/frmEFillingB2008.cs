@@ -6,60 +6,29 @@ using Tax.Common;
 
 namespace Tax
 {
-	public partial class frmEFillingB2008 : System.Windows.Forms.Form
+	public partial class frmEFillingB2008 : frmEFillingBE2008
 	{
-		bool haveNextWebPage = false;
-		string nextWebPage = "";
+		// Form B shares Form BE's pages (the eBe2013/eBe2014 portal), its RptFormBE2005 data, its
+		// upload, its page fillers and its browser controls: those fields are declared once, in
+		// frmEFillingBE2008.
 		public int eTaxYear = 0;
 
-		public int taxId = 0;
 		public string icNumber;
-		public int personId = 0;
-		public string taxFileName;
-		public string taxFileNo;
-		public int taxYear = 0;
 
-		public Tax.Common.DsReport2007 rptForm = new Tax.Common.DsReport2007();
-		public Tax.Common.DsReport rptdsDiv = new	Tax.Common.DsReport();
-		public Tax.Common.DsReport rptdsDivHusWife = new	Tax.Common.DsReport();
-
-		Tax.BusinessFacade.DividendInfo dInfo = new Tax.BusinessFacade.DividendInfo();
-
-		private int totalWebPage = 0;
 		frmSchPersonal SchDialog = new frmSchPersonal();
-		Tax.BusinessFacade.PersonalInfo pInfo = new Tax.BusinessFacade.PersonalInfo();
 		Tax.BusinessFacade.GroupReliefCompanyInfo grcInfo = new Tax.BusinessFacade.GroupReliefCompanyInfo();
 		Tax.Common.DsPersonal dsP = new Tax.Common.DsPersonal();
 		Tax.BusinessFacade.BusinessInfo bInfo = new Tax.BusinessFacade.BusinessInfo();
 
-		public bool startUpload = false; //for upload form B & E
-		private bool needFillDividend = false;
-		private bool needClearDividend = false;
-		private int curItemDividend = 0;
-		private bool isFirstPress = false;
-
-		private bool needFillDividend_HusWife = false;
-		private bool needClearDividend_HusWife = false;
-		private int curItemDividend_HusWife=0;
-		private System.ComponentModel.IContainer components;
 		private System.Windows.Forms.Panel panelSearch;
 		private System.Windows.Forms.Label label1;
 		private System.Windows.Forms.Label label2;
 		private System.Windows.Forms.TextBox txtTaxFileNo;
-		private System.Windows.Forms.Button btnULFormB;
 		private System.Windows.Forms.TextBox txtTaxYear;
 		private System.Windows.Forms.Label label3;
 		private System.Windows.Forms.TextBox txtName;
-		private System.Windows.Forms.Button btnClose;
-		private System.Windows.Forms.WebBrowser webBrowser1;
-		private System.Windows.Forms.Button btnOpenWebSite;
-		private System.Windows.Forms.ProgressBar progressBar1;
-		private System.Windows.Forms.Label lblProgress;
 		private System.Windows.Forms.Label label5;
-		private System.Windows.Forms.Button btnCancelUpload;
-		private System.Windows.Forms.Button btnStopUplaod;
 		private System.Windows.Forms.Label lblB;
-		private System.Windows.Forms.Button btnOpenWebSiteIndividual;
 		private System.Windows.Forms.TextBox txtICNo;
 		private System.Windows.Forms.Label label6;
 
@@ -167,38 +136,9 @@ namespace Tax
 		}
 
 		/// <summary>
-		/// Open IRB web site
-		/// </summary>
-		private void OpenIRBWebSite()
-		{
-			// Navigation errors are swallowed, so a failed open leaves the browser visible with no
-			// message.
-			try
-			{
-				webBrowser1.Visible = true;
-				webBrowser1.Navigate("https://spsd.hasil.gov.my/Taef/LogMasuk.aspx");
-			}
-			catch
-			{
-			}
-		}
-
-		private void OpenIRBWebSiteIndividual()
-		{
-			try
-			{
-				webBrowser1.Visible = true;
-				webBrowser1.Navigate("https://spsd.hasil.gov.my/PKI/userlogin.html");
-			}
-			catch
-			{
-			}
-		}
-
-		/// <summary>
 		/// Upload data to IRB Content based on current web page
 		/// </summary>
-		private void UploadComponent()
+		protected override void UploadComponent()
 		{
 			// Each case handles one page load. The dividend lists are checked first, then any
 			// pending jump to nextWebPage, and only then the per-page fill. Reordering this would
@@ -524,6 +464,76 @@ namespace Tax
 			break;
 			}
 		}
+
+		#region Page fillers
+		// Pages 2 to 5, the dividend lists and the 2013 pages 2 and 3 are the pages of Form BE and
+		// are filled by frmEFillingBE2008's fillers of the same name. Below, a page that Form BE
+		// also has is filled by Form BE's filler for that page (its field ids are the only ones the
+		// code knows); the business pages (perniagaan, khas, kewangan) have no filler in any form:
+		// their field ids are not in the first commit, so they are left for the user to fill.
+
+		// perniagaan.aspx (business income): no field ids known, nothing filled.
+		private new void Upload_Page6()
+		{
+		}
+
+		// khas.aspx: no field ids known, nothing filled.
+		private new void Upload_Page7()
+		{
+		}
+
+		// kewangan.aspx: no field ids known, nothing filled.
+		private new void Upload_Page8()
+		{
+		}
+
+		// mak_pentadbir.aspx: Form BE's administrator page.
+		private void Upload_Page9()
+		{
+			base.Upload_Page6();
+		}
+
+		// rumusan.aspx: Form BE's summary page.
+		private void Upload_Page10()
+		{
+			base.Upload_Page7();
+		}
+
+		// akuan.aspx: Form BE's declaration page (ends the upload).
+		private void Upload_Page11()
+		{
+			base.Upload_Page8();
+		}
+
+		// pend_belakang.aspx: Form BE's other-income page.
+		private void Upload_PageOther_2009()
+		{
+			Upload_PageOther();
+		}
+
+		// 2013, kewangan.aspx: no field ids known, nothing filled.
+		private new void Upload_Page4_2013()
+		{
+		}
+
+		// 2013, mak_pentadbir.aspx: Form BE's 2013 administrator page.
+		private new void Upload_Page5_2013()
+		{
+			base.Upload_Page4_2013();
+		}
+
+		// 2013, rumusan.aspx: Form BE's 2013 summary page.
+		private new void Upload_Page6_2013()
+		{
+			base.Upload_Page5_2013();
+		}
+
+		// 2013, akuan.aspx: Form BE's 2013 declaration page (ends the upload).
+		private void Upload_Page7_2013()
+		{
+			base.Upload_Page6_2013();
+		}
+		#endregion
 
 		/// <summary>
 		/// Maps a bank name to the portal's two-digit bank code, for example "MAYBANK BERHAD" gives

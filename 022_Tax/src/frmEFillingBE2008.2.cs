@@ -17,7 +17,7 @@ namespace Tax
 		/// Copies the spouse's name, tax reference and one identity document to this page, then
 		/// saves it and names the income page as the next one to open.
 		/// </summary>
-		private void Upload_Page2()
+		protected void Upload_Page2()
 		{
 			// Only the name is checked for null; the tax reference and identity fields below are
 			// trimmed directly, so they must not be null.
@@ -95,7 +95,7 @@ namespace Tax
 		/// Fills the income totals page and saves it. A pending dividend entry is handled first,
 		/// and the method returns early for it.
 		/// </summary>
-		private void Upload_Page3()
+		protected void Upload_Page3()
 		{
 			#region dividend pnagezpce
 			// This branch opens the dividend entry and returns before any total is filled, the
@@ -226,7 +226,7 @@ namespace Tax
 		/// Writes up to five income rows, four boxes each. A row is blanked rather than zeroed when
 		/// its TypeOfIncome is null, so unused rows are sent empty and not as "0".
 		/// </summary>
-		private void Upload_PageOther()
+		protected void Upload_PageOther()
 		{
 			#region CP21 EPF
 
@@ -323,7 +323,7 @@ namespace Tax
 		/// <summary>
 		/// Fills the reliefs page and saves it. In every case the next page is the rebate page.
 		/// </summary>
-		private void Upload_Page4()
+		protected void Upload_Page4()
 		{
 			// Male with assessment 1/2, or female with 1/1. In this case every relief and
 			// child-count box is sent as "0", the page is saved and the method returns without
@@ -639,7 +639,7 @@ namespace Tax
 		/// <summary>
 		/// Fills the rebates page and saves it, then names the next page to open.
 		/// </summary>
-		private void Upload_Page5()
+		protected void Upload_Page5()
 		{
 			if (rptForm.RptFormBE2005[0].TotalE6 > 0)
 			{

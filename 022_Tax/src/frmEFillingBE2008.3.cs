@@ -6,7 +6,7 @@ namespace Tax
 {
     public partial class frmEFillingBE2008 : System.Windows.Forms.Form
     {
-        private void Upload_Page6()
+        protected void Upload_Page6()
         {
             #region Personal Processs
 

@@ -17,7 +17,7 @@ namespace Tax
         /// delete-all button, and each later call adds one dividend row. A final call moves on to
         /// the income page.
         /// </summary>
-        private void Upload_Dividend()
+        protected void Upload_Dividend()
         {
             string strFilePath = string.Empty;
             int curItem;
@@ -112,7 +112,7 @@ namespace Tax
         /// nextWebPage after the last row: this one uses the eBE2014 address, while Upload_Dividend
         /// uses eBE2013.
         /// </summary>
-        private void Upload_Dividend_2013()
+        protected void Upload_Dividend_2013()
         {
             string strFilePath = string.Empty;
             int curItem;
@@ -187,7 +187,7 @@ namespace Tax
         /// own clear flag, fill flag and 1-based row counter, so the two dividend lists keep
         /// separate progress.
         /// </summary>
-        private void Upload_Dividend_HusWife()
+        protected void Upload_Dividend_HusWife()
         {
             string strFilePath = string.Empty;
             int curItem;
@@ -263,7 +263,7 @@ namespace Tax
         /// Same steps as Upload_Dividend_HusWife, except that after the last row nextWebPage is set
         /// to the eBE2014 address.
         /// </summary>
-        private void Upload_Dividend_HusWife_2013()
+        protected void Upload_Dividend_HusWife_2013()
         {
             string strFilePath = string.Empty;
             int curItem;
@@ -334,9 +334,22 @@ namespace Tax
         }
 
         /// <summary>
+        /// Enters one dividend (item number itemNo of the list) into the portal's dividend list;
+        /// the dividend fillers call it once per page load and expect the page to come back for
+        /// the next item. The portal's field ids for a dividend row are not in the first commit
+        /// (only the list's interest total, delete-all and next buttons are), so nothing is
+        /// entered here: the list page stays as it is until the user enters the rows or stops
+        /// the upload.
+        /// </summary>
+        private void Generate_Add_Item_Dividend(int itemNo, DateTime dateOfPayment, DateTime financeYearEnd, string warrantNo, string companyName,
+            decimal grossDividend, decimal taxRate, decimal taxDeduct, decimal netDividend, decimal netDividendRG, decimal valueYRG)
+        {
+        }
+
+        /// <summary>
         /// This saves the current page and points nextWebPage at the declaration page.
         /// </summary>
-        private void Upload_Page7()
+        protected void Upload_Page7()
         {
             progressBar1.Value = Math.Min(progressBar1.Maximum, progressBar1.Value + 1);
             this.lblProgress.Text = "upload page " + progressBar1.Value.ToString();
@@ -349,7 +362,7 @@ namespace Tax
         /// This is the last step. The progress bar is set to full rather than incremented, so it
         /// ends at Maximum whatever the page count was.
         /// </summary>
-        private void Upload_Page8()
+        protected void Upload_Page8()
         {
             progressBar1.Value = progressBar1.Maximum;
             this.lblProgress.Text = "Upload completed";

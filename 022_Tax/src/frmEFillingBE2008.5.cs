@@ -13,7 +13,7 @@ namespace Tax
         /// navigation to the relief page. It may first divert to a dividend step and return without
         /// saving.
         /// </summary>
-        private void Upload_Page2_2013()
+        protected void Upload_Page2_2013()
         {
             // This returns before any figure on this page is written or saved. The rest of the
             // method runs only on a call made when needFillDividend is false.
@@ -149,7 +149,7 @@ namespace Tax
         /// <summary>
         /// Fills the relief page, saves it, and points navigation to the administrator page.
         /// </summary>
-        private void Upload_Page3_2013()
+        protected void Upload_Page3_2013()
         {
 
             // For this assessment set every relief field is forced to "0", whatever the figures
@@ -372,7 +372,7 @@ namespace Tax
         /// Fills the administrator details and firm telephone, saves, and points navigation to the
         /// summary page.
         /// </summary>
-        private void Upload_Page4_2013()
+        protected void Upload_Page4_2013()
         {
             
             // Administrator name and ID are written only when PersonalStatus is 4. Otherwise the
@@ -440,7 +440,7 @@ namespace Tax
         /// The summary page takes no values. It is only saved, and navigation moves on to the
         /// declaration page.
         /// </summary>
-        private void Upload_Page5_2013()
+        protected void Upload_Page5_2013()
         {
             progressBar1.Value = Math.Min(progressBar1.Maximum, progressBar1.Value + 1);
             lblProgress.Text = "upload page " + progressBar1.Value.ToString();
@@ -452,7 +452,7 @@ namespace Tax
         /// The last step stops the upload loop, resets the dividend state, and opens the final
         /// check for the same tax file.
         /// </summary>
-        private void Upload_Page6_2013()
+        protected void Upload_Page6_2013()
         {
             // The bar is filled to Maximum here, since pages skipped by a dividend step or capped
             // by Math.Min would otherwise leave it short.

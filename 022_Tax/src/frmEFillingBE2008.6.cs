@@ -807,5 +807,34 @@ namespace Tax
 		{
             OpenIRBWebSiteIndividual();
 		}
+
+		/// <summary>
+		/// Open IRB web site
+		/// </summary>
+		private void OpenIRBWebSite()
+		{
+			// Navigation errors are swallowed, so a failed open leaves the browser visible with no
+			// message.
+			try
+			{
+				webBrowser1.Visible = true;
+				webBrowser1.Navigate("https://spsd.hasil.gov.my/Taef/LogMasuk.aspx");
+			}
+			catch
+			{
+			}
+		}
+
+		private void OpenIRBWebSiteIndividual()
+		{
+			try
+			{
+				webBrowser1.Visible = true;
+				webBrowser1.Navigate("https://spsd.hasil.gov.my/PKI/userlogin.html");
+			}
+			catch
+			{
+			}
+		}
 	}
 }

@@ -5,12 +5,44 @@ namespace Tax
 {
     public partial class frmEFillingBE2008 : Form
     {
+        // The tax file being uploaded; the caller sets these before showing the form.
+        public int taxId = 0;
+        public int personId = 0;
+        public string taxFileName;
+        public string taxFileNo;
+        public int taxYear = 0;
+
+        public Tax.Common.DsReport2007 rptForm = new Tax.Common.DsReport2007();
+        public Tax.Common.DsReport rptdsDiv = new Tax.Common.DsReport();
+        public Tax.Common.DsReport rptdsDivHusWife = new Tax.Common.DsReport();
+
+        protected Tax.BusinessFacade.PersonalInfo pInfo = new Tax.BusinessFacade.PersonalInfo();
+        private Tax.BusinessFacade.DividendInfo dInfo = new Tax.BusinessFacade.DividendInfo();
+
+        public bool startUpload = false;
+        protected bool haveNextWebPage = false;
+        protected string nextWebPage = "";
+        protected bool isFirstPress = false;
+        private int totalWebPage = 0;
+
+        protected bool needFillDividend = false;
+        protected bool needClearDividend = false;
+        protected int curItemDividend = 0;
+        protected bool needFillDividend_HusWife = false;
+        protected bool needClearDividend_HusWife = false;
+        protected int curItemDividend_HusWife = 0;
+
+        public frmEFillingBE2008()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>
         /// Fills the first page (personal details) and clicks save. It also records which page
         /// should load next, so the next call to UploadComponent can navigate there. The next page
         /// is the spouse page when PersonalStatus is 2, otherwise the income page.
         /// </summary>
-        private void UploadComponent()
+        protected virtual void UploadComponent()
         {
 
             

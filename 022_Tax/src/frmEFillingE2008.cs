@@ -782,5 +782,146 @@ namespace Tax
             progressBar1.Value = Math.Min(progressBar1.Maximum, progressBar1.Value + 1);
             lblProgress.Text = "upload page " + progressBar1.Value.ToString();
         }
+
+        /// <summary>
+        /// The staff statement page (Penyata.aspx) of 2012. UploadComponent calls it on each load
+        /// of that page while needFillStaff is set, to enter the employees one load at a time. No
+        /// filler for this page survives in any year and the first commit doesn't hold its field
+        /// ids, so nothing is entered: the user enters the employees and goes on.
+        /// </summary>
+        private void Upload_Staff_2010()
+        {
+        }
+
+        /// <summary>
+        /// 2013 (eE2014) staff statement page: the same page as 2012's.
+        /// </summary>
+        private void Upload_Staff_2013()
+        {
+            this.Upload_Staff_2010();
+        }
+
+        /// <summary>
+        /// The declaration page (Akuan.aspx) ends the upload, as in every e-Filing form: the bar
+        /// is filled, the upload state goes back to its start and the final check is shown.
+        /// </summary>
+        private void Upload_Page4_2010()
+        {
+            progressBar1.Value = progressBar1.Maximum;
+            lblProgress.Text = "Upload completed";
+            this.startUpload = false;
+            this.needFillStaff = false;
+            this.needClearStaff = false;
+            this.curItemStaff = 1;
+
+            using (frmDialogCheckAll frm = new frmDialogCheckAll())
+            {
+                frm.taxId = this.taxId;
+                frm.personId = this.personId;
+                frm.taxYear = this.taxYear;
+                frm.ShowDialog(this);
+            }
+        }
+
+        /// <summary>
+        /// 2013 (eE2014) declaration page: the same step as 2012's.
+        /// </summary>
+        private void Upload_Page4_2013()
+        {
+            this.Upload_Page4_2010();
+        }
+
+        private void btnClose_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        private void btnOpenWebSite_Click(object sender, EventArgs e)
+        {
+            this.OpenIRBWebSite();
+        }
+
+        private void btnOpenWebSiteIndividual_Click(object sender, EventArgs e)
+        {
+            this.OpenIRBWebSiteIndividual();
+        }
+
+        /// <summary>
+        /// Starts the upload of the employer's Form E into the page the browser shows; the later
+        /// pages follow from webBrowser1_DocumentCompleted. Only 2012 and 2013 have pages.
+        /// </summary>
+        private void btnULFormE_Click(object sender, EventArgs e)
+        {
+            if (this.taxId == 0)
+            {
+                MessageBox.Show("Pls select the tax file by click on the search button.");
+                return;
+            }
+            if (MessageBox.Show("Upload this tax file data into e-Filing Form E?", "Superior TaxComp", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
+            {
+                return;
+            }
+            switch (this.taxYear)
+            {
+                case 2012:
+                case 2013:
+                    break;
+                default:
+                    return;
+            }
+
+            if (!Main.SupportsPackage(Packages.E))
+            {
+                MessageBox.Show("Form E not subscribe.eFilling not allow");
+                return;
+            }
+
+            // The employer's Form E figures; without them there is nothing to fill.
+            this.rptForm = this.psInfo.Print_FormE2008(this.taxId, this.businessId);
+            if (this.rptForm.RptFormE2008.Count == 0)
+            {
+                MessageBox.Show("No Form E data for this tax file.");
+                return;
+            }
+
+            this.totalWebPage = 4;
+            this.startUpload = true;
+            this.needFillStaff = true;
+            this.needClearStaff = true;
+            this.curItemStaff = 1;
+            this.lblProgress.Text = string.Empty;
+            this.btnCancelUpload.Visible = true;
+            this.btnStopUplaod.Visible = true;
+            this.progressBar1.Value = 0;
+            this.progressBar1.Maximum = this.totalWebPage;
+            this.webBrowser1.Focus();
+            this.UploadComponent();
+        }
+
+        private void webBrowser1_DocumentCompleted(object sender, WebBrowserDocumentCompletedEventArgs e)
+        {
+            // DocumentCompleted fires once per frame; only the whole page's last one is used.
+            if (this.webBrowser1.ReadyState == WebBrowserReadyState.Complete && this.startUpload)
+            {
+                this.UploadComponent();
+            }
+        }
+
+        /// <summary>
+        /// Cancel and Stop both end the upload where it is, leaving the pages filled so far.
+        /// </summary>
+        private void btnCancelUpload_Click(object sender, EventArgs e)
+        {
+            this.ClearFields();
+            this.curItemStaff = 1;
+            this.progressBar1.Value = 0;
+            this.btnOpenWebSite.Visible = true;
+            this.btnOpenWebSiteIndividual.Visible = true;
+        }
+
+        private void btnStopUplaod_Click(object sender, EventArgs e)
+        {
+            this.btnCancelUpload_Click(sender, e);
+        }
 	}
 }

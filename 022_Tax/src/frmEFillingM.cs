@@ -647,5 +647,241 @@ namespace Tax
             }
             return retBankCode;
         }
+
+        #region Page fillers
+        // The e-M pages (eM2013 for 2012, eM2014 for 2013). No filler for them survives in any
+        // year and the first commit doesn't hold their field ids. Form BE's fillers of the same
+        // names don't fit: they read RptFormBE2005 (this form's data is RptFormM2009) and send
+        // the browser on to the eBE pages. So these fill nothing and the user fills each page;
+        // the declaration page ends the upload as in every e-Filing form.
+
+        // Mak_ind.aspx
+        private void Upload_Page1()
+        {
+        }
+
+        // mak_pasangan.aspx
+        private void Upload_Page2()
+        {
+        }
+
+        // pendapatan.aspx
+        private void Upload_Page3()
+        {
+        }
+
+        // pend_belakang.aspx
+        private void Upload_PageOther_2009()
+        {
+        }
+
+        // rebat.aspx
+        private void Upload_Page5()
+        {
+        }
+
+        // perniagaan.aspx
+        private void Upload_Page6()
+        {
+        }
+
+        // khas.aspx
+        private void Upload_Page7()
+        {
+        }
+
+        // kewangan.aspx
+        private void Upload_Page8()
+        {
+        }
+
+        // mak_pentadbir.aspx
+        private void Upload_Page9()
+        {
+        }
+
+        // rumusan.aspx
+        private void Upload_Page10()
+        {
+        }
+
+        // dividend list (Self)
+        private void Upload_Dividend()
+        {
+        }
+
+        // dividend list (Husband/Wife)
+        private void Upload_Dividend_HusWife()
+        {
+        }
+
+        // 2013 Mak_ind.aspx
+        private void Upload_Page1_2013()
+        {
+        }
+
+        // 2013 mak_pasangan.aspx
+        private void Upload_Spouse_2013()
+        {
+        }
+
+        // 2013 pendapatan.aspx
+        private void Upload_Page2_2013()
+        {
+        }
+
+        // 2013 rebat.aspx
+        private void Upload_Page3_2013()
+        {
+        }
+
+        // 2013 kewangan.aspx
+        private void Upload_Page4_2013()
+        {
+        }
+
+        // 2013 mak_pentadbir.aspx
+        private void Upload_Page5_2013()
+        {
+        }
+
+        // 2013 rumusan.aspx
+        private void Upload_Page6_2013()
+        {
+        }
+
+        // 2013 dividend list (Self)
+        private void Upload_Dividend_2013()
+        {
+        }
+
+        // 2013 dividend list (Husband/Wife)
+        private void Upload_Dividend_HusWife_2013()
+        {
+        }
+
+        // akuan.aspx (both years): the bar is filled, the upload state goes back to its start
+        // and the final check is shown.
+        private void Upload_Page11()
+        {
+            progressBar1.Value = progressBar1.Maximum;
+            lblProgress.Text = "Upload completed";
+            startUpload = false;
+            needFillDividend = false;
+            needClearDividend = false;
+            curItemDividend = 1;
+            needFillDividend_HusWife = false;
+            needClearDividend_HusWife = false;
+            curItemDividend_HusWife = 1;
+            haveNextWebPage = false;
+            nextWebPage = "";
+
+            using (frmDialogCheckAll frm = new frmDialogCheckAll())
+            {
+                frm.taxId = this.taxId;
+                frm.personId = this.personId;
+                frm.taxYear = this.taxYear;
+                frm.ShowDialog(this);
+            }
+        }
+        #endregion
+
+        #region Buttons
+        private void btnClose_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void btnOpenWebSite_Click(object sender, EventArgs e)
+        {
+            OpenIRBWebSite();
+        }
+
+        private void btnOpenWebSiteIndividual_Click(object sender, EventArgs e)
+        {
+            OpenIRBWebSiteIndividual();
+        }
+
+        /// <summary>
+        /// Starts the upload of the Form M into the page the browser shows; the later pages follow
+        /// from webBrowser1_DocumentCompleted. Only 2012 and 2013 have pages.
+        /// </summary>
+        private void btnULFormM_Click(object sender, EventArgs e)
+        {
+            if (taxId == 0)
+            {
+                MessageBox.Show("Pls select the tax file by click on the search button.");
+                return;
+            }
+            if (MessageBox.Show("Upload this tax file data into e-Filing Form M?", "Superior TaxComp", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
+                return;
+            switch (taxYear)
+            {
+                case 2012:
+                case 2013:
+                    break;
+                default:
+                    return;
+            }
+
+            if (!Main.SupportsPackage(Packages.M))
+            {
+                MessageBox.Show("Form M not subscribe.eFilling not allow");
+                return;
+            }
+
+            rptForm = pInfo.Print_FormM2010(taxId, false, true, false, true);
+            rptdsDiv = new Tax.Common.DsReport();
+            dInfo.PrintDividendComputation(taxId, rptdsDiv);
+
+            totalWebPage = 11;
+            startUpload = true;
+            haveNextWebPage = false;
+            nextWebPage = "";
+            isFirstPress = false;
+            needFillDividend = true;
+            needClearDividend = true;
+            curItemDividend = 1;
+            needFillDividend_HusWife = true;
+            needClearDividend_HusWife = true;
+            curItemDividend_HusWife = 1;
+            lblProgress.Text = string.Empty;
+            btnCancelUpload.Visible = true;
+            btnStopUplaod.Visible = true;
+            progressBar1.Value = 0;
+            progressBar1.Maximum = totalWebPage;
+            webBrowser1.Focus();
+            UploadComponent();
+        }
+
+        private void webBrowser1_DocumentCompleted(object sender, WebBrowserDocumentCompletedEventArgs e)
+        {
+            // DocumentCompleted fires once per frame; only the whole page's last one is used.
+            if (webBrowser1.ReadyState == WebBrowserReadyState.Complete && startUpload)
+            {
+                UploadComponent();
+            }
+        }
+
+        /// <summary>
+        /// Cancel and Stop both end the upload where it is, leaving the pages filled so far.
+        /// </summary>
+        private void btnCancelUpload_Click(object sender, EventArgs e)
+        {
+            ClearFields();
+            curItemDividend = 1;
+            curItemDividend_HusWife = 1;
+            haveNextWebPage = false;
+            nextWebPage = "";
+            progressBar1.Value = 0;
+            btnOpenWebSite.Visible = true;
+            btnOpenWebSiteIndividual.Visible = true;
+        }
+
+        private void btnStopUplaod_Click(object sender, EventArgs e)
+        {
+            btnCancelUpload_Click(sender, e);
+        }
+        #endregion
     }
 }

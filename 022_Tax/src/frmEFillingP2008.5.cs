@@ -16,6 +16,25 @@ namespace Tax
 {
     public partial class frmEFillingP2008 : Form
     {
+        #region upload_page_6
+
+        // The partners page (mak_ahli_kongsi.aspx). UploadComponent calls it on every load of that
+        // page while needFillPMember is set or the edit counters are at 2 or less, to clear, enter
+        // and then edit the partners one page load at a time. No filler for this page survives in
+        // any year and the first commit doesn't hold the page's field ids, so nothing is entered:
+        // the user enters the partners and moves on, and the following pages are filled as usual.
+        private void Upload_Page6()
+        {
+        }
+
+        // 2013 (eP2014) partners page: the same page as 2012's.
+        private void Upload_Page6_2013()
+        {
+            Upload_Page6();
+        }
+
+        #endregion
+
         #region upload_page_7
 
         private void Upload_Page7()

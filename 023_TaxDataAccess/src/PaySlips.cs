@@ -28,6 +28,14 @@ namespace Tax.DataAccess
             return ds;
         }
 
+        /// <summary>The employer's Form E row of the tax file's business.</summary>
+        public DsPaySlip Print_FormE2008(int taxId, int businessId)
+        {
+            DsPaySlip ds = new DsPaySlip();
+            Fill(ds.Tables["RptFormE2008"], "SELECT * FROM \"RptFormE2008\" WHERE \"TaxId\" = @p0 AND \"BusinessId\" = @p1", taxId, businessId);
+            return ds;
+        }
+
         public void Update(DsPaySlip ds)
         {
             Save(ds.Tables["PaySlipHeader"]);
