@@ -45,6 +45,15 @@ namespace Tax.DataAccess
                 Fill(ds.Tables[name], "SELECT * FROM " + Quote(name) + " WHERE \"TaxId\" = @p0", taxId);
         }
 
+        /// <summary>Fills every table of ds that has a TaxId column with its rows for one tax file.</summary>
+        protected void FillAllByTaxId(DataSet ds, int taxId)
+        {
+            foreach (DataTable table in ds.Tables)
+            {
+                if (table.Columns.Contains("TaxId")) FillByTaxId(ds, taxId, table.TableName);
+            }
+        }
+
         /// <summary>Fills each named table of ds with its rows for one tax year.</summary>
         protected void FillByTaxYear(DataSet ds, int taxYear, params string[] tables)
         {

@@ -9,10 +9,7 @@ namespace Tax.DataAccess
         /// <summary>Fills every table of the dataset with the rows of the tax file, as Donations.GetAll does.</summary>
         public DsEmployment GetAll(DsEmployment ds, int taxId)
         {
-            foreach (System.Data.DataTable table in ds.Tables)
-            {
-                if (table.Columns.Contains("TaxId")) FillByTaxId(ds, taxId, table.TableName);
-            }
+            FillAllByTaxId(ds, taxId);
             return ds;
         }
 
