@@ -1431,7 +1431,7 @@ CREATE TABLE "Personal" (
     "BusinessIncomeRemark" text,
     "IsShowBusinessIncomeRemark" boolean,
     "TaxCompRemark" text,
-    "IsShowTaxCompRemark" boolean,
+    "IsShowTaxCompRemark" boolean DEFAULT false,
     "ReliefRemark" text,
     "IsShowReliefRemark" boolean,
     "OtherIncomeRemark" text,
