@@ -32,6 +32,7 @@ namespace Tax
             this.mainMenu = new System.Windows.Forms.MainMenu(this.components);
             this.menuFile = new System.Windows.Forms.MenuItem();
             this.menuSelectTaxFile = new System.Windows.Forms.MenuItem();
+            this.menuSelectCompanyTaxFile = new System.Windows.Forms.MenuItem();
             this.menuPartnership = new System.Windows.Forms.MenuItem();
             this.menuPayslip = new System.Windows.Forms.MenuItem();
             this.menuPayslipNone = new System.Windows.Forms.MenuItem();
@@ -116,6 +117,7 @@ namespace Tax
             this.menuFile.Index = 0;
             this.menuFile.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
             this.menuSelectTaxFile,
+            this.menuSelectCompanyTaxFile,
             this.menuPartnership,
             this.menuPayslip,
             this.menuItemSep1,
@@ -130,16 +132,23 @@ namespace Tax
             this.menuSelectTaxFile.Text = "&Select Tax File...";
             this.menuSelectTaxFile.Click += new System.EventHandler(this.menuSelectTaxFile_Click);
             // 
+            // menuSelectCompanyTaxFile
+            // 
+            this.menuSelectCompanyTaxFile.Index = 1;
+            this.menuSelectCompanyTaxFile.Tag = "menuSelectCompanyTaxFile";
+            this.menuSelectCompanyTaxFile.Text = "Select &Company Tax File...";
+            this.menuSelectCompanyTaxFile.Click += new System.EventHandler(this.menuSelectCompanyTaxFile_Click);
+            // 
             // menuPartnership
             // 
-            this.menuPartnership.Index = 1;
+            this.menuPartnership.Index = 2;
             this.menuPartnership.Tag = "menuPartnership";
             this.menuPartnership.Text = "&Partnership...";
             this.menuPartnership.Click += new System.EventHandler(this.menuPartnership_Click);
             // 
             // menuPayslip
             // 
-            this.menuPayslip.Index = 2;
+            this.menuPayslip.Index = 3;
             this.menuPayslip.Tag = "menuPayslip";
             this.menuPayslip.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
             this.menuPayslipNone});
@@ -154,13 +163,13 @@ namespace Tax
             // 
             // menuItemSep1
             // 
-            this.menuItemSep1.Index = 3;
+            this.menuItemSep1.Index = 4;
             this.menuItemSep1.Tag = "menuItemSep1";
             this.menuItemSep1.Text = "-";
             // 
             // menuExit
             // 
-            this.menuExit.Index = 4;
+            this.menuExit.Index = 5;
             this.menuExit.Tag = "menuExit";
             this.menuExit.Text = "E&xit";
             this.menuExit.Click += new System.EventHandler(this.menuExit_Click);
@@ -663,6 +672,7 @@ namespace Tax
         private System.Windows.Forms.MainMenu mainMenu;
         private System.Windows.Forms.MenuItem menuFile;
         private System.Windows.Forms.MenuItem menuSelectTaxFile;
+        private System.Windows.Forms.MenuItem menuSelectCompanyTaxFile;
         private System.Windows.Forms.MenuItem menuPartnership;
         private System.Windows.Forms.MenuItem menuPayslip;
         private System.Windows.Forms.MenuItem menuPayslipNone;

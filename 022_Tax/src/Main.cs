@@ -308,7 +308,17 @@ namespace Tax
 
         private void menuSelectTaxFile_Click(object sender, EventArgs e)
         {
-            using (frmSchPersonal frm = new frmSchPersonal())
+            SelectTaxFile(new frmSchPersonal());
+        }
+
+        private void menuSelectCompanyTaxFile_Click(object sender, EventArgs e)
+        {
+            SelectTaxFile(new frmSchSdnBhd());
+        }
+
+        private void SelectTaxFile(frmSchPersonal dialog)
+        {
+            using (frmSchPersonal frm = dialog)
             {
                 if (frm.ShowDialog(this) == DialogResult.OK)
                     this.Text = String.Format("Superior TaxComp - {0} ({1})", Main.gpersonName, Main.gtaxYear);
