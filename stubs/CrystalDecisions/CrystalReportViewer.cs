@@ -1,7 +1,8 @@
 // Stand-in for the report viewer control of Crystal Reports (namespace CrystalDecisions.Windows.Forms),
 // which can't be had here. Written from the designer code and handlers of 022_Tax's frmCrystalRpt2 and
 // frmCrystalRptFormCR2007: it shows the rows of its report (see ReportDocument) in a read-only text box,
-// prints them, and has a Refresh button that raises ReportRefresh so the owner can reload the data.
+// as the report holds them when the viewer is shown, when its report is set and after each refresh;
+// it prints them, and has a Refresh button that raises ReportRefresh so the owner can reload the data.
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -74,6 +75,14 @@ namespace CrystalDecisions.Windows.Forms
             ReportDocument report = reportSource as ReportDocument;
             if (report != null)
                 report.PrintToPrinter(1, false, 0, 0);
+        }
+
+        /// <summary>Shows the rows the report holds when the viewer is displayed, as the report may have been given data since it was set.</summary>
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            if (Visible)
+                ShowRows();
+            base.OnVisibleChanged(e);
         }
 
         private void ShowRows()

@@ -1,7 +1,7 @@
 // Stand-in for the report document of the Crystal Reports engine (namespace CrystalDecisions.CrystalReports.Engine),
 // which can't be had here. Written from 022_Tax's callers only. No report layout is rendered: a document keeps the
-// DataSet given to SetDataSource and lists its rows (one table after another, a header line of column names, then one
-// comma-separated line per row) when exported to a file, printed, or shown in CrystalReportViewer.
+// DataSet given to SetDataSource and lists its rows (one table after another, under each row one "Column: value" line
+// a field) when exported to a file, printed, or shown in CrystalReportViewer.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -37,8 +37,8 @@ namespace CrystalDecisions.CrystalReports.Engine
         }
 
         /// <summary>
-        /// Writes the rows to ExportOptions' disk file: a PDF for PortableDocFormat, plain comma-separated text
-        /// when no format was chosen.
+        /// Writes the rows to ExportOptions' disk file: a PDF for PortableDocFormat, plain text when no format
+        /// was chosen.
         /// </summary>
         public void Export()
         {
@@ -122,7 +122,10 @@ namespace CrystalDecisions.CrystalReports.Engine
             Close();
         }
 
-        /// <summary>The listing of the data source: for each table with rows, its name, its column names, then its rows.</summary>
+        /// <summary>
+        /// The listing of the data source: for each table with rows, its name, then for each row its number and
+        /// one "Column: value" line a field.
+        /// </summary>
         internal List<string> GetLines()
         {
             List<string> lines = new List<string>();
@@ -135,27 +138,17 @@ namespace CrystalDecisions.CrystalReports.Engine
                 if (lines.Count > 0)
                     lines.Add("");
                 lines.Add(table.TableName);
-                string[] cells = new string[table.Columns.Count];
-                for (int c = 0; c < cells.Length; c++)
-                    cells[c] = Csv(table.Columns[c].ColumnName);
-                lines.Add(String.Join(",", cells));
+                int rowNo = 0;
                 foreach (DataRow row in table.Rows)
                 {
                     if (row.RowState == DataRowState.Deleted)
                         continue;
-                    for (int c = 0; c < cells.Length; c++)
-                        cells[c] = Csv(Convert.ToString(row[c], CultureInfo.InvariantCulture));
-                    lines.Add(String.Join(",", cells));
+                    lines.Add("  Row " + (++rowNo));
+                    foreach (DataColumn column in table.Columns)
+                        lines.Add("    " + column.ColumnName + ": " + Convert.ToString(row[column], CultureInfo.InvariantCulture));
                 }
             }
             return lines;
-        }
-
-        private static string Csv(string value)
-        {
-            if (value.IndexOfAny(new char[] { ',', '"', '\r', '\n' }) < 0)
-                return value;
-            return "\"" + value.Replace("\"", "\"\"") + "\"";
         }
 
         private static List<string> Wrap(List<string> lines, int width)
