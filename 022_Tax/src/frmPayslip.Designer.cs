@@ -1889,7 +1889,7 @@ namespace Tax
             // 
             // btnSave
             // 
-            this.btnSave.Location = new System.Drawing.Point(860, 726);
+            this.btnSave.Location = new System.Drawing.Point(760, 726);
             this.btnSave.Name = "btnSave";
             this.btnSave.Size = new System.Drawing.Size(100, 26);
             this.btnSave.TabIndex = 179;
@@ -1898,7 +1898,7 @@ namespace Tax
             // 
             // statusBar1
             // 
-            this.statusBar1.Location = new System.Drawing.Point(0, 690);
+            this.statusBar1.Location = new System.Drawing.Point(0, 764);
             this.statusBar1.Name = "statusBar1";
             this.statusBar1.Size = new System.Drawing.Size(980, 22);
             this.statusBar1.TabIndex = 180;
@@ -1908,7 +1908,7 @@ namespace Tax
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.AutoScroll = true;
-            this.ClientSize = new System.Drawing.Size(980, 712);
+            this.ClientSize = new System.Drawing.Size(980, 786);
             this.Controls.Add(this.statusBar1);
             this.Controls.Add(this.btnSave);
             this.Controls.Add(this.lblTotalNonTaxable);
