@@ -230,5 +230,71 @@ namespace Tax.Tests
                 sheet.Close();
             });
         }
+
+        [Fact]
+        public void SelectCompanyTaxFile_ListsCompaniesOnly_AndMakesTheChosenOneCurrent()
+        {
+            TestDatabase.Sql("DELETE FROM \"Personal\" WHERE \"TaxId\" IN (9005, 9006)");
+            TestDatabase.Sql("INSERT INTO \"Personal\" (\"TaxId\", \"PersonId\", \"TaxYear\", \"Name\", \"IsCompany\") VALUES (9005, 95, 2013, 'SYARIKAT MAJU SDN BHD', true), (9006, 96, 2013, 'TAN AH KOW', false)");
+            WithMain(main =>
+            {
+                string[] listed = null;
+                using (Timer timer = new Timer { Interval = 100 })
+                {
+                    timer.Tick += delegate
+                    {
+                        frmSchSdnBhd dialog = Application.OpenForms.OfType<frmSchSdnBhd>().FirstOrDefault();
+                        if (dialog == null) return;
+                        timer.Stop();
+                        listed = Controls(dialog).OfType<DataGridView>().Single().Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[0].Value)).ToArray();
+                        Controls(dialog).OfType<Button>().Single(b => b.Text == "OK").PerformClick();
+                    };
+                    timer.Start();
+                    MenuItem(main, "menuSelectCompanyTaxFile").PerformClick();
+                }
+                Assert.Contains("SYARIKAT MAJU SDN BHD", listed);
+                Assert.DoesNotContain("TAN AH KOW", listed);
+                Assert.True(Main.gIsCompany);
+                Assert.Contains("SYARIKAT MAJU SDN BHD", main.Text);
+            });
+        }
+
+        [Fact]
+        public void WorkingSheetTaxCompBE2006_ViewerShowsTheRowsOnOpening()
+        {
+            TestDatabase.Sql("DELETE FROM \"RptFormBE2005\" WHERE \"TaxId\" = 9007");
+            TestDatabase.Sql("INSERT INTO \"RptFormBE2005\" (\"TaxId\", \"Name\") VALUES (9007, 'LIM BEE LENG')");
+            WithMain(main =>
+            {
+                Main.gtaxId = 9007;
+                MenuItem(main, "menuWorkingSheet").PerformClick();
+                frmWorkingSheet sheet = main.MdiChildren.OfType<frmWorkingSheet>().Single();
+                Field<Button>(sheet, "btnTaxCompBE2006").PerformClick();
+                Application.DoEvents();
+                Form viewer = main.MdiChildren.Single(f => f.Text == "Tax Computation BE 2006");
+                Assert.Contains("Name: LIM BEE LENG", Controls(viewer).OfType<TextBox>().Single().Text);
+                viewer.Close();
+                sheet.Close();
+            });
+        }
+
+        [Fact]
+        public void WorkingSheet_TaxFileInsertedAsReadmeShows_PreviewsEveryComputation()
+        {
+            TestDatabase.Sql("DELETE FROM \"Personal\" WHERE \"TaxId\" = 9004");
+            TestDatabase.Sql("INSERT INTO \"Personal\" (\"TaxId\", \"PersonId\", \"TaxYear\", \"Name\", \"IsCompany\") VALUES (9004, 94, 2013, 'TAN AH KOW', false)");
+            WithMain(main =>
+            {
+                Main.gtaxId = 9004;
+                MenuItem(main, "menuWorkingSheet").PerformClick();
+                frmWorkingSheet sheet = main.MdiChildren.OfType<frmWorkingSheet>().Single();
+                foreach (string button in new[] { "btnTaxCompM2011", "btnTaxCompM2012", "btnTaxCompM2013", "btnTaxCompP2006", "btnTaxCompP2007" })
+                    Answering("Yes", () => Field<Button>(sheet, button).PerformClick());
+                // The two partnership previews share one title, so the 2007 one replaces the 2006 one.
+                Assert.Equal(new[] { "Tax Computation M 2011", "Tax Computation M 2012", "Tax Computation M 2013", "TaxComp Partnership" },
+                    main.MdiChildren.OfType<frmStiReport>().Select(f => f.Text).ToArray());
+                sheet.Close();
+            });
+        }
     }
 }
