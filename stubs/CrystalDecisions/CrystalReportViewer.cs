@@ -49,7 +49,9 @@ namespace CrystalDecisions.Windows.Forms
             set
             {
                 reportSource = value;
-                ShowRows();
+                // A hidden viewer lists the rows once, when it is shown (OnVisibleChanged).
+                if (Visible)
+                    ShowRows();
             }
         }
 
