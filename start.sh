@@ -1,7 +1,9 @@
 #!/bin/bash
-# Starts the program: PostgreSQL with the tax database (created from schema.sql the first time), then Tax.exe under mono.
+# Starts the program: PostgreSQL with the tax database (created from schema.sql the first time), the PDF printer stand-in
+# where there is no printer (printer.sh; the program starts without it if that fails), then Tax.exe under mono.
 cd "$(dirname "$0")"
 bash ./db.sh --create || exit 1
+bash ./printer.sh
 [ -f 022_Tax/bin/Debug/Tax.exe ] || dotnet build Tax.sln -nologo -v q || exit 1
 export MONO_IOMAP=all
 cd 022_Tax/bin/Debug
