@@ -7,10 +7,7 @@ command -v lpstat >/dev/null || need="$need cups-client"
 if [ -n "$need" ]; then
   apt-get update -qq && DEBIAN_FRONTEND=noninteractive apt-get install -y -q $need >/dev/null || exit 1
 fi
-if ! lpstat -r 2>/dev/null | grep -q "scheduler is running"; then
-  cupsd || exit 1
-  for i in 1 2 3 4 5 6 7 8 9 10; do lpstat -r 2>/dev/null | grep -q "scheduler is running" && break; sleep 1; done
-fi
+lpstat -r 2>/dev/null | grep -q "scheduler is running" || cupsd || exit 1
 if ! lpstat -d 2>/dev/null | grep -q "system default destination:"; then
   lpadmin -p PDF -v cups-pdf:/ -P /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd -E && lpadmin -d PDF || exit 1
 fi
