@@ -120,7 +120,6 @@ namespace Tax {
 			this.Name = "frmCrystalRpt2";
 			this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
 			this.Text = "frmCrystalRpt2";
-			this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
 			this.ResumeLayout(false);
 
 		}
