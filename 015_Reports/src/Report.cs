@@ -437,7 +437,7 @@ namespace Reports {
         /// final text in line with the expression text, which also ends in one.
         /// </summary>
         public string Text29_GetValue_End(Stimulsoft.Report.Components.StiComponent sender) {
-            return Text29.TextFormat.Format(this.CheckExcelValue(sender, ((decimal)(Stimulsoft.Report.StiReport.ChangeType(Text29_Sum.GetValue(), typeof(decimal), true))) + "\r\n"));
+            return Text29.TextFormat.Format(this.CheckExcelValue(sender, ((decimal)(Stimulsoft.Report.StiReport.ChangeType(Text29_Sum.GetValue(), typeof(decimal), true))))) + "\r\n";
         }
 
         /// <summary>
