@@ -568,9 +568,9 @@ namespace Tax
             // Select MainMenu
             foreach (DsUser.EMainMenuRow drow in ds.EMainMenu)
             {
-                // Only top-level items in front of the first non-parent item are checked; the
-                // else-break below stops the scan at the first top-level item with no children, so
-                // a matching item after it stays visible.
+                // Every top-level item is checked; a top-level item with no children is passed
+                // over once its own Tag has been compared, so the items after it are still
+                // scanned.
                 foreach (System.Windows.Forms.MenuItem m in Menu.MenuItems)
                 {
                     if (Convert.ToString(m.Tag) == drow.MenuName)
@@ -606,8 +606,6 @@ namespace Tax
                             }
                         }
                     }
-                    else
-                        break;
                 }
             }
 
