@@ -141,6 +141,7 @@ namespace Tax.Tests
             FirstRows(ds, "RptFormC2006", "S108", "OriginalAssess", "ReduceAssess", "DividendPaid");
             ds.RptFormC2006[0]["Name"] = "SYARIKAT MAJU JAYA SDN BHD";
             ds.RptFormC2006[0]["TaxRefNumber"] = " C1234567890 ";
+            ds.RptFormC2006[0]["DecName"] = "ABDUL RAHMAN BIN MOHAMED ISKANDAR";
             ds.S108[0]["PartICreditBalBrForward"] = 1234.50m;
 
             frmCrystalRptFormCR2007 frm = new frmCrystalRptFormCR2007();
@@ -161,6 +162,9 @@ namespace Tax.Tests
             Assert.Equal("SYARIKAT MAJU JAYA SDN BHD", xml.SelectSingleNode("/BorangR2007/field[@name='a1']").InnerText);
             Assert.Equal("C1234567890", xml.SelectSingleNode("/BorangR2007/field[@name='b']").InnerText);
             Assert.Equal("123450", xml.SelectSingleNode("/BorangR2007/field[@name='I1']").InnerText);
+            // The 30-character name field breaks at the last space that fits, not inside a word.
+            Assert.Equal("ABDUL RAHMAN BIN MOHAMED", xml.SelectSingleNode("/BorangR2007/field[@name='Nama_Akuan1']").InnerText);
+            Assert.Equal("ISKANDAR", xml.SelectSingleNode("/BorangR2007/field[@name='Nama_Akuan2']").InnerText);
         }
 
         [Fact]

@@ -2193,18 +2193,22 @@ namespace Tax
                 int i = name.IndexOf(' ', index);
 
                 // No space is left. If the remainder from the start of the current piece fits, it
-                // becomes the last piece. Otherwise a full-width slice is taken with no regard for
-                // word ends. With length 8, "ALPHA BETA GAMMA" gives "ALPHA", then "BETA GAM" and
-                // "MA", because no space follows "GAMMA".
+                // becomes the last piece. Otherwise the piece ends at the last accepted space, or,
+                // when no space was accepted, a full-width slice is taken. With length 8,
+                // "ALPHA BETA GAMMA" gives "ALPHA", "BETA" and "GAMMA".
                 if (i < 0)
                 {
-                    // The test is strict. A remainder of exactly length characters goes to the
-                    // else branch and is taken as one full slice. index then equals name.Length
-                    // and the loop ends, so no empty piece is added.
-                    if (name.Length - lastFullLengthIndex < length)
+                    // A remainder of exactly length characters fits and is taken whole. index then
+                    // equals name.Length and the loop ends, so no empty piece is added.
+                    if (name.Length - lastFullLengthIndex <= length)
                     {
                         mColl.Add(name.Substring(lastFullLengthIndex));
                         index = name.Length;
+                    }
+                    else if (index > lastFullLengthIndex)
+                    {
+                        mColl.Add(name.Substring(lastFullLengthIndex, index - 1 - lastFullLengthIndex));
+                        lastFullLengthIndex = index;
                     }
                     else
                     {
