@@ -72,6 +72,25 @@ namespace Tax.Tests
         }
 
         [Fact]
+        public void ItemisedAmounts_UpdateFailing_KeepsTheDialogOpen()
+        {
+            Personal(7105, false, false);
+            TestDatabase.Sql("DELETE FROM \"DonationC27\" WHERE \"TaxId\" = 7105");
+            TestDatabase.Sql("INSERT INTO \"DonationC27\" (\"TaxId\", \"Description\", \"Amount\") VALUES (7105, 'Library', 10)");
+            DsDonation ds = new DonationInfo().GetAll(new DsDonation(), 7105);
+            // Another user changes the row after it was read, so this dialog's update fails.
+            TestDatabase.Sql("UPDATE \"DonationC27\" SET \"Amount\" = 20 WHERE \"TaxId\" = 7105");
+
+            frmDialog1New frm = null;
+            string[] boxes = MainTests.Answering("OK", () => frm = Dialog(frmDialog1New.Selection.From_DonationC27, 7105, ds, null, f => ds.DonationC27[0]["Amount"] = 30m));
+
+            Assert.Contains(boxes, b => b.Contains("Error updating the record"));
+            Assert.NotEqual(DialogResult.OK, frm.DialogResult);
+            Assert.True(frm.Visible);
+            ((Button)Field<Control>(frm, "btnDelete")).PerformClick();
+        }
+
+        [Fact]
         public void ItemisedAmounts_CompletedTaxFile_IsNotChanged()
         {
             Personal(7102, true, false);

@@ -20,6 +20,7 @@ namespace Tax
 		private ReliefInfo rInfo = new ReliefInfo();
 		private EmploymentInfo eInfo = new EmploymentInfo();
 		private DonationInfo dInfo = new DonationInfo();
+		private bool updateFailed;
     
 		/// <summary>
 		/// Runs before the grid accepts a typed amount. Setting e.Cancel keeps the cell at its
@@ -294,7 +295,7 @@ namespace Tax
 		private bool SaveRecord ()
 		{
 			UpdateRecords() ;			
-			return true;
+			return !updateFailed;
 		}
 
 		/// <summary>
@@ -448,6 +449,7 @@ namespace Tax
 		/// </summary>
 		private void UpdateRecords()
 		{
+			updateFailed = false;
 			try
 			{
 				// Each schedule is saved by its own Update method, which takes the whole dataset
@@ -510,11 +512,13 @@ namespace Tax
 			catch (DBConcurrencyException) 
 			{
 				MessageBox.Show(this, "Error updating the record since the underlying data has been modified by others since the last time you retrieve it", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				updateFailed = true;
 			}
 			catch (Exception ex)
 			{ 
 				// Any other failure shows its own message text to the user.
 				MessageBox.Show (this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error); 
+				updateFailed = true;
 			}
 		}
 		
