@@ -1772,6 +1772,7 @@ namespace Tax.Common {
             public bool IsCorAddressNull() { return this.IsNull(this.tableRptFormBE2005.CorAddressColumn); }
             public bool IsCorPostCodeNull() { return this.IsNull(this.tableRptFormBE2005.CorPostCodeColumn); }
             public bool IsCorTownNull() { return this.IsNull(this.tableRptFormBE2005.CorTownColumn); }
+            public bool IsCorStateNull() { return this.IsNull(this.tableRptFormBE2005.CorStateColumn); }
             public bool IsEmployerNumberNull() { return this.IsNull(this.tableRptFormBE2005.EmployerNumberColumn); }
             public bool IsEmailNull() { return this.IsNull(this.tableRptFormBE2005.EmailColumn); }
             public bool IsBankNameNull() { return this.IsNull(this.tableRptFormBE2005.BankNameColumn); }
