@@ -9803,6 +9803,7 @@ namespace Tax.Common {
             public bool IsCorAddressNull() { return this.IsNull(this.tableFormAllCP204.CorAddressColumn); }
             public bool IsCorPostCodeNull() { return this.IsNull(this.tableFormAllCP204.CorPostCodeColumn); }
             public bool IsCorTownNull() { return this.IsNull(this.tableFormAllCP204.CorTownColumn); }
+            public bool IsCorStateNull() { return this.IsNull(this.tableFormAllCP204.CorStateColumn); }
             public bool IsEstTaxPayableNull() { return this.IsNull(this.tableFormAllCP204.EstTaxPayableColumn); }
             public bool IsYA2BasisPeriodFromNull() { return this.IsNull(this.tableFormAllCP204.YA2BasisPeriodFromColumn); }
             public bool IsYA2BasisPeriodToNull() { return this.IsNull(this.tableFormAllCP204.YA2BasisPeriodToColumn); }

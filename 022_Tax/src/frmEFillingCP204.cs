@@ -193,7 +193,7 @@ namespace Tax
 
             #region correspondent adderss
             string[] AddressArray;
-            if (rptdsCP.FormAllCP204[0].CorAddress.Length > 0 && rptdsCP.FormAllCP204[0].CorPostCode.Length > 0)
+            if (!rptdsCP.FormAllCP204[0].IsCorAddressNull() && !rptdsCP.FormAllCP204[0].IsCorPostCodeNull() && rptdsCP.FormAllCP204[0].CorAddress.Length > 0 && rptdsCP.FormAllCP204[0].CorPostCode.Length > 0)
             {
                 // btnPindaan is clicked before the address fields are written. If the stored
                 // address or postcode is empty, this whole block is skipped and the page keeps the
@@ -250,7 +250,7 @@ namespace Tax
                 // The state is trimmed but matched case-sensitively. A lowercase "johor" falls to
                 // default, which clears the dropdown. The long names and short forms are mapped
                 // onto the dropdown's values.
-                switch (rptdsCP.FormAllCP204[0].CorState.Trim())
+                switch (rptdsCP.FormAllCP204[0].IsCorStateNull() ? string.Empty : rptdsCP.FormAllCP204[0].CorState.Trim())
                 {
                     case "JOHOR":
                     case "KEDAH":
@@ -538,7 +538,7 @@ namespace Tax
                     // are checked, matching the three fields filled in page 1. Splitting on '\n'
                     // leaves any '\r' at the end of a line. For example, "12 JALAN A\r\nTAMAN B"
                     // gives a first line of 11 characters, not 10.
-                    if (rptdsCP.FormAllCP204[0].CorAddress.Length > 0 && rptdsCP.FormAllCP204[0].CorPostCode.Length > 0 && !rptdsCP.FormAllCP204[0].IsCorAddressNull() && rptdsCP.FormAllCP204[0].CorAddress.Length > 0)
+                    if (!rptdsCP.FormAllCP204[0].IsCorAddressNull() && !rptdsCP.FormAllCP204[0].IsCorPostCodeNull() && rptdsCP.FormAllCP204[0].CorAddress.Length > 0 && rptdsCP.FormAllCP204[0].CorPostCode.Length > 0)
                     {
                         AddressArray = rptdsCP.FormAllCP204[0].CorAddress.Split('\n');
                         if (AddressArray.Length > 0 && AddressArray[0].Length > 40)
