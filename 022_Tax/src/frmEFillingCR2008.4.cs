@@ -34,10 +34,10 @@ namespace Tax
 			{
 				webBrowser1.Document.All["ctl00$ContentPlaceHolder2$ddlA1"].SetAttribute("value", "2");
 				webBrowser1.Document.All["ctl00$ContentPlaceHolder2$ddlA1"].RaiseEvent("onchange");
-				// Written as dd/MM/yyyy, for example 5 March 2011 becomes "05/03/2011". ToString
-				// with a custom format and no culture uses the current culture's date separator in
-				// place of "/".
-				webBrowser1.Document.All["ctl00$ContentPlaceHolder2$txtA1_Tarikh"].SetAttribute("value", rptForm.S108_2009[0].DateDisRegard.ToString("dd/MM/yyyy"));
+				// Written as dd/MM/yyyy, for example 5 March 2011 becomes "05/03/2011". The
+				// invariant culture is passed so "/" is written as is, whatever the current
+				// culture's date separator.
+				webBrowser1.Document.All["ctl00$ContentPlaceHolder2$txtA1_Tarikh"].SetAttribute("value", rptForm.S108_2009[0].DateDisRegard.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture));
 				webBrowser1.Document.All["ctl00$ContentPlaceHolder2$txtA1_Tarikh"].RaiseEvent("onblur");
 			}
 			else
