@@ -1179,6 +1179,7 @@ namespace Tax.Common {
             public bool IsCorAddressNull() { return this.IsNull(this.tableRptFormE2008.CorAddressColumn); }
             public bool IsCorPostCodeNull() { return this.IsNull(this.tableRptFormE2008.CorPostCodeColumn); }
             public bool IsCorTownNull() { return this.IsNull(this.tableRptFormE2008.CorTownColumn); }
+            public bool IsCorStateNull() { return this.IsNull(this.tableRptFormE2008.CorStateColumn); }
             public bool IsEmailNull() { return this.IsNull(this.tableRptFormE2008.EmailColumn); }
             public bool IsEmployerTelNumberNull() { return this.IsNull(this.tableRptFormE2008.EmployerTelNumberColumn); }
             public bool IsICNumberNull() { return this.IsNull(this.tableRptFormE2008.ICNumberColumn); }

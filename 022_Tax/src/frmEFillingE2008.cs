@@ -407,7 +407,7 @@ namespace Tax
             // The state is matched after trimming, but case still counts. "Johor" matches no case
             // and clears the state list, although a matched value is upper-cased before it is
             // written.
-            switch (rptForm.RptFormE2008[0].CorState.Trim())
+            switch (rptForm.RptFormE2008[0].IsCorStateNull() ? "" : rptForm.RptFormE2008[0].CorState.Trim())
             {
                 case "JOHOR":
                 case "KEDAH":
@@ -584,7 +584,7 @@ namespace Tax
 
             // The state is trimmed, but case counts. A name in lower or mixed case falls to the
             // default and clears the list.
-            switch (rptForm.RptFormE2008[0].CorState.Trim())
+            switch (rptForm.RptFormE2008[0].IsCorStateNull() ? "" : rptForm.RptFormE2008[0].CorState.Trim())
             {
                 case "JOHOR":
                 case "KEDAH":
