@@ -810,6 +810,7 @@ namespace Tax.Common {
             public bool IsCorAddressNull() { return this.IsNull(this.tableRptFormC.CorAddressColumn); }
             public bool IsCorPostCodeNull() { return this.IsNull(this.tableRptFormC.CorPostCodeColumn); }
             public bool IsCorTownNull() { return this.IsNull(this.tableRptFormC.CorTownColumn); }
+            public bool IsCorStateNull() { return this.IsNull(this.tableRptFormC.CorStateColumn); }
             public bool IsRegAddressNull() { return this.IsNull(this.tableRptFormC.RegAddressColumn); }
             public bool IsRegPostCodeNull() { return this.IsNull(this.tableRptFormC.RegPostCodeColumn); }
             public bool IsRegTownNull() { return this.IsNull(this.tableRptFormC.RegTownColumn); }

@@ -308,7 +308,7 @@ namespace Tax
 
 			// The state matching follows the registered-address rules, with the same exact
 			// uppercase names and the same foreign fallback.
-			string corState = this.rptForm.RptFormC[0].CorState.Trim();
+			string corState = this.rptForm.RptFormC[0].IsCorStateNull() ? "" : this.rptForm.RptFormC[0].CorState.Trim();
 
 			switch(corState)
 			{
@@ -358,7 +358,7 @@ namespace Tax
 					break;
 				default:
 					this.webBrowser1.Document.All["ctl00$ContentPlaceHolder1$ddlP4_Negeri"].SetAttribute("value","");
-					this.webBrowser1.Document.All["ctl00$ContentPlaceHolder1$txtP4_negara"].SetAttribute("value",this.rptForm.RptFormC[0].CorState.ToUpper().Trim());
+					this.webBrowser1.Document.All["ctl00$ContentPlaceHolder1$txtP4_negara"].SetAttribute("value",corState.ToUpper());
 					break;
 			}		
 
