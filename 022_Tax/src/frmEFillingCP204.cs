@@ -158,37 +158,37 @@ namespace Tax
             if (rptdsCP.FormAllCP204[0].IsAccPeriodFromNull())
                 webBrowser1.Document.All["txtTmph_Perakaunan1"].SetAttribute("value", "");
             else
-                webBrowser1.Document.All["txtTmph_Perakaunan1"].SetAttribute("value", rptdsCP.FormAllCP204[0].AccPeriodFrom.ToString("dd/MM/yyyy"));
+                webBrowser1.Document.All["txtTmph_Perakaunan1"].SetAttribute("value", rptdsCP.FormAllCP204[0].AccPeriodFrom.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture));
             if (rptdsCP.FormAllCP204[0].IsAccPeriodToNull())
                 webBrowser1.Document.All["txtTmph_Perakaunan2"].SetAttribute("value", "");
             else
-                webBrowser1.Document.All["txtTmph_Perakaunan2"].SetAttribute("value", rptdsCP.FormAllCP204[0].AccPeriodTo.ToString("dd/MM/yyyy"));
+                webBrowser1.Document.All["txtTmph_Perakaunan2"].SetAttribute("value", rptdsCP.FormAllCP204[0].AccPeriodTo.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture));
 
             if (rptdsCP.FormAllCP204[0].IsBasisPeriodFromNull())
                 webBrowser1.Document.All["txtTmph_Asas1"].SetAttribute("value", "");
             else
-                webBrowser1.Document.All["txtTmph_Asas1"].SetAttribute("value", rptdsCP.FormAllCP204[0].BasisPeriodFrom.ToString("dd/MM/yyyy"));
+                webBrowser1.Document.All["txtTmph_Asas1"].SetAttribute("value", rptdsCP.FormAllCP204[0].BasisPeriodFrom.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture));
             if (rptdsCP.FormAllCP204[0].IsBasisPeriodToNull())
                 webBrowser1.Document.All["txtTmph_Asas2"].SetAttribute("value", "");
             else
-                webBrowser1.Document.All["txtTmph_Asas2"].SetAttribute("value", rptdsCP.FormAllCP204[0].BasisPeriodTo.ToString("dd/MM/yyyy"));
+                webBrowser1.Document.All["txtTmph_Asas2"].SetAttribute("value", rptdsCP.FormAllCP204[0].BasisPeriodTo.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture));
             if (rptdsCP.FormAllCP204[0].IsYABasisPeriodFromNull())
                 webBrowser1.Document.All["txtTmph_Asas3"].SetAttribute("value", "");
             else
-                webBrowser1.Document.All["txtTmph_Asas3"].SetAttribute("value", rptdsCP.FormAllCP204[0].YABasisPeriodFrom.ToString("dd/MM/yyyy"));
+                webBrowser1.Document.All["txtTmph_Asas3"].SetAttribute("value", rptdsCP.FormAllCP204[0].YABasisPeriodFrom.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture));
             if (rptdsCP.FormAllCP204[0].IsYABasisPeriodToNull())
                 webBrowser1.Document.All["txtTmph_Asas4"].SetAttribute("value", "");
             else
-                webBrowser1.Document.All["txtTmph_Asas4"].SetAttribute("value", rptdsCP.FormAllCP204[0].YABasisPeriodTo.ToString("dd/MM/yyyy"));
+                webBrowser1.Document.All["txtTmph_Asas4"].SetAttribute("value", rptdsCP.FormAllCP204[0].YABasisPeriodTo.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture));
 
             if (rptdsCP.FormAllCP204[0].IsYA2BasisPeriodFromNull())
                 webBrowser1.Document.All["txtTmph_Asas5"].SetAttribute("value", "");
             else
-                webBrowser1.Document.All["txtTmph_Asas5"].SetAttribute("value", rptdsCP.FormAllCP204[0].YA2BasisPeriodFrom.ToString("dd/MM/yyyy"));
+                webBrowser1.Document.All["txtTmph_Asas5"].SetAttribute("value", rptdsCP.FormAllCP204[0].YA2BasisPeriodFrom.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture));
             if (rptdsCP.FormAllCP204[0].IsYA2BasisPeriodToNull())
                 webBrowser1.Document.All["txtTmph_asas6"].SetAttribute("value", "");
             else
-                webBrowser1.Document.All["txtTmph_asas6"].SetAttribute("value", rptdsCP.FormAllCP204[0].YA2BasisPeriodTo.ToString("dd/MM/yyyy"));
+                webBrowser1.Document.All["txtTmph_asas6"].SetAttribute("value", rptdsCP.FormAllCP204[0].YA2BasisPeriodTo.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture));
             #endregion
 
             #region correspondent adderss

@@ -315,7 +315,7 @@ namespace Tax
             // Ocp30Date is not read in that case.
             if (this.rptForm.RptFormP2005[0].Ocp30Issue)
             {
-                this.webBrowser1.Document.All["ctl00$ContentPlaceHolder2$txtF00376"].SetAttribute("value", this.rptForm.RptFormP2005[0].Ocp30Date.ToString("dd/MM/yyyy"));
+                this.webBrowser1.Document.All["ctl00$ContentPlaceHolder2$txtF00376"].SetAttribute("value", this.rptForm.RptFormP2005[0].Ocp30Date.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture));
             }
             else
             {
@@ -335,7 +335,7 @@ namespace Tax
             // amendment number.
             if (this.rptForm.RptFormP2005[0].AmendmentNo > 0)
             {
-                this.webBrowser1.Document.All["ctl00$ContentPlaceHolder2$txtF00379"].SetAttribute("value", this.rptForm.RptFormP2005[0].Acp30Date.ToString("dd/MM/yyyy"));
+                this.webBrowser1.Document.All["ctl00$ContentPlaceHolder2$txtF00379"].SetAttribute("value", this.rptForm.RptFormP2005[0].Acp30Date.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture));
             }
             else
             {
