@@ -4,7 +4,7 @@
 cd "$(dirname "$0")"
 bash ./db.sh --create || exit 1
 bash ./printer.sh
-[ -f 022_Tax/bin/Debug/Tax.exe ] || dotnet build Tax.sln -nologo -v q || exit 1
+[ -f Tax/bin/Debug/Tax.exe ] || dotnet build Tax.sln -nologo -v q || exit 1
 export MONO_IOMAP=all
-cd 022_Tax/bin/Debug
+cd Tax/bin/Debug
 if [ -z "$DISPLAY" ]; then exec xvfb-run -a mono Tax.exe; else exec mono Tax.exe; fi

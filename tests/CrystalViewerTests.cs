@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Tax.Tests
 {
-    /// <summary>The Crystal viewer of 022_Tax (frmCrystalRpt2) on the Crystal stand-in, under Xvfb.</summary>
+    /// <summary>The Crystal viewer of Tax (frmCrystalRpt2) on the Crystal stand-in, under Xvfb.</summary>
     public class CrystalViewerTests
     {
         private static T Field<T>(object o, string name)

@@ -8,7 +8,7 @@ using Xunit;
 namespace Tax.Tests
 {
     /// <summary>
-    /// The main window (022_Tax Main) loaded under Xvfb against the test database, and jobs run from
+    /// The main window (Tax Main) loaded under Xvfb against the test database, and jobs run from
     /// its menu items. Message boxes are answered from a timer, as a user would.
     /// </summary>
     [Collection("Database")]

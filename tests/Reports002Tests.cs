@@ -15,7 +15,7 @@ namespace Tax.Tests
 		[Fact]
 		public void BusinessInterestRestrict_RendersTheRow()
 		{
-			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "002_Reports", "bin", "Debug", "Reports002.dll");
+			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "Reports", "Reports002", "bin", "Debug", "Reports002.dll");
 			StiReport report = StiReport.GetReportFromAssembly(new MemoryStream(File.ReadAllBytes(dll)));
 
 			DataSet ds = new DataSet("DsReport");

@@ -16,7 +16,7 @@ namespace Tax.Tests
 		[Fact]
 		public void CapitalAllowanceSchedule_RendersAssetsTotalsAndRemark()
 		{
-			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "003_Reports", "bin", "Debug", "Reports003.dll");
+			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "Reports", "Reports003", "bin", "Debug", "Reports003.dll");
 			StiReport report = StiReport.GetReportFromAssembly(new MemoryStream(File.ReadAllBytes(dll)));
 
 			DataSet ds = new DataSet("DsReport");

@@ -16,7 +16,7 @@ namespace Tax.Tests
 		[Fact]
 		public void DisposalSchedule_RendersRowsAndVariable()
 		{
-			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "004_Reports", "bin", "Debug", "Reports004.dll");
+			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "Reports", "Reports004", "bin", "Debug", "Reports004.dll");
 			StiReport report = StiReport.GetReportFromAssembly(new MemoryStream(File.ReadAllBytes(dll)));
 
 			DataSet ds = new DataSet("DsReport");

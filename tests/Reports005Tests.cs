@@ -16,7 +16,7 @@ namespace Tax.Tests
 		[Fact]
 		public void DividendSchedule_RendersRowsAndTotals()
 		{
-			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "005_Reports", "bin", "Debug", "Reports005.dll");
+			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "Reports", "Reports005", "bin", "Debug", "Reports005.dll");
 			StiReport report = StiReport.GetReportFromAssembly(new MemoryStream(File.ReadAllBytes(dll)));
 
 			DataSet ds = new DataSet("DsReport");

@@ -15,7 +15,7 @@ namespace Tax.Tests
 		[Fact]
 		public void EmploymentIncome_RendersItemRow()
 		{
-			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "006_Reports", "bin", "Debug", "Reports006.dll");
+			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "Reports", "Reports006", "bin", "Debug", "Reports006.dll");
 			StiReport report = StiReport.GetReportFromAssembly(new MemoryStream(File.ReadAllBytes(dll)));
 
 			DataSet ds = new DataSet("DsReport");

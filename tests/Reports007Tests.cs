@@ -16,7 +16,7 @@ namespace Tax.Tests
 		[Fact]
 		public void TaxComputationSheet_RendersClaimsAndCertification()
 		{
-			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "007_Reports", "bin", "Debug", "Reports007.dll");
+			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "Reports", "Reports007", "bin", "Debug", "Reports007.dll");
 			StiReport report = StiReport.GetReportFromAssembly(new MemoryStream(File.ReadAllBytes(dll)));
 
 			DataSet ds = new DataSet("DsReport");

@@ -16,7 +16,7 @@ namespace Tax.Tests
 		[Fact]
 		public void FixAssetSchedule_RendersRowAndTotals()
 		{
-			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "009_Reports", "bin", "Debug", "Reports009.dll");
+			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "Reports", "Reports009", "bin", "Debug", "Reports009.dll");
 			StiReport report = StiReport.GetReportFromAssembly(new MemoryStream(File.ReadAllBytes(dll)));
 
 			DataSet ds = new DataSet("DsReport");

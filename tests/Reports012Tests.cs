@@ -17,7 +17,7 @@ namespace Tax.Tests
 		[Fact]
 		public void FormM2010_RendersTheRowOnItsPages()
 		{
-			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "012_Reports", "bin", "Debug", "Reports012.dll");
+			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "Reports", "Reports012", "bin", "Debug", "Reports012.dll");
 			StiReport report = StiReport.GetReportFromAssembly(new MemoryStream(File.ReadAllBytes(dll)));
 
 			DsReport2007 ds = new DsReport2007();

@@ -17,7 +17,7 @@ namespace Tax.Tests
         [Fact]
         public void FormR_RendersTheRowsOnItsPages()
         {
-            string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "013_Reports", "bin", "Debug", "Reports013.dll");
+            string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "Reports", "Reports013", "bin", "Debug", "Reports013.dll");
             StiReport report;
             using (Stream stream = new MemoryStream(File.ReadAllBytes(dll)))
             {

@@ -8,7 +8,7 @@ namespace Tax.Tests
 {
     public class Reports014Tests
     {
-        // Hire-purchase schedule (014_Reports): loaded from the compiled assembly bytes the way
+        // Hire-purchase schedule (Reports/Reports014): loaded from the compiled assembly bytes the way
         // Main.2.cs loads its embedded reports, rendered over one row per table.
         [Fact]
         public void HirePurchaseSchedule_RendersRowAndPreparedBy()
@@ -36,7 +36,7 @@ namespace Tax.Tests
             pay.Rows.Add(2008);
 
             string dll = Path.Combine(Path.GetDirectoryName(typeof(Reports014Tests).Assembly.Location),
-                "..", "..", "..", "014_Reports", "bin", "Debug", "Reports014.dll");
+                "..", "..", "..", "Reports", "Reports014", "bin", "Debug", "Reports014.dll");
             StiReport report = StiReport.GetReportFromAssembly(new MemoryStream(File.ReadAllBytes(dll)));
             report.RegData(ds);
             report["IncludePrepareBy"] = true;

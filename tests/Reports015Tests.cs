@@ -16,7 +16,7 @@ namespace Tax.Tests
 		[Fact]
 		public void WithholdingTaxSheet_RendersPaymentsAndGroupTotal()
 		{
-			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "015_Reports", "bin", "Debug", "Reports015.dll");
+			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "Reports", "Reports015", "bin", "Debug", "Reports015.dll");
 			StiReport report = StiReport.GetReportFromAssembly(new MemoryStream(File.ReadAllBytes(dll)));
 
 			DataSet ds = new DataSet("DsReport");

@@ -16,7 +16,7 @@ namespace Tax.Tests
 		[Fact]
 		public void HK2_TotalsTheRows()
 		{
-			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "016_Reports", "bin", "Debug", "Reports016.dll");
+			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "Reports", "Reports016", "bin", "Debug", "Reports016.dll");
 			StiReport report = StiReport.GetReportFromAssembly(new MemoryStream(File.ReadAllBytes(dll)));
 
 			DataSet ds = new DataSet("DsReport");

@@ -15,7 +15,7 @@ namespace Tax.Tests
 		[Fact]
 		public void BusinessComputation_RendersIncentiveRow()
 		{
-			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "017_Reports", "bin", "Debug", "Reports017.dll");
+			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "Reports", "Reports017", "bin", "Debug", "Reports017.dll");
 			StiReport report = StiReport.GetReportFromAssembly(new MemoryStream(File.ReadAllBytes(dll)));
 
 			DataSet ds = new DataSet("DsBusiness");

@@ -17,7 +17,7 @@ namespace Tax.Tests
 		[Fact]
 		public void ReconciliationCA_RendersTheRowsOfItsThreeTables()
 		{
-			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "019_Reports", "bin", "Debug", "Reports019.dll");
+			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "Reports", "Reports019", "bin", "Debug", "Reports019.dll");
 			StiReport report = StiReport.GetReportFromAssembly(new MemoryStream(File.ReadAllBytes(dll)));
 
 			DsReconciliationCA ds = new DsReconciliationCA();

@@ -15,7 +15,7 @@ namespace Tax.Tests
 		[Fact]
 		public void RoyaltyComputation_RendersHeaderPaymentAndAllocation()
 		{
-			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "020_Reports", "bin", "Debug", "Reports020.dll");
+			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "Reports", "Reports020", "bin", "Debug", "Reports020.dll");
 			StiReport report = StiReport.GetReportFromAssembly(new MemoryStream(File.ReadAllBytes(dll)));
 
 			DataSet ds = new DataSet("DsReport");

@@ -15,7 +15,7 @@ namespace Tax.Tests
 		[Fact]
 		public void MonthlySalaryReport_RendersRow()
 		{
-			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "021_Reports", "bin", "Debug", "Reports021.dll");
+			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "Reports", "Reports021", "bin", "Debug", "Reports021.dll");
 			StiReport report = StiReport.GetReportFromAssembly(new MemoryStream(File.ReadAllBytes(dll)));
 
 			DataSet ds = new DataSet("DsPaySlip");

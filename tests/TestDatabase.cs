@@ -8,7 +8,7 @@ namespace Tax.Tests
 {
     /// <summary>
     /// Creates the database named by the tests' "Tax" connection string (tax_test, tests/App.config)
-    /// afresh from 023_TaxDataAccess/schema.sql, once per run, through the server's postgres database.
+    /// afresh from Tax.DataAccess/schema.sql, once per run, through the server's postgres database.
     /// </summary>
     public class TestDatabase
     {
@@ -20,7 +20,7 @@ namespace Tax.Tests
             Execute(cs.ConnectionString, "DROP DATABASE IF EXISTS \"" + name + "\" WITH (FORCE)");
             Execute(cs.ConnectionString, "CREATE DATABASE \"" + name + "\"");
             string dir = Path.GetDirectoryName(typeof(TestDatabase).Assembly.Location);
-            Execute(null, File.ReadAllText(Path.Combine(dir, "..", "..", "..", "023_TaxDataAccess", "schema.sql")));
+            Execute(null, File.ReadAllText(Path.Combine(dir, "..", "..", "..", "Tax.DataAccess", "schema.sql")));
         }
 
         /// <summary>Runs sql (with @p0, @p1 ... for args) on the test database, or on another one.</summary>

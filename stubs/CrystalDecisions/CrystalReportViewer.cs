@@ -1,5 +1,5 @@
 // Stand-in for the report viewer control of Crystal Reports (namespace CrystalDecisions.Windows.Forms),
-// which can't be had here. Written from the designer code and handlers of 022_Tax's frmCrystalRpt2 and
+// which can't be had here. Written from the designer code and handlers of Tax's frmCrystalRpt2 and
 // frmCrystalRptFormCR2007: it shows the rows of its report (see ReportDocument) in a read-only text box,
 // as the report holds them when the viewer is shown, when its report is set and after each refresh;
 // it prints them, and has a Refresh button that raises ReportRefresh so the owner can reload the data.

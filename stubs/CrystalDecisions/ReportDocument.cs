@@ -1,5 +1,5 @@
 // Stand-in for the report document of the Crystal Reports engine (namespace CrystalDecisions.CrystalReports.Engine),
-// which can't be had here. Written from 022_Tax's callers only. No report layout is rendered: a document keeps the
+// which can't be had here. Written from Tax's callers only. No report layout is rendered: a document keeps the
 // DataSet given to SetDataSource and lists its rows (one table after another, under each row one "Column: value" line
 // a field) when exported to a file, printed, or shown in CrystalReportViewer.
 using System;

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress namespaces that 022_Tax names only in `using` lines (a WinForms control suite that
+// Stand-in for DevExpress namespaces that Tax names only in `using` lines (a WinForms control suite that
 // can't be had here). No type of them is used; each holds one internal marker so the namespace exists.
 namespace DevExpress.XtraTreeList
 {

@@ -1,5 +1,5 @@
 // Stand-in for the DevExpress Utils and Data namespaces (a WinForms control suite that can't be had here).
-// Written from the callers in 022_Tax: the appearance, format and alignment settings the designer code sets,
+// Written from the callers in Tax: the appearance, format and alignment settings the designer code sets,
 // the tool-tip controller component, and the sort and summary enums of the grid.
 using System.ComponentModel;
 using System.Drawing;

@@ -1,5 +1,5 @@
 // Stand-in for the DevExpress XtraBars namespace (a WinForms control suite that can't be had here).
-// Written from the callers in 022_Tax (frmDialog1New): each Bar of a BarManager is shown as a ToolStrip (the
+// Written from the callers in Tax (frmDialog1New): each Bar of a BarManager is shown as a ToolStrip (the
 // status bar as a StatusStrip) inside the form's BarDockControl on the bar's side; a button raises ItemClick,
 // a static item shows its Caption.
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 // Stand-in for the DevExpress XtraEditors namespaces (a WinForms control suite that can't be had here).
-// Written from the callers in 022_Tax: the editors are the plain WinForms controls, the repository items hold
+// Written from the callers in Tax: the editors are the plain WinForms controls, the repository items hold
 // the settings a grid column's editor takes, and the validation helper really evaluates its conditions.
 using System;
 using System.Collections;

@@ -1,5 +1,5 @@
 // Stand-in for the DevExpress XtraGrid namespaces (a WinForms control suite that can't be had here).
-// Written from the callers in 022_Tax (frmDialog1New): GridControl is a UserControl hosting a DataGridView
+// Written from the callers in Tax (frmDialog1New): GridControl is a UserControl hosting a DataGridView
 // bound to DataSource/DataMember; its GridView's columns become the DataGridView's columns, edits go into the
 // bound rows, column summaries are shown in a footer line, and ShowingEditor can refuse a cell edit. Rows stay in
 // the bound list's order (see GridColumn.SortIndex).

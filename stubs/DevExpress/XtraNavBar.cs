@@ -1,5 +1,5 @@
 // Stand-in for the DevExpress XtraNavBar namespace (a WinForms control suite that can't be had here).
-// Written from the callers in 022_Tax (Main): NavBarControl is a Panel that shows each visible group as a
+// Written from the callers in Tax (Main): NavBarControl is a Panel that shows each visible group as a
 // caption bar (a click folds or unfolds it) and, under an expanded group, a LinkLabel for each visible item
 // link; clicking a link raises the item's LinkClicked. Any change of Caption, Visible, Enabled or Expanded
 // redraws the panel.

@@ -1,5 +1,5 @@
 // Stand-in for the Stimulsoft report engine: the engine version and printer settings that the
-// compiled reports and 022_Tax set.
+// compiled reports and Tax set.
 
 namespace Stimulsoft.Report.Engine
 {

@@ -1,5 +1,5 @@
 // Stand-in for the Stimulsoft report engine: StiReport, the base class of every compiled report
-// (002..021_Reports) and what 022_Tax loads, fills and prints. It loads a report assembly,
+// (Reports/) and what Tax loads, fills and prints. It loads a report assembly,
 // registers data, holds the report's variables and the functions the report code calls.
 // Render and Print are in StiReport.Render.cs.
 using System;
