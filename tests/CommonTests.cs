@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Tax.Tests
 {
-    /// <summary>The typed DataSets of Tax.Common (008).</summary>
+    /// <summary>The typed DataSets of Tax.Common.</summary>
     public class CommonTests
     {
         [Fact]

@@ -26,7 +26,7 @@ namespace Tax.Tests
             TestDatabase.Sql(sql, args);
         }
 
-        #region Issue 7: donations, declaration E, tax paid, connection
+        #region Donations, declaration E, tax paid, connection
 
         [Fact]
         public void Donation_SavedC24Rows_AreReadBackByGetAll()
@@ -149,7 +149,7 @@ namespace Tax.Tests
 
         #endregion
 
-        #region Issue 8: the other facades
+        #region The other facades
 
         [Fact]
         public void Personal_BlankForm_ReadsTheRowsOfTheYear()

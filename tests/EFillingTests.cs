@@ -7,7 +7,7 @@ using Xunit;
 namespace Tax.Tests
 {
     /// <summary>
-    /// The e-Filing forms of Tax (issue 13) under Xvfb against the test database. The dongle
+    /// The e-Filing forms of the program under Xvfb against the test database. The dongle
     /// stand-in holds no licence, so an upload ends at the form's "not subscribe" message; the
     /// checks a form makes before that give their own messages. Boxes are answered from a timer.
     /// </summary>

@@ -9,7 +9,7 @@ using Xunit;
 namespace Tax.Tests
 {
     /// <summary>
-    /// The working forms of Tax (issue 12) through their own code, under Xvfb against the
+    /// The working forms of the program through their own code, under Xvfb against the
     /// test database. Message boxes are answered from a timer (MainTests.Answering).
     /// </summary>
     [Collection("Database")]
