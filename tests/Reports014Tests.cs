@@ -9,7 +9,7 @@ namespace Tax.Tests
     public class Reports014Tests
     {
         // Hire-purchase schedule (Reports/Reports014): loaded from the compiled assembly bytes the way
-        // Main.2.cs loads its embedded reports, rendered over one row per table.
+        // Main.PrintForms.cs loads its embedded reports, rendered over one row per table.
         [Fact]
         public void HirePurchaseSchedule_RendersRowAndPreparedBy()
         {

@@ -1,5 +1,5 @@
 // Stand-in for the shared option types of the Crystal Reports engine (namespace CrystalDecisions.Shared),
-// which can't be had here. Only what Tax (frmCrystalRpt2, frmCrystalRptFormCR2007, Main.2, frmWorkingSheet)
+// which can't be had here. Only what Tax (frmCrystalRpt2, frmCrystalRptFormCR2007, Main.PrintForms, frmWorkingSheet)
 // uses: export options for Save to PDF, and paper size, orientation and margins for printing.
 namespace CrystalDecisions.Shared
 {

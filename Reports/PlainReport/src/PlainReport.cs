@@ -14,7 +14,7 @@ namespace Reports
     /// </summary>
     public class PlainReport : StiReport
     {
-        // The variables the loaders in Main.2.cs and frmWorkingSheet.cs set.
+        // The variables the loaders in Main.PrintForms.cs and frmWorkingSheet.cs set.
         public object TaxYear, IncludeCertifiedBy, IncludeIdentifier, CertifiedByName, IsShowTaxCompRemark, TaxCompRemark,
             IncludePrintDate, IncludeTaxAgent, IncludePrepareBy, PrepareByName, TaxAgentName;
 
