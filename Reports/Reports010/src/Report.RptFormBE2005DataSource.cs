@@ -4,7 +4,7 @@ namespace Reports
     {
         /// <summary>
         /// The constructor and the columns read by the GetValue and Conditions handlers that
-        /// Report.11.cs does not declare; names, types and column keys follow the RptFormBE2005
+        /// Report.RptFormBE2005PartDToMColumnsAndPartNDataSource.cs does not declare; names, types and column keys follow the RptFormBE2005
         /// column list in InitializeComponent9.
         /// </summary>
         public partial class RptFormBE2005DataSource : Stimulsoft.Report.Dictionary.StiDataTableSource

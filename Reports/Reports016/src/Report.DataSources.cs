@@ -3,7 +3,7 @@ namespace Reports
     public partial class Report : Stimulsoft.Report.StiReport
     {
         /// <summary>
-        /// The item columns of EmploymentJ (Report.3.cs types its keys), and the two sources
+        /// The item columns of EmploymentJ (Report.RptHK_2_2AndEmploymentDataSources.cs types its keys), and the two sources
         /// InitializeComponent13 declares that have no class yet: EmploymentK and EmploymentG,
         /// tables of the typed DataSet DsReport in Tax.Common.
         /// </summary>
