@@ -20,7 +20,6 @@ namespace Tax
 		private ReliefInfo rInfo = new ReliefInfo();
 		private EmploymentInfo eInfo = new EmploymentInfo();
 		private DonationInfo dInfo = new DonationInfo();
-		private bool updateFailed;
     
 		/// <summary>
 		/// Runs before the grid accepts a typed amount. Setting e.Cancel keeps the cell at its
@@ -294,8 +293,7 @@ namespace Tax
 		
 		private bool SaveRecord ()
 		{
-			UpdateRecords() ;			
-			return !updateFailed;
+			return UpdateRecords() ;
 		}
 
 		/// <summary>
@@ -445,11 +443,10 @@ namespace Tax
 
 		/// <summary>
 		/// Writes the changed rows of the selected table through the business facade. Any error is
-		/// shown to the user here and is not passed on to the caller.
+		/// shown to the user here; the caller learns only whether the rows were saved.
 		/// </summary>
-		private void UpdateRecords()
+		private bool UpdateRecords()
 		{
-			updateFailed = false;
 			try
 			{
 				// Each schedule is saved by its own Update method, which takes the whole dataset
@@ -512,14 +509,15 @@ namespace Tax
 			catch (DBConcurrencyException) 
 			{
 				MessageBox.Show(this, "Error updating the record since the underlying data has been modified by others since the last time you retrieve it", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-				updateFailed = true;
+				return false;
 			}
 			catch (Exception ex)
 			{ 
 				// Any other failure shows its own message text to the user.
 				MessageBox.Show (this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error); 
-				updateFailed = true;
+				return false;
 			}
+			return true;
 		}
 		
 		private void StatusBar_Message (string message)
