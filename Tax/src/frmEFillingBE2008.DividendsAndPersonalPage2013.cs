@@ -554,7 +554,8 @@ namespace Tax
             // list are sent as they are. Known aliases map to a list entry: for example "PENANG"
             // becomes "PULAU PINANG", and "KUALA LUMPUR" or "WILAYAH PERSEKUTUAN" become "WP KUALA
             // LUMPUR". In every listed case the country is set to "MALAYSIA".
-            switch (rptForm.RptFormBE2005[0].IsCorStateNull() ? "" : rptForm.RptFormBE2005[0].CorState.Trim())
+            string corState = rptForm.RptFormBE2005[0].IsCorStateNull() ? "" : rptForm.RptFormBE2005[0].CorState.Trim();
+            switch (corState)
             {
                 case "JOHOR":
                 case "KEDAH":
@@ -604,7 +605,7 @@ namespace Tax
                 // upper-cased value goes into the country dropdown.
                 default:
                     webBrowser1.Document.All["ctl00$master1$ddlF00024"].SetAttribute("value", "");
-                    webBrowser1.Document.All["ctl00$master1$ddlsurat_negara"].SetAttribute("value", rptForm.RptFormBE2005[0].IsCorStateNull() ? "" : rptForm.RptFormBE2005[0].CorState.ToUpper().Trim());
+                    webBrowser1.Document.All["ctl00$master1$ddlsurat_negara"].SetAttribute("value", corState.ToUpper());
                     break;
             }
             #endregion

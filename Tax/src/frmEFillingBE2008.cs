@@ -575,7 +575,8 @@ namespace Tax
             // The match uses the trimmed text and is case-sensitive. A lower-case "johor" falls to
             // default. The listed names are written as they are. The long forms and short forms
             // are mapped to the names the dropdown uses, and the country is set to MALAYSIA.
-            switch (rptForm.RptFormBE2005[0].IsCorStateNull() ? "" : rptForm.RptFormBE2005[0].CorState.Trim())
+            string corState = rptForm.RptFormBE2005[0].IsCorStateNull() ? "" : rptForm.RptFormBE2005[0].CorState.Trim();
+            switch (corState)
             {
                 case "JOHOR":
                 case "KEDAH":
@@ -630,7 +631,7 @@ namespace Tax
                 // cleared and the upper-cased text is written into the country dropdown.
                 default:
                     webBrowser1.Document.All["ctl00$master1$ddlF00024"].SetAttribute("value", "");
-                    webBrowser1.Document.All["ctl00$master1$ddlsurat_negara"].SetAttribute("value", rptForm.RptFormBE2005[0].IsCorStateNull() ? "" : rptForm.RptFormBE2005[0].CorState.ToUpper().Trim());
+                    webBrowser1.Document.All["ctl00$master1$ddlsurat_negara"].SetAttribute("value", corState.ToUpper());
 
                     break;
             }
