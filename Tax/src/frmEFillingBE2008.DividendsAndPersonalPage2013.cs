@@ -550,11 +550,11 @@ namespace Tax
                 webBrowser1.Document.All["ctl00$master1$txtF00023"].SetAttribute("value", "");   // ctl00$master1$txtF00023
             #endregion
             #region F00024
-            // Matching is exact and case-sensitive after trimming. Names already in the portal's
-            // list are sent as they are. Known aliases map to a list entry: for example "PENANG"
+            // Matching is on the trimmed text in upper case. Names already in the portal's
+            // list are sent in upper case. Known aliases map to a list entry: for example "PENANG"
             // becomes "PULAU PINANG", and "KUALA LUMPUR" or "WILAYAH PERSEKUTUAN" become "WP KUALA
             // LUMPUR". In every listed case the country is set to "MALAYSIA".
-            string corState = rptForm.RptFormBE2005[0].IsCorStateNull() ? "" : rptForm.RptFormBE2005[0].CorState.Trim();
+            string corState = rptForm.RptFormBE2005[0].IsCorStateNull() ? "" : rptForm.RptFormBE2005[0].CorState.Trim().ToUpper();
             switch (corState)
             {
                 case "JOHOR":

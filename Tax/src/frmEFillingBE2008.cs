@@ -572,10 +572,10 @@ namespace Tax
             {
                 webBrowser1.Document.All["ctl00$master1$txtF00023"].SetAttribute("value", "");
             }
-            // The match uses the trimmed text and is case-sensitive. A lower-case "johor" falls to
-            // default. The listed names are written as they are. The long forms and short forms
+            // The match uses the trimmed text in upper case, so "johor" matches "JOHOR". The
+            // listed names are written in upper case. The long forms and short forms
             // are mapped to the names the dropdown uses, and the country is set to MALAYSIA.
-            string corState = rptForm.RptFormBE2005[0].IsCorStateNull() ? "" : rptForm.RptFormBE2005[0].CorState.Trim();
+            string corState = rptForm.RptFormBE2005[0].IsCorStateNull() ? "" : rptForm.RptFormBE2005[0].CorState.Trim().ToUpper();
             switch (corState)
             {
                 case "JOHOR":

@@ -247,10 +247,10 @@ namespace Tax
                 #endregion
 
                 #region State
-                // The state is trimmed but matched case-sensitively. A lowercase "johor" falls to
-                // default, which clears the dropdown. The long names and short forms are mapped
-                // onto the dropdown's values.
-                switch (rptdsCP.FormAllCP204[0].IsCorStateNull() ? string.Empty : rptdsCP.FormAllCP204[0].CorState.Trim())
+                // The state is trimmed and matched in upper case, so "johor" matches "JOHOR". An
+                // unknown state falls to default, which clears the dropdown. The long names and
+                // short forms are mapped onto the dropdown's values.
+                switch (rptdsCP.FormAllCP204[0].IsCorStateNull() ? string.Empty : rptdsCP.FormAllCP204[0].CorState.Trim().ToUpper())
                 {
                     case "JOHOR":
                     case "KEDAH":

@@ -71,15 +71,14 @@ namespace Tax
 				this.webBrowser1.Document.All["ctl00$ContentPlaceHolder1$ddlSyer"].SetAttribute("value", "1"); //PERUBAHAN KETARA
 			}
 
-			// A true IsSME flag writes "0" and false writes "1". The mapping is inverted, so keep
-			// it as it stands.
+			// A true IsSME flag writes "1" (small) and false writes "0" (large).
 			if(this.rptForm.RptFormC[0].IsSME)
 			{
-				this.webBrowser1.Document.All["ctl00$ContentPlaceHolder1$ddlSME"].SetAttribute("value", "0"); // BESAR
+				this.webBrowser1.Document.All["ctl00$ContentPlaceHolder1$ddlSME"].SetAttribute("value", "1"); // KECIL
 			}
 			else
 			{
-				this.webBrowser1.Document.All["ctl00$ContentPlaceHolder1$ddlSME"].SetAttribute("value", "1"); // KECIL
+				this.webBrowser1.Document.All["ctl00$ContentPlaceHolder1$ddlSME"].SetAttribute("value", "0"); // BESAR
 			}
 
 			// Only the first true flag is used, checked in this order. If no flag is true, the
@@ -189,10 +188,9 @@ namespace Tax
 				this.webBrowser1.Document.All["ctl00$ContentPlaceHolder1$txtP2_bandar"].SetAttribute("value","");
 			}
 
-			// The match below is exact and case-sensitive on the trimmed text. A state stored as
-			// "Johor" reaches the default branch, which puts it in the country field and leaves
-			// the state list empty.
-			string regState = this.rptForm.RptFormC[0].RegState.Trim();
+			// The match below is on the trimmed text in upper case, so a state stored as "Johor"
+			// matches "JOHOR".
+			string regState = this.rptForm.RptFormC[0].RegState.Trim().ToUpper();
 
 			switch(regState)
 			{
@@ -306,9 +304,9 @@ namespace Tax
 				this.webBrowser1.Document.All["ctl00$ContentPlaceHolder1$txtP4_bandar"].SetAttribute("value","");
 			}
 
-			// The state matching follows the registered-address rules, with the same exact
-			// uppercase names and the same foreign fallback.
-			string corState = this.rptForm.RptFormC[0].IsCorStateNull() ? "" : this.rptForm.RptFormC[0].CorState.Trim();
+			// The state matching follows the registered-address rules, with the same upper-case
+			// match and the same foreign fallback.
+			string corState = this.rptForm.RptFormC[0].IsCorStateNull() ? "" : this.rptForm.RptFormC[0].CorState.Trim().ToUpper();
 
 			switch(corState)
 			{
@@ -405,9 +403,9 @@ namespace Tax
 				this.webBrowser1.Document.All["ctl00$ContentPlaceHolder1$txtP5_bandar"].SetAttribute("value","");
 			}
 
-			// The state matching follows the registered-address rules, with the same exact
-			// uppercase names and the same foreign fallback.
-			string busState = this.rptForm.RptFormC[0].BusState.Trim();
+			// The state matching follows the registered-address rules, with the same upper-case
+			// match and the same foreign fallback.
+			string busState = this.rptForm.RptFormC[0].BusState.Trim().ToUpper();
 
 			switch(busState)
 			{
@@ -666,7 +664,7 @@ namespace Tax
 					// This switch trims but does not check for null, so AccState must be set
 					// whenever AccAddressUse is 0. The matching follows the registered-address
 					// rules.
-					switch(this.rptForm.RptFormC[0].AccState.Trim())
+					switch(this.rptForm.RptFormC[0].AccState.Trim().ToUpper())
 					{
 						case "JOHOR" : 
 						case "KEDAH" :

@@ -404,10 +404,8 @@ namespace Tax
                 webBrowser1.Document.All["ctl00$ContentPlaceHolder2$txtBandar"].SetAttribute("value", "");
             }
 
-            // The state is matched after trimming, but case still counts. "Johor" matches no case
-            // and clears the state list, although a matched value is upper-cased before it is
-            // written.
-            switch (rptForm.RptFormE2008[0].IsCorStateNull() ? "" : rptForm.RptFormE2008[0].CorState.Trim())
+            // The state is matched after trimming, in upper case, so "Johor" matches "JOHOR".
+            switch (rptForm.RptFormE2008[0].IsCorStateNull() ? "" : rptForm.RptFormE2008[0].CorState.Trim().ToUpper())
             {
                 case "JOHOR":
                 case "KEDAH":
@@ -582,9 +580,8 @@ namespace Tax
                 webBrowser1.Document.All["ctl00$ContentPlaceHolder2$txtBandar"].SetAttribute("value", "");
             }
 
-            // The state is trimmed, but case counts. A name in lower or mixed case falls to the
-            // default and clears the list.
-            switch (rptForm.RptFormE2008[0].IsCorStateNull() ? "" : rptForm.RptFormE2008[0].CorState.Trim())
+            // The state is trimmed and matched in upper case.
+            switch (rptForm.RptFormE2008[0].IsCorStateNull() ? "" : rptForm.RptFormE2008[0].CorState.Trim().ToUpper())
             {
                 case "JOHOR":
                 case "KEDAH":

@@ -119,10 +119,9 @@ namespace Tax
 				webBrowser1.Document.All["ctl00$ContentPlaceHolder2$txtF00093"].SetAttribute("value", "");
 			}
 			//0094 	Alamat Pendaftaran - Negeri
-			switch (rptForm.RptFormP2005[0].RegState.Trim())
+			switch (rptForm.RptFormP2005[0].RegState.Trim().ToUpper())
 			{
-				// The match is on the trimmed text and is case-sensitive, so only upper-case names
-				// are recognised. "Selangor" falls through to the default.
+				// The match is on the trimmed text in upper case, so "Selangor" matches "SELANGOR".
 				case "JOHOR":
 				case "KEDAH":
 				case "KELANTAN":
@@ -227,7 +226,7 @@ namespace Tax
 				webBrowser1.Document.All["ctl00$ContentPlaceHolder2$txtF00099"].SetAttribute("value", "");
 			}
 			//0100 	Alamat Perniagaan - Negeri
-			switch (rptForm.RptFormP2005[0].BusState.Trim())
+			switch (rptForm.RptFormP2005[0].BusState.Trim().ToUpper())
 			{
 				// This is the same state mapping as for the registered address. The mailing and
 				// tax-agent switches repeat it too, so a new state name must be added to all four
@@ -331,7 +330,7 @@ namespace Tax
 				webBrowser1.Document.All["ctl00$ContentPlaceHolder2$txtF00105"].SetAttribute("value", "");
 			}
 			//0106 	Alamat Menyurat - Negeri
-			switch (rptForm.RptFormP2005[0].CorState.Trim())
+			switch (rptForm.RptFormP2005[0].CorState.Trim().ToUpper())
 			{
 				case "JOHOR":
 				case "KEDAH":
@@ -432,7 +431,7 @@ namespace Tax
 				webBrowser1.Document.All["ctl00$ContentPlaceHolder2$txtF00111"].SetAttribute("value", "");
 			}
 			//0112 	Alamat Surat Menyurat Wakil Cukai/TaxAgent - Negeri
-			switch (rptForm.RptFormP2005[0].AccState.Trim())
+			switch (rptForm.RptFormP2005[0].AccState.Trim().ToUpper())
 			{
 				case "JOHOR":
 				case "KEDAH":

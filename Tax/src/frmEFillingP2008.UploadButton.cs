@@ -760,8 +760,8 @@ namespace Tax
                             #endregion
                             #region "check 25-30 (PPP)"
                             // Reached only when RptFormCP30_2005 has at least 25 rows. Every slot
-                            // in this block reads OtherPartnershipMemberInfo[2], which needs at
-                            // least three rows in that table.
+                            // in this block reads OtherPartnershipMemberInfo[3], which needs at
+                            // least four rows in that table.
                             if ((loop1 >= 25 && loop1 <= 30))
                             {
                                 // Reached when loop1 is exactly 25.
@@ -769,15 +769,15 @@ namespace Tax
                                 {
                                     // The slot passes only when non-null and exactly 11 characters
                                     // after Trim, with the null test short-circuiting the rest.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_1TaxRefNumberNull() ||
-                                       rptForm.OtherPartnershipMemberInfo[2]._1TaxRefNumber.Trim().Length == 0 ||
-                                       rptForm.OtherPartnershipMemberInfo[2]._1TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[3].Is_1TaxRefNumberNull() ||
+                                       rptForm.OtherPartnershipMemberInfo[3]._1TaxRefNumber.Trim().Length == 0 ||
+                                       rptForm.OtherPartnershipMemberInfo[3]._1TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._1TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._1TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[3]._1TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[3]._1TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                rptForm.OtherPartnershipMemberInfo[2]._1Name
+                                                                rptForm.OtherPartnershipMemberInfo[3]._1Name
                                                                 ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -793,15 +793,15 @@ namespace Tax
                                 {
                                     // loop1 26 uses the same test: a null, blank, or any trimmed
                                     // length other than 11 fails.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_2TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._2TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._2TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[3].Is_2TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[3]._2TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[3]._2TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._2TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._2TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[3]._2TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[3]._2TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                 rptForm.OtherPartnershipMemberInfo[2]._2Name
+                                                                 rptForm.OtherPartnershipMemberInfo[3]._2Name
                                                                  ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -814,15 +814,15 @@ namespace Tax
                                 {
                                     // loop1 27: the prompt follows only when the number fails and
                                     // the tax type is 1 or 2.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_3TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._3TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._3TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[3].Is_3TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[3]._3TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[3]._3TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._3TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._3TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[3]._3TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[3]._3TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                 rptForm.OtherPartnershipMemberInfo[2]._3Name
+                                                                 rptForm.OtherPartnershipMemberInfo[3]._3Name
                                                                  ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -835,15 +835,15 @@ namespace Tax
                                 {
                                     // loop1 28: a value of 11 characters plus surrounding spaces
                                     // passes, since Trim runs before the length is taken.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_4TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._4TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._4TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[3].Is_4TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[3]._4TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[3]._4TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._4TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._4TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[3]._4TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[3]._4TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                rptForm.OtherPartnershipMemberInfo[2]._4Name
+                                                                rptForm.OtherPartnershipMemberInfo[3]._4Name
                                                                 ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -856,15 +856,15 @@ namespace Tax
                                 {
                                     // loop1 29: the Is_…Null test must stay first in the || chain
                                     // to keep Trim away from DBNull.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_5TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._5TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._5TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[3].Is_5TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[3]._5TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[3]._5TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._5TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._5TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[3]._5TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[3]._5TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                 rptForm.OtherPartnershipMemberInfo[2]._5Name
+                                                                 rptForm.OtherPartnershipMemberInfo[3]._5Name
                                                                  ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -877,15 +877,15 @@ namespace Tax
                                 {
                                     // loop1 30 closes this block; loop1 31 moves on to the next
                                     // one.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_6TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._6TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._6TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[3].Is_6TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[3]._6TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[3]._6TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._6TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._6TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[3]._6TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[3]._6TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                                          rptForm.OtherPartnershipMemberInfo[2]._6Name
+                                                                                          rptForm.OtherPartnershipMemberInfo[3]._6Name
                                                                                           ), "Superior TaxComp",
                                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -898,22 +898,22 @@ namespace Tax
                             #endregion
                             #region "check 31-36 (PPP)"
                             // Reached only when RptFormCP30_2005 has at least 31 rows. Every slot
-                            // here reads OtherPartnershipMemberInfo[2].
+                            // here reads OtherPartnershipMemberInfo[4].
                             if ((loop1 >= 31 && loop1 <= 36))
                             {
                                 if (loop1 == 31)
                                 {
                                     // loop1 31: passes only when non-null and exactly 11
                                     // characters after Trim.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_1TaxRefNumberNull() ||
-                                       rptForm.OtherPartnershipMemberInfo[2]._1TaxRefNumber.Trim().Length == 0 ||
-                                       rptForm.OtherPartnershipMemberInfo[2]._1TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[4].Is_1TaxRefNumberNull() ||
+                                       rptForm.OtherPartnershipMemberInfo[4]._1TaxRefNumber.Trim().Length == 0 ||
+                                       rptForm.OtherPartnershipMemberInfo[4]._1TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._1TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._1TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[4]._1TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[4]._1TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                rptForm.OtherPartnershipMemberInfo[2]._1Name
+                                                                rptForm.OtherPartnershipMemberInfo[4]._1Name
                                                                 ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -928,15 +928,15 @@ namespace Tax
                                 {
                                     // loop1 32: a failed number with a tax type other than 1 or 2
                                     // gets no prompt.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_2TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._2TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._2TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[4].Is_2TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[4]._2TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[4]._2TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._2TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._2TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[4]._2TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[4]._2TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                 rptForm.OtherPartnershipMemberInfo[2]._2Name
+                                                                 rptForm.OtherPartnershipMemberInfo[4]._2Name
                                                                  ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -948,15 +948,15 @@ namespace Tax
                                 else if (loop1 == 33)
                                 {
                                     // loop1 33: the null test short-circuits the two Trim calls.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_3TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._3TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._3TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[4].Is_3TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[4]._3TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[4]._3TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._3TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._3TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[4]._3TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[4]._3TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                 rptForm.OtherPartnershipMemberInfo[2]._3Name
+                                                                 rptForm.OtherPartnershipMemberInfo[4]._3Name
                                                                  ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -969,15 +969,15 @@ namespace Tax
                                 {
                                     // loop1 34: a trimmed length of 10 or 12 fails the same way a
                                     // blank does.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_4TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._4TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._4TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[4].Is_4TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[4]._4TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[4]._4TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._4TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._4TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[4]._4TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[4]._4TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                rptForm.OtherPartnershipMemberInfo[2]._4Name
+                                                                rptForm.OtherPartnershipMemberInfo[4]._4Name
                                                                 ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -990,15 +990,15 @@ namespace Tax
                                 {
                                     // loop1 35: Yes on the prompt leaves the stored value
                                     // unchanged.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_5TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._5TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._5TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[4].Is_5TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[4]._5TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[4]._5TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._5TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._5TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[4]._5TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[4]._5TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                 rptForm.OtherPartnershipMemberInfo[2]._5Name
+                                                                 rptForm.OtherPartnershipMemberInfo[4]._5Name
                                                                  ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -1010,15 +1010,15 @@ namespace Tax
                                 else if (loop1 == 36)
                                 {
                                     // loop1 36 is the last slot of this block.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_6TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._6TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._6TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[4].Is_6TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[4]._6TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[4]._6TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._6TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._6TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[4]._6TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[4]._6TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                                          rptForm.OtherPartnershipMemberInfo[2]._6Name
+                                                                                          rptForm.OtherPartnershipMemberInfo[4]._6Name
                                                                                           ), "Superior TaxComp",
                                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -1031,22 +1031,22 @@ namespace Tax
                             #endregion
                             #region "check 37-42 (PPP)"
                             // Reached only when RptFormCP30_2005 has at least 37 rows. The slots
-                            // here read OtherPartnershipMemberInfo[2].
+                            // here read OtherPartnershipMemberInfo[5].
                             if ((loop1 >= 37 && loop1 <= 42))
                             {
                                 if (loop1 == 37)
                                 {
                                     // loop1 37: non-null and exactly 11 characters after Trim is
                                     // the only passing case.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_1TaxRefNumberNull() ||
-                                       rptForm.OtherPartnershipMemberInfo[2]._1TaxRefNumber.Trim().Length == 0 ||
-                                       rptForm.OtherPartnershipMemberInfo[2]._1TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[5].Is_1TaxRefNumberNull() ||
+                                       rptForm.OtherPartnershipMemberInfo[5]._1TaxRefNumber.Trim().Length == 0 ||
+                                       rptForm.OtherPartnershipMemberInfo[5]._1TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._1TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._1TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[5]._1TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[5]._1TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                rptForm.OtherPartnershipMemberInfo[2]._1Name
+                                                                rptForm.OtherPartnershipMemberInfo[5]._1Name
                                                                 ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -1060,15 +1060,15 @@ namespace Tax
                                 {
                                     // loop1 38: only tax types 1 and 2 lead to a prompt on
                                     // failure.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_2TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._2TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._2TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[5].Is_2TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[5]._2TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[5]._2TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._2TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._2TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[5]._2TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[5]._2TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                 rptForm.OtherPartnershipMemberInfo[2]._2Name
+                                                                 rptForm.OtherPartnershipMemberInfo[5]._2Name
                                                                  ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -1080,15 +1080,15 @@ namespace Tax
                                 else if (loop1 == 39)
                                 {
                                     // loop1 39: the null test must precede the Trim calls.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_3TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._3TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._3TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[5].Is_3TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[5]._3TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[5]._3TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._3TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._3TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[5]._3TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[5]._3TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                 rptForm.OtherPartnershipMemberInfo[2]._3Name
+                                                                 rptForm.OtherPartnershipMemberInfo[5]._3Name
                                                                  ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -1101,15 +1101,15 @@ namespace Tax
                                 {
                                     // loop1 40: surrounding spaces do not count toward the 11
                                     // characters.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_4TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._4TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._4TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[5].Is_4TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[5]._4TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[5]._4TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._4TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._4TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[5]._4TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[5]._4TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                rptForm.OtherPartnershipMemberInfo[2]._4Name
+                                                                rptForm.OtherPartnershipMemberInfo[5]._4Name
                                                                 ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -1122,15 +1122,15 @@ namespace Tax
                                 {
                                     // loop1 41: a failed number with any other type is passed
                                     // over.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_5TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._5TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._5TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[5].Is_5TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[5]._5TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[5]._5TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._5TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._5TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[5]._5TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[5]._5TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                 rptForm.OtherPartnershipMemberInfo[2]._5Name
+                                                                 rptForm.OtherPartnershipMemberInfo[5]._5Name
                                                                  ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -1142,15 +1142,15 @@ namespace Tax
                                 else if (loop1 == 42)
                                 {
                                     // loop1 42 closes the block.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_6TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._6TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._6TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[5].Is_6TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[5]._6TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[5]._6TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._6TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._6TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[5]._6TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[5]._6TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                                          rptForm.OtherPartnershipMemberInfo[2]._6Name
+                                                                                          rptForm.OtherPartnershipMemberInfo[5]._6Name
                                                                                           ), "Superior TaxComp",
                                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -1163,22 +1163,22 @@ namespace Tax
                             #endregion
                             #region "check 43-48 (PPP)"
                             // Reached only when RptFormCP30_2005 has at least 43 rows. The slots
-                            // read OtherPartnershipMemberInfo[2].
+                            // read OtherPartnershipMemberInfo[6].
                             if ((loop1 >= 43 && loop1 <= 48))
                             {
                                 if (loop1 == 43)
                                 {
                                     // loop1 43: the same non-null, 11-characters-after-Trim rule
                                     // applies.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_1TaxRefNumberNull() ||
-                                       rptForm.OtherPartnershipMemberInfo[2]._1TaxRefNumber.Trim().Length == 0 ||
-                                       rptForm.OtherPartnershipMemberInfo[2]._1TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[6].Is_1TaxRefNumberNull() ||
+                                       rptForm.OtherPartnershipMemberInfo[6]._1TaxRefNumber.Trim().Length == 0 ||
+                                       rptForm.OtherPartnershipMemberInfo[6]._1TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._1TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._1TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[6]._1TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[6]._1TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                rptForm.OtherPartnershipMemberInfo[2]._1Name
+                                                                rptForm.OtherPartnershipMemberInfo[6]._1Name
                                                                 ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -1192,15 +1192,15 @@ namespace Tax
                                 else if (loop1 == 44)
                                 {
                                     // loop1 44: the prompt is shown only for tax types 1 and 2.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_2TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._2TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._2TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[6].Is_2TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[6]._2TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[6]._2TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._2TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._2TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[6]._2TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[6]._2TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                 rptForm.OtherPartnershipMemberInfo[2]._2Name
+                                                                 rptForm.OtherPartnershipMemberInfo[6]._2Name
                                                                  ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -1212,15 +1212,15 @@ namespace Tax
                                 else if (loop1 == 45)
                                 {
                                     // loop1 45: the null test keeps Trim from running on DBNull.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_3TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._3TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._3TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[6].Is_3TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[6]._3TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[6]._3TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._3TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._3TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[6]._3TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[6]._3TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                 rptForm.OtherPartnershipMemberInfo[2]._3Name
+                                                                 rptForm.OtherPartnershipMemberInfo[6]._3Name
                                                                  ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -1232,15 +1232,15 @@ namespace Tax
                                 else if (loop1 == 46)
                                 {
                                     // loop1 46: a blank value fails at the length-0 test.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_4TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._4TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._4TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[6].Is_4TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[6]._4TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[6]._4TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._4TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._4TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[6]._4TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[6]._4TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                rptForm.OtherPartnershipMemberInfo[2]._4Name
+                                                                rptForm.OtherPartnershipMemberInfo[6]._4Name
                                                                 ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -1252,15 +1252,15 @@ namespace Tax
                                 else if (loop1 == 47)
                                 {
                                     // loop1 47: Yes moves on without changing the value.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_5TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._5TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._5TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[6].Is_5TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[6]._5TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[6]._5TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._5TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._5TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[6]._5TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[6]._5TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                 rptForm.OtherPartnershipMemberInfo[2]._5Name
+                                                                 rptForm.OtherPartnershipMemberInfo[6]._5Name
                                                                  ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -1273,15 +1273,15 @@ namespace Tax
                                 {
                                     // loop1 48 is the last slot of this block. Its condition is
                                     // the same despite the wider indentation.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_6TaxRefNumberNull() ||
-                                                                          rptForm.OtherPartnershipMemberInfo[2]._6TaxRefNumber.Trim().Length == 0 ||
-                                                                          rptForm.OtherPartnershipMemberInfo[2]._6TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[6].Is_6TaxRefNumberNull() ||
+                                                                          rptForm.OtherPartnershipMemberInfo[6]._6TaxRefNumber.Trim().Length == 0 ||
+                                                                          rptForm.OtherPartnershipMemberInfo[6]._6TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._6TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._6TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[6]._6TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[6]._6TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                                          rptForm.OtherPartnershipMemberInfo[2]._6Name
+                                                                                          rptForm.OtherPartnershipMemberInfo[6]._6Name
                                                                                           ), "Superior TaxComp",
                                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -1294,22 +1294,22 @@ namespace Tax
                             #endregion
                             #region "check 49-54 (PPP)"
                             // Reached only when RptFormCP30_2005 has at least 49 rows. The slots
-                            // read OtherPartnershipMemberInfo[2].
+                            // read OtherPartnershipMemberInfo[7].
                             if ((loop1 >= 49 && loop1 <= 54))
                             {
                                 if (loop1 == 49)
                                 {
                                     // loop1 49: the number must be non-null and exactly 11
                                     // characters once trimmed.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_1TaxRefNumberNull() ||
-                                       rptForm.OtherPartnershipMemberInfo[2]._1TaxRefNumber.Trim().Length == 0 ||
-                                       rptForm.OtherPartnershipMemberInfo[2]._1TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[7].Is_1TaxRefNumberNull() ||
+                                       rptForm.OtherPartnershipMemberInfo[7]._1TaxRefNumber.Trim().Length == 0 ||
+                                       rptForm.OtherPartnershipMemberInfo[7]._1TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._1TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._1TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[7]._1TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[7]._1TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                rptForm.OtherPartnershipMemberInfo[2]._1Name
+                                                                rptForm.OtherPartnershipMemberInfo[7]._1Name
                                                                 ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -1323,15 +1323,15 @@ namespace Tax
                                 {
                                     // loop1 50: only types 1 and 2 get a prompt when the number
                                     // fails.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_2TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._2TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._2TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[7].Is_2TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[7]._2TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[7]._2TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._2TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._2TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[7]._2TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[7]._2TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                 rptForm.OtherPartnershipMemberInfo[2]._2Name
+                                                                 rptForm.OtherPartnershipMemberInfo[7]._2Name
                                                                  ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -1344,15 +1344,15 @@ namespace Tax
                                 {
                                     // loop1 51: the null test is first so Trim never runs on
                                     // DBNull.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_3TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._3TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._3TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[7].Is_3TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[7]._3TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[7]._3TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._3TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._3TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[7]._3TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[7]._3TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                 rptForm.OtherPartnershipMemberInfo[2]._3Name
+                                                                 rptForm.OtherPartnershipMemberInfo[7]._3Name
                                                                  ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -1364,15 +1364,15 @@ namespace Tax
                                 else if (loop1 == 52)
                                 {
                                     // loop1 52: any trimmed length other than 11 fails.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_4TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._4TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._4TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[7].Is_4TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[7]._4TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[7]._4TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._4TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._4TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[7]._4TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[7]._4TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                rptForm.OtherPartnershipMemberInfo[2]._4Name
+                                                                rptForm.OtherPartnershipMemberInfo[7]._4Name
                                                                 ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -1384,15 +1384,15 @@ namespace Tax
                                 else if (loop1 == 53)
                                 {
                                     // loop1 53: a failed number with another type passes silently.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_5TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._5TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._5TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[7].Is_5TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[7]._5TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[7]._5TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._5TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._5TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[7]._5TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[7]._5TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                 rptForm.OtherPartnershipMemberInfo[2]._5Name
+                                                                 rptForm.OtherPartnershipMemberInfo[7]._5Name
                                                                  ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -1404,15 +1404,15 @@ namespace Tax
                                 else if (loop1 == 54)
                                 {
                                     // loop1 54 closes this block.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_6TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._6TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._6TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[7].Is_6TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[7]._6TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[7]._6TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._6TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._6TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[7]._6TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[7]._6TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                                          rptForm.OtherPartnershipMemberInfo[2]._6Name
+                                                                                          rptForm.OtherPartnershipMemberInfo[7]._6Name
                                                                                           ), "Superior TaxComp",
                                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -1425,22 +1425,22 @@ namespace Tax
                             #endregion
                             #region "check 55-60 (PPP)"
                             // Reached only when RptFormCP30_2005 has at least 55 rows. The slots
-                            // read OtherPartnershipMemberInfo[2].
+                            // read OtherPartnershipMemberInfo[8].
                             if ((loop1 >= 55 && loop1 <= 60))
                             {
                                 if (loop1 == 55)
                                 {
                                     // loop1 55: the same rule applies, non-null and exactly 11
                                     // characters after Trim.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_1TaxRefNumberNull() ||
-                                       rptForm.OtherPartnershipMemberInfo[2]._1TaxRefNumber.Trim().Length == 0 ||
-                                       rptForm.OtherPartnershipMemberInfo[2]._1TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[8].Is_1TaxRefNumberNull() ||
+                                       rptForm.OtherPartnershipMemberInfo[8]._1TaxRefNumber.Trim().Length == 0 ||
+                                       rptForm.OtherPartnershipMemberInfo[8]._1TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._1TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._1TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[8]._1TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[8]._1TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                rptForm.OtherPartnershipMemberInfo[2]._1Name
+                                                                rptForm.OtherPartnershipMemberInfo[8]._1Name
                                                                 ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -1454,15 +1454,15 @@ namespace Tax
                                 else if (loop1 == 56)
                                 {
                                     // loop1 56: the prompt is limited to tax types 1 and 2.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_2TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._2TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._2TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[8].Is_2TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[8]._2TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[8]._2TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._2TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._2TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[8]._2TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[8]._2TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                 rptForm.OtherPartnershipMemberInfo[2]._2Name
+                                                                 rptForm.OtherPartnershipMemberInfo[8]._2Name
                                                                  ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -1474,15 +1474,15 @@ namespace Tax
                                 else if (loop1 == 57)
                                 {
                                     // loop1 57: the null test short-circuits the Trim calls.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_3TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._3TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._3TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[8].Is_3TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[8]._3TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[8]._3TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._3TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._3TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[8]._3TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[8]._3TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                 rptForm.OtherPartnershipMemberInfo[2]._3Name
+                                                                 rptForm.OtherPartnershipMemberInfo[8]._3Name
                                                                  ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -1495,15 +1495,15 @@ namespace Tax
                                 {
                                     // loop1 58: spaces around the value are ignored for the length
                                     // test.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_4TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._4TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._4TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[8].Is_4TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[8]._4TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[8]._4TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._4TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._4TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[8]._4TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[8]._4TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                rptForm.OtherPartnershipMemberInfo[2]._4Name
+                                                                rptForm.OtherPartnershipMemberInfo[8]._4Name
                                                                 ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -1515,15 +1515,15 @@ namespace Tax
                                 else if (loop1 == 59)
                                 {
                                     // loop1 59: Yes keeps the stored value as it is.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_5TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._5TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._5TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[8].Is_5TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[8]._5TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[8]._5TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._5TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._5TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[8]._5TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[8]._5TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                 rptForm.OtherPartnershipMemberInfo[2]._5Name
+                                                                 rptForm.OtherPartnershipMemberInfo[8]._5Name
                                                                  ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -1535,15 +1535,15 @@ namespace Tax
                                 else if (loop1 == 60)
                                 {
                                     // loop1 60 is the last slot of this block.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_6TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._6TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._6TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[8].Is_6TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[8]._6TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[8]._6TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._6TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._6TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[8]._6TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[8]._6TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                                          rptForm.OtherPartnershipMemberInfo[2]._6Name
+                                                                                          rptForm.OtherPartnershipMemberInfo[8]._6Name
                                                                                           ), "Superior TaxComp",
                                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -1556,22 +1556,22 @@ namespace Tax
                             #endregion
                             #region "check 61-66 (PPP)"
                             // Reached only when RptFormCP30_2005 has at least 61 rows. The slots
-                            // read OtherPartnershipMemberInfo[2].
+                            // read OtherPartnershipMemberInfo[9].
                             if ((loop1 >= 61 && loop1 <= 66))
                             {
                                 if (loop1 == 61)
                                 {
                                     // loop1 61: non-null and exactly 11 characters after Trim
                                     // passes; anything else fails.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_1TaxRefNumberNull() ||
-                                       rptForm.OtherPartnershipMemberInfo[2]._1TaxRefNumber.Trim().Length == 0 ||
-                                       rptForm.OtherPartnershipMemberInfo[2]._1TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[9].Is_1TaxRefNumberNull() ||
+                                       rptForm.OtherPartnershipMemberInfo[9]._1TaxRefNumber.Trim().Length == 0 ||
+                                       rptForm.OtherPartnershipMemberInfo[9]._1TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._1TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._1TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[9]._1TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[9]._1TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                rptForm.OtherPartnershipMemberInfo[2]._1Name
+                                                                rptForm.OtherPartnershipMemberInfo[9]._1Name
                                                                 ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -1585,15 +1585,15 @@ namespace Tax
                                 {
                                     // loop1 62: failures with types other than 1 and 2 are not
                                     // reported.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_2TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._2TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._2TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[9].Is_2TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[9]._2TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[9]._2TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._2TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._2TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[9]._2TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[9]._2TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                 rptForm.OtherPartnershipMemberInfo[2]._2Name
+                                                                 rptForm.OtherPartnershipMemberInfo[9]._2Name
                                                                  ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -1605,15 +1605,15 @@ namespace Tax
                                 else if (loop1 == 63)
                                 {
                                     // loop1 63: the null test must stay first in the chain.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_3TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._3TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._3TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[9].Is_3TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[9]._3TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[9]._3TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._3TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._3TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[9]._3TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[9]._3TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                 rptForm.OtherPartnershipMemberInfo[2]._3Name
+                                                                 rptForm.OtherPartnershipMemberInfo[9]._3Name
                                                                  ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -1625,15 +1625,15 @@ namespace Tax
                                 else if (loop1 == 64)
                                 {
                                     // loop1 64: a trimmed length of 10 or 12 fails.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_4TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._4TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._4TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[9].Is_4TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[9]._4TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[9]._4TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._4TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._4TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[9]._4TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[9]._4TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                rptForm.OtherPartnershipMemberInfo[2]._4Name
+                                                                rptForm.OtherPartnershipMemberInfo[9]._4Name
                                                                 ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -1645,15 +1645,15 @@ namespace Tax
                                 else if (loop1 == 65)
                                 {
                                     // loop1 65: the prompt is shown only for tax types 1 and 2.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_5TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._5TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._5TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[9].Is_5TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[9]._5TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[9]._5TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._5TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._5TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[9]._5TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[9]._5TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                 rptForm.OtherPartnershipMemberInfo[2]._5Name
+                                                                 rptForm.OtherPartnershipMemberInfo[9]._5Name
                                                                  ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -1665,15 +1665,15 @@ namespace Tax
                                 else if (loop1 == 66)
                                 {
                                     // loop1 66 closes the block.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_6TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._6TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._6TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[9].Is_6TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[9]._6TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[9]._6TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._6TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._6TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[9]._6TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[9]._6TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                                          rptForm.OtherPartnershipMemberInfo[2]._6Name
+                                                                                          rptForm.OtherPartnershipMemberInfo[9]._6Name
                                                                                           ), "Superior TaxComp",
                                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -1686,22 +1686,22 @@ namespace Tax
                             #endregion
                             #region "check 67-72 (PPP)"
                             // Reached only when RptFormCP30_2005 has at least 67 rows. The slots
-                            // read OtherPartnershipMemberInfo[2].
+                            // read OtherPartnershipMemberInfo[10].
                             if ((loop1 >= 67 && loop1 <= 72))
                             {
                                 if (loop1 == 67)
                                 {
                                     // loop1 67: the number must be non-null and exactly 11
                                     // characters after Trim.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_1TaxRefNumberNull() ||
-                                       rptForm.OtherPartnershipMemberInfo[2]._1TaxRefNumber.Trim().Length == 0 ||
-                                       rptForm.OtherPartnershipMemberInfo[2]._1TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[10].Is_1TaxRefNumberNull() ||
+                                       rptForm.OtherPartnershipMemberInfo[10]._1TaxRefNumber.Trim().Length == 0 ||
+                                       rptForm.OtherPartnershipMemberInfo[10]._1TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._1TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._1TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[10]._1TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[10]._1TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                rptForm.OtherPartnershipMemberInfo[2]._1Name
+                                                                rptForm.OtherPartnershipMemberInfo[10]._1Name
                                                                 ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -1714,15 +1714,15 @@ namespace Tax
                                 else if (loop1 == 68)
                                 {
                                     // loop1 68: only tax types 1 and 2 lead to the prompt.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_2TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._2TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._2TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[10].Is_2TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[10]._2TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[10]._2TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._2TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._2TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[10]._2TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[10]._2TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                 rptForm.OtherPartnershipMemberInfo[2]._2Name
+                                                                 rptForm.OtherPartnershipMemberInfo[10]._2Name
                                                                  ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -1734,15 +1734,15 @@ namespace Tax
                                 else if (loop1 == 69)
                                 {
                                     // loop1 69: the null test guards the Trim calls after it.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_3TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._3TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._3TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[10].Is_3TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[10]._3TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[10]._3TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._3TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._3TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[10]._3TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[10]._3TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                 rptForm.OtherPartnershipMemberInfo[2]._3Name
+                                                                 rptForm.OtherPartnershipMemberInfo[10]._3Name
                                                                  ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -1754,15 +1754,15 @@ namespace Tax
                                 else if (loop1 == 70)
                                 {
                                     // loop1 70: a blank value fails.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_4TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._4TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._4TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[10].Is_4TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[10]._4TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[10]._4TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._4TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._4TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[10]._4TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[10]._4TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                rptForm.OtherPartnershipMemberInfo[2]._4Name
+                                                                rptForm.OtherPartnershipMemberInfo[10]._4Name
                                                                 ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -1774,15 +1774,15 @@ namespace Tax
                                 else if (loop1 == 71)
                                 {
                                     // loop1 71: Yes moves on with the value unchanged.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_5TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._5TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._5TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[10].Is_5TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[10]._5TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[10]._5TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._5TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._5TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[10]._5TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[10]._5TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                 rptForm.OtherPartnershipMemberInfo[2]._5Name
+                                                                 rptForm.OtherPartnershipMemberInfo[10]._5Name
                                                                  ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -1794,15 +1794,15 @@ namespace Tax
                                 else if (loop1 == 72)
                                 {
                                     // loop1 72 is the last slot of this block.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_6TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._6TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._6TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[10].Is_6TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[10]._6TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[10]._6TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._6TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._6TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[10]._6TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[10]._6TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                                          rptForm.OtherPartnershipMemberInfo[2]._6Name
+                                                                                          rptForm.OtherPartnershipMemberInfo[10]._6Name
                                                                                           ), "Superior TaxComp",
                                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -1815,22 +1815,22 @@ namespace Tax
                             #endregion
                             #region "check 73-78 (PPP)"
                             // Reached only when RptFormCP30_2005 has at least 73 rows. The slots
-                            // read OtherPartnershipMemberInfo[2].
+                            // read OtherPartnershipMemberInfo[11].
                             if ((loop1 >= 73 && loop1 <= 78))
                             {
                                 if (loop1 == 73)
                                 {
                                     // loop1 73: the same non-null, 11-characters-after-Trim rule
                                     // applies.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_1TaxRefNumberNull() ||
-                                       rptForm.OtherPartnershipMemberInfo[2]._1TaxRefNumber.Trim().Length == 0 ||
-                                       rptForm.OtherPartnershipMemberInfo[2]._1TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[11].Is_1TaxRefNumberNull() ||
+                                       rptForm.OtherPartnershipMemberInfo[11]._1TaxRefNumber.Trim().Length == 0 ||
+                                       rptForm.OtherPartnershipMemberInfo[11]._1TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._1TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._1TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[11]._1TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[11]._1TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                rptForm.OtherPartnershipMemberInfo[2]._1Name
+                                                                rptForm.OtherPartnershipMemberInfo[11]._1Name
                                                                 ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -1843,15 +1843,15 @@ namespace Tax
                                 else if (loop1 == 74)
                                 {
                                     // loop1 74: the prompt is limited to tax types 1 and 2.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_2TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._2TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._2TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[11].Is_2TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[11]._2TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[11]._2TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._2TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._2TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[11]._2TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[11]._2TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                 rptForm.OtherPartnershipMemberInfo[2]._2Name
+                                                                 rptForm.OtherPartnershipMemberInfo[11]._2Name
                                                                  ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -1864,15 +1864,15 @@ namespace Tax
                                 {
                                     // loop1 75: the null test comes first so Trim never sees
                                     // DBNull.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_3TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._3TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._3TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[11].Is_3TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[11]._3TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[11]._3TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._3TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._3TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[11]._3TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[11]._3TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                 rptForm.OtherPartnershipMemberInfo[2]._3Name
+                                                                 rptForm.OtherPartnershipMemberInfo[11]._3Name
                                                                  ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -1884,15 +1884,15 @@ namespace Tax
                                 else if (loop1 == 76)
                                 {
                                     // loop1 76: surrounding spaces do not count toward the length.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_4TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._4TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._4TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[11].Is_4TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[11]._4TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[11]._4TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._4TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._4TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[11]._4TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[11]._4TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                rptForm.OtherPartnershipMemberInfo[2]._4Name
+                                                                rptForm.OtherPartnershipMemberInfo[11]._4Name
                                                                 ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -1904,15 +1904,15 @@ namespace Tax
                                 else if (loop1 == 77)
                                 {
                                     // loop1 77: a failed number with another type passes silently.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_5TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._5TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._5TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[11].Is_5TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[11]._5TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[11]._5TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._5TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._5TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[11]._5TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[11]._5TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                 rptForm.OtherPartnershipMemberInfo[2]._5Name
+                                                                 rptForm.OtherPartnershipMemberInfo[11]._5Name
                                                                  ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -1924,15 +1924,15 @@ namespace Tax
                                 else if (loop1 == 78)
                                 {
                                     // loop1 78 closes this block.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_6TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._6TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._6TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[11].Is_6TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[11]._6TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[11]._6TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._6TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._6TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[11]._6TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[11]._6TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                                          rptForm.OtherPartnershipMemberInfo[2]._6Name
+                                                                                          rptForm.OtherPartnershipMemberInfo[11]._6Name
                                                                                           ), "Superior TaxComp",
                                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -1946,22 +1946,22 @@ namespace Tax
                             #region "check 79-84 (PPP)"
                             // The last block, reached only when RptFormCP30_2005 has at least 79
                             // rows. Any loop1 above 84 matches no block. The slots here read
-                            // OtherPartnershipMemberInfo[2].
+                            // OtherPartnershipMemberInfo[12].
                             if ((loop1 >= 79 && loop1 <= 84))
                             {
                                 if (loop1 == 79)
                                 {
                                     // loop1 79: non-null and exactly 11 characters after Trim is
                                     // required.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_1TaxRefNumberNull() ||
-                                       rptForm.OtherPartnershipMemberInfo[2]._1TaxRefNumber.Trim().Length == 0 ||
-                                       rptForm.OtherPartnershipMemberInfo[2]._1TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[12].Is_1TaxRefNumberNull() ||
+                                       rptForm.OtherPartnershipMemberInfo[12]._1TaxRefNumber.Trim().Length == 0 ||
+                                       rptForm.OtherPartnershipMemberInfo[12]._1TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._1TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._1TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[12]._1TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[12]._1TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                rptForm.OtherPartnershipMemberInfo[2]._1Name
+                                                                rptForm.OtherPartnershipMemberInfo[12]._1Name
                                                                 ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -1974,15 +1974,15 @@ namespace Tax
                                 else if (loop1 == 80)
                                 {
                                     // loop1 80: only tax types 1 and 2 get a prompt.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_2TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._2TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._2TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[12].Is_2TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[12]._2TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[12]._2TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._2TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._2TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[12]._2TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[12]._2TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                 rptForm.OtherPartnershipMemberInfo[2]._2Name
+                                                                 rptForm.OtherPartnershipMemberInfo[12]._2Name
                                                                  ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -1994,15 +1994,15 @@ namespace Tax
                                 else if (loop1 == 81)
                                 {
                                     // loop1 81: the null test short-circuits the Trim calls.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_3TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._3TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._3TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[12].Is_3TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[12]._3TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[12]._3TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._3TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._3TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[12]._3TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[12]._3TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                 rptForm.OtherPartnershipMemberInfo[2]._3Name
+                                                                 rptForm.OtherPartnershipMemberInfo[12]._3Name
                                                                  ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -2014,15 +2014,15 @@ namespace Tax
                                 else if (loop1 == 82)
                                 {
                                     // loop1 82: any trimmed length other than 11 fails.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_4TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._4TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._4TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[12].Is_4TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[12]._4TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[12]._4TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._4TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._4TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[12]._4TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[12]._4TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                rptForm.OtherPartnershipMemberInfo[2]._4Name
+                                                                rptForm.OtherPartnershipMemberInfo[12]._4Name
                                                                 ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -2034,15 +2034,15 @@ namespace Tax
                                 else if (loop1 == 83)
                                 {
                                     // loop1 83: Yes leaves the stored value unchanged.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_5TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._5TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._5TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[12].Is_5TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[12]._5TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[12]._5TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._5TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._5TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[12]._5TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[12]._5TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                 rptForm.OtherPartnershipMemberInfo[2]._5Name
+                                                                 rptForm.OtherPartnershipMemberInfo[12]._5Name
                                                                  ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -2054,15 +2054,15 @@ namespace Tax
                                 else if (loop1 == 84)
                                 {
                                     // loop1 84 is the highest slot any block handles.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_6TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._6TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._6TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[12].Is_6TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[12]._6TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[12]._6TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._6TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._6TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[12]._6TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[12]._6TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                                          rptForm.OtherPartnershipMemberInfo[2]._6Name
+                                                                                          rptForm.OtherPartnershipMemberInfo[12]._6Name
                                                                                           ), "Superior TaxComp",
                                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -2710,22 +2710,22 @@ namespace Tax
                             #endregion
                             #region "check 25-30 (PPP)"
                             // Reached only when RptFormCP30_2005 has at least 25 rows. The slots
-                            // read OtherPartnershipMemberInfo[2].
+                            // read OtherPartnershipMemberInfo[3].
                             if ((loop1 >= 25 && loop1 <= 30))
                             {
                                 if (loop1 == 25)
                                 {
                                     // loop1 25: non-null and exactly 11 characters after Trim
                                     // passes.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_1TaxRefNumberNull() ||
-                                       rptForm.OtherPartnershipMemberInfo[2]._1TaxRefNumber.Trim().Length == 0 ||
-                                       rptForm.OtherPartnershipMemberInfo[2]._1TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[3].Is_1TaxRefNumberNull() ||
+                                       rptForm.OtherPartnershipMemberInfo[3]._1TaxRefNumber.Trim().Length == 0 ||
+                                       rptForm.OtherPartnershipMemberInfo[3]._1TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._1TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._1TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[3]._1TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[3]._1TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                rptForm.OtherPartnershipMemberInfo[2]._1Name
+                                                                rptForm.OtherPartnershipMemberInfo[3]._1Name
                                                                 ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -2737,15 +2737,15 @@ namespace Tax
                                 else if (loop1 == 26)
                                 {
                                     // loop1 26: only tax types 1 and 2 get a prompt on failure.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_2TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._2TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._2TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[3].Is_2TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[3]._2TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[3]._2TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._2TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._2TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[3]._2TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[3]._2TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                 rptForm.OtherPartnershipMemberInfo[2]._2Name
+                                                                 rptForm.OtherPartnershipMemberInfo[3]._2Name
                                                                  ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -2757,15 +2757,15 @@ namespace Tax
                                 else if (loop1 == 27)
                                 {
                                     // loop1 27: the null test short-circuits the Trim calls.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_3TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._3TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._3TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[3].Is_3TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[3]._3TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[3]._3TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._3TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._3TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[3]._3TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[3]._3TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                 rptForm.OtherPartnershipMemberInfo[2]._3Name
+                                                                 rptForm.OtherPartnershipMemberInfo[3]._3Name
                                                                  ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -2777,15 +2777,15 @@ namespace Tax
                                 else if (loop1 == 28)
                                 {
                                     // loop1 28: any trimmed length other than 11 fails.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_4TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._4TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._4TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[3].Is_4TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[3]._4TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[3]._4TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._4TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._4TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[3]._4TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[3]._4TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                rptForm.OtherPartnershipMemberInfo[2]._4Name
+                                                                rptForm.OtherPartnershipMemberInfo[3]._4Name
                                                                 ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -2797,15 +2797,15 @@ namespace Tax
                                 else if (loop1 == 29)
                                 {
                                     // loop1 29: Yes leaves the value unchanged.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_5TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._5TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._5TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[3].Is_5TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[3]._5TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[3]._5TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._5TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._5TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[3]._5TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[3]._5TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                 rptForm.OtherPartnershipMemberInfo[2]._5Name
+                                                                 rptForm.OtherPartnershipMemberInfo[3]._5Name
                                                                  ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -2817,15 +2817,15 @@ namespace Tax
                                 else if (loop1 == 30)
                                 {
                                     // loop1 30 closes this block.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_6TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._6TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._6TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[3].Is_6TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[3]._6TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[3]._6TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._6TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._6TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[3]._6TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[3]._6TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                                          rptForm.OtherPartnershipMemberInfo[2]._6Name
+                                                                                          rptForm.OtherPartnershipMemberInfo[3]._6Name
                                                                                           ), "Superior TaxComp",
                                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -2838,22 +2838,22 @@ namespace Tax
                             #endregion
                             #region "check 31-36 (PPP)"
                             // Reached only when RptFormCP30_2005 has at least 31 rows. The slots
-                            // read OtherPartnershipMemberInfo[2].
+                            // read OtherPartnershipMemberInfo[4].
                             if ((loop1 >= 31 && loop1 <= 36))
                             {
                                 if (loop1 == 31)
                                 {
                                     // loop1 31: the same non-null, 11-characters-after-Trim rule
                                     // applies.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_1TaxRefNumberNull() ||
-                                       rptForm.OtherPartnershipMemberInfo[2]._1TaxRefNumber.Trim().Length == 0 ||
-                                       rptForm.OtherPartnershipMemberInfo[2]._1TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[4].Is_1TaxRefNumberNull() ||
+                                       rptForm.OtherPartnershipMemberInfo[4]._1TaxRefNumber.Trim().Length == 0 ||
+                                       rptForm.OtherPartnershipMemberInfo[4]._1TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._1TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._1TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[4]._1TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[4]._1TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                rptForm.OtherPartnershipMemberInfo[2]._1Name
+                                                                rptForm.OtherPartnershipMemberInfo[4]._1Name
                                                                 ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -2865,15 +2865,15 @@ namespace Tax
                                 else if (loop1 == 32)
                                 {
                                     // loop1 32: a failed number with another type passes silently.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_2TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._2TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._2TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[4].Is_2TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[4]._2TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[4]._2TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._2TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._2TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[4]._2TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[4]._2TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                 rptForm.OtherPartnershipMemberInfo[2]._2Name
+                                                                 rptForm.OtherPartnershipMemberInfo[4]._2Name
                                                                  ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -2885,15 +2885,15 @@ namespace Tax
                                 else if (loop1 == 33)
                                 {
                                     // loop1 33: the null test must stay first.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_3TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._3TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._3TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[4].Is_3TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[4]._3TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[4]._3TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._3TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._3TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[4]._3TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[4]._3TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                 rptForm.OtherPartnershipMemberInfo[2]._3Name
+                                                                 rptForm.OtherPartnershipMemberInfo[4]._3Name
                                                                  ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -2905,15 +2905,15 @@ namespace Tax
                                 else if (loop1 == 34)
                                 {
                                     // loop1 34: a blank value fails.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_4TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._4TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._4TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[4].Is_4TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[4]._4TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[4]._4TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._4TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._4TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[4]._4TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[4]._4TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                rptForm.OtherPartnershipMemberInfo[2]._4Name
+                                                                rptForm.OtherPartnershipMemberInfo[4]._4Name
                                                                 ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -2925,15 +2925,15 @@ namespace Tax
                                 else if (loop1 == 35)
                                 {
                                     // loop1 35: the prompt is limited to tax types 1 and 2.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_5TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._5TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._5TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[4].Is_5TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[4]._5TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[4]._5TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._5TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._5TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[4]._5TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[4]._5TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                 rptForm.OtherPartnershipMemberInfo[2]._5Name
+                                                                 rptForm.OtherPartnershipMemberInfo[4]._5Name
                                                                  ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -2945,15 +2945,15 @@ namespace Tax
                                 else if (loop1 == 36)
                                 {
                                     // loop1 36 closes this block.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_6TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._6TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._6TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[4].Is_6TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[4]._6TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[4]._6TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._6TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._6TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[4]._6TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[4]._6TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                                          rptForm.OtherPartnershipMemberInfo[2]._6Name
+                                                                                          rptForm.OtherPartnershipMemberInfo[4]._6Name
                                                                                           ), "Superior TaxComp",
                                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -2966,22 +2966,22 @@ namespace Tax
                             #endregion
                             #region "check 37-42 (PPP)"
                             // Reached only when RptFormCP30_2005 has at least 37 rows. The slots
-                            // read OtherPartnershipMemberInfo[2].
+                            // read OtherPartnershipMemberInfo[5].
                             if ((loop1 >= 37 && loop1 <= 42))
                             {
                                 if (loop1 == 37)
                                 {
                                     // loop1 37: non-null and exactly 11 characters after Trim is
                                     // required.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_1TaxRefNumberNull() ||
-                                       rptForm.OtherPartnershipMemberInfo[2]._1TaxRefNumber.Trim().Length == 0 ||
-                                       rptForm.OtherPartnershipMemberInfo[2]._1TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[5].Is_1TaxRefNumberNull() ||
+                                       rptForm.OtherPartnershipMemberInfo[5]._1TaxRefNumber.Trim().Length == 0 ||
+                                       rptForm.OtherPartnershipMemberInfo[5]._1TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._1TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._1TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[5]._1TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[5]._1TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                rptForm.OtherPartnershipMemberInfo[2]._1Name
+                                                                rptForm.OtherPartnershipMemberInfo[5]._1Name
                                                                 ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -2993,15 +2993,15 @@ namespace Tax
                                 else if (loop1 == 38)
                                 {
                                     // loop1 38: only types 1 and 2 lead to the prompt.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_2TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._2TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._2TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[5].Is_2TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[5]._2TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[5]._2TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._2TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._2TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[5]._2TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[5]._2TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                 rptForm.OtherPartnershipMemberInfo[2]._2Name
+                                                                 rptForm.OtherPartnershipMemberInfo[5]._2Name
                                                                  ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -3013,15 +3013,15 @@ namespace Tax
                                 else if (loop1 == 39)
                                 {
                                     // loop1 39: the null test guards the Trim calls.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_3TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._3TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._3TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[5].Is_3TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[5]._3TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[5]._3TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._3TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._3TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[5]._3TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[5]._3TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                 rptForm.OtherPartnershipMemberInfo[2]._3Name
+                                                                 rptForm.OtherPartnershipMemberInfo[5]._3Name
                                                                  ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -3033,15 +3033,15 @@ namespace Tax
                                 else if (loop1 == 40)
                                 {
                                     // loop1 40: surrounding spaces do not count toward the length.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_4TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._4TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._4TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[5].Is_4TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[5]._4TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[5]._4TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._4TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._4TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[5]._4TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[5]._4TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                rptForm.OtherPartnershipMemberInfo[2]._4Name
+                                                                rptForm.OtherPartnershipMemberInfo[5]._4Name
                                                                 ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -3053,15 +3053,15 @@ namespace Tax
                                 else if (loop1 == 41)
                                 {
                                     // loop1 41: Yes moves on with the value unchanged.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_5TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._5TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._5TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[5].Is_5TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[5]._5TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[5]._5TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._5TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._5TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[5]._5TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[5]._5TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                 rptForm.OtherPartnershipMemberInfo[2]._5Name
+                                                                 rptForm.OtherPartnershipMemberInfo[5]._5Name
                                                                  ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -3073,15 +3073,15 @@ namespace Tax
                                 else if (loop1 == 42)
                                 {
                                     // loop1 42 closes this block.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_6TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._6TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._6TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[5].Is_6TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[5]._6TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[5]._6TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._6TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._6TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[5]._6TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[5]._6TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                                          rptForm.OtherPartnershipMemberInfo[2]._6Name
+                                                                                          rptForm.OtherPartnershipMemberInfo[5]._6Name
                                                                                           ), "Superior TaxComp",
                                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -3094,21 +3094,21 @@ namespace Tax
                             #endregion
                             #region "check 43-48 (PPP)"
                             // Reached only when RptFormCP30_2005 has at least 43 rows. The slots
-                            // read OtherPartnershipMemberInfo[2].
+                            // read OtherPartnershipMemberInfo[6].
                             if ((loop1 >= 43 && loop1 <= 48))
                             {
                                 if (loop1 == 43)
                                 {
                                     // loop1 43: the same rule applies.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_1TaxRefNumberNull() ||
-                                       rptForm.OtherPartnershipMemberInfo[2]._1TaxRefNumber.Trim().Length == 0 ||
-                                       rptForm.OtherPartnershipMemberInfo[2]._1TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[6].Is_1TaxRefNumberNull() ||
+                                       rptForm.OtherPartnershipMemberInfo[6]._1TaxRefNumber.Trim().Length == 0 ||
+                                       rptForm.OtherPartnershipMemberInfo[6]._1TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._1TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._1TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[6]._1TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[6]._1TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                rptForm.OtherPartnershipMemberInfo[2]._1Name
+                                                                rptForm.OtherPartnershipMemberInfo[6]._1Name
                                                                 ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -3120,15 +3120,15 @@ namespace Tax
                                 else if (loop1 == 44)
                                 {
                                     // loop1 44: the prompt is shown only for tax types 1 and 2.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_2TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._2TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._2TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[6].Is_2TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[6]._2TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[6]._2TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._2TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._2TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[6]._2TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[6]._2TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                 rptForm.OtherPartnershipMemberInfo[2]._2Name
+                                                                 rptForm.OtherPartnershipMemberInfo[6]._2Name
                                                                  ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -3141,15 +3141,15 @@ namespace Tax
                                 {
                                     // loop1 45: the null test comes first so Trim never sees
                                     // DBNull.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_3TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._3TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._3TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[6].Is_3TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[6]._3TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[6]._3TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._3TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._3TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[6]._3TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[6]._3TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                 rptForm.OtherPartnershipMemberInfo[2]._3Name
+                                                                 rptForm.OtherPartnershipMemberInfo[6]._3Name
                                                                  ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -3161,15 +3161,15 @@ namespace Tax
                                 else if (loop1 == 46)
                                 {
                                     // loop1 46: a trimmed length of 10 or 12 fails.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_4TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._4TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._4TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[6].Is_4TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[6]._4TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[6]._4TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._4TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._4TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[6]._4TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[6]._4TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                rptForm.OtherPartnershipMemberInfo[2]._4Name
+                                                                rptForm.OtherPartnershipMemberInfo[6]._4Name
                                                                 ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -3181,15 +3181,15 @@ namespace Tax
                                 else if (loop1 == 47)
                                 {
                                     // loop1 47: a failed number with another type is not reported.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_5TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._5TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._5TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[6].Is_5TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[6]._5TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[6]._5TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._5TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._5TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[6]._5TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[6]._5TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                 rptForm.OtherPartnershipMemberInfo[2]._5Name
+                                                                 rptForm.OtherPartnershipMemberInfo[6]._5Name
                                                                  ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -3202,15 +3202,15 @@ namespace Tax
                                 {
                                     // loop1 48 closes this block. Its condition is the same
                                     // despite the wider indentation.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_6TaxRefNumberNull() ||
-                                                                          rptForm.OtherPartnershipMemberInfo[2]._6TaxRefNumber.Trim().Length == 0 ||
-                                                                          rptForm.OtherPartnershipMemberInfo[2]._6TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[6].Is_6TaxRefNumberNull() ||
+                                                                          rptForm.OtherPartnershipMemberInfo[6]._6TaxRefNumber.Trim().Length == 0 ||
+                                                                          rptForm.OtherPartnershipMemberInfo[6]._6TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._6TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._6TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[6]._6TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[6]._6TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                                          rptForm.OtherPartnershipMemberInfo[2]._6Name
+                                                                                          rptForm.OtherPartnershipMemberInfo[6]._6Name
                                                                                           ), "Superior TaxComp",
                                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -3223,22 +3223,22 @@ namespace Tax
                             #endregion
                             #region "check 49-54 (PPP)"
                             // Reached only when RptFormCP30_2005 has at least 49 rows. The slots
-                            // read OtherPartnershipMemberInfo[2].
+                            // read OtherPartnershipMemberInfo[7].
                             if ((loop1 >= 49 && loop1 <= 54))
                             {
                                 if (loop1 == 49)
                                 {
                                     // loop1 49: non-null and exactly 11 characters after Trim
                                     // passes.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_1TaxRefNumberNull() ||
-                                       rptForm.OtherPartnershipMemberInfo[2]._1TaxRefNumber.Trim().Length == 0 ||
-                                       rptForm.OtherPartnershipMemberInfo[2]._1TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[7].Is_1TaxRefNumberNull() ||
+                                       rptForm.OtherPartnershipMemberInfo[7]._1TaxRefNumber.Trim().Length == 0 ||
+                                       rptForm.OtherPartnershipMemberInfo[7]._1TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._1TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._1TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[7]._1TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[7]._1TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                rptForm.OtherPartnershipMemberInfo[2]._1Name
+                                                                rptForm.OtherPartnershipMemberInfo[7]._1Name
                                                                 ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -3250,15 +3250,15 @@ namespace Tax
                                 else if (loop1 == 50)
                                 {
                                     // loop1 50: only tax types 1 and 2 get a prompt.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_2TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._2TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._2TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[7].Is_2TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[7]._2TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[7]._2TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._2TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._2TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[7]._2TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[7]._2TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                 rptForm.OtherPartnershipMemberInfo[2]._2Name
+                                                                 rptForm.OtherPartnershipMemberInfo[7]._2Name
                                                                  ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -3270,15 +3270,15 @@ namespace Tax
                                 else if (loop1 == 51)
                                 {
                                     // loop1 51: the null test short-circuits the rest.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_3TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._3TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._3TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[7].Is_3TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[7]._3TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[7]._3TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._3TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._3TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[7]._3TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[7]._3TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                 rptForm.OtherPartnershipMemberInfo[2]._3Name
+                                                                 rptForm.OtherPartnershipMemberInfo[7]._3Name
                                                                  ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -3290,15 +3290,15 @@ namespace Tax
                                 else if (loop1 == 52)
                                 {
                                     // loop1 52: a blank value fails.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_4TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._4TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._4TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[7].Is_4TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[7]._4TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[7]._4TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._4TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._4TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[7]._4TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[7]._4TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                rptForm.OtherPartnershipMemberInfo[2]._4Name
+                                                                rptForm.OtherPartnershipMemberInfo[7]._4Name
                                                                 ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -3310,15 +3310,15 @@ namespace Tax
                                 else if (loop1 == 53)
                                 {
                                     // loop1 53: Yes keeps the stored value.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_5TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._5TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._5TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[7].Is_5TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[7]._5TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[7]._5TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._5TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._5TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[7]._5TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[7]._5TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                 rptForm.OtherPartnershipMemberInfo[2]._5Name
+                                                                 rptForm.OtherPartnershipMemberInfo[7]._5Name
                                                                  ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -3330,15 +3330,15 @@ namespace Tax
                                 else if (loop1 == 54)
                                 {
                                     // loop1 54 closes this block.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_6TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._6TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._6TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[7].Is_6TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[7]._6TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[7]._6TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._6TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._6TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[7]._6TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[7]._6TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                                          rptForm.OtherPartnershipMemberInfo[2]._6Name
+                                                                                          rptForm.OtherPartnershipMemberInfo[7]._6Name
                                                                                           ), "Superior TaxComp",
                                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -3351,22 +3351,22 @@ namespace Tax
                             #endregion
                             #region "check 55-60 (PPP)"
                             // Reached only when RptFormCP30_2005 has at least 55 rows. The slots
-                            // read OtherPartnershipMemberInfo[2].
+                            // read OtherPartnershipMemberInfo[8].
                             if ((loop1 >= 55 && loop1 <= 60))
                             {
                                 if (loop1 == 55)
                                 {
                                     // loop1 55: the same non-null, 11-characters-after-Trim rule
                                     // applies.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_1TaxRefNumberNull() ||
-                                       rptForm.OtherPartnershipMemberInfo[2]._1TaxRefNumber.Trim().Length == 0 ||
-                                       rptForm.OtherPartnershipMemberInfo[2]._1TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[8].Is_1TaxRefNumberNull() ||
+                                       rptForm.OtherPartnershipMemberInfo[8]._1TaxRefNumber.Trim().Length == 0 ||
+                                       rptForm.OtherPartnershipMemberInfo[8]._1TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._1TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._1TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[8]._1TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[8]._1TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                rptForm.OtherPartnershipMemberInfo[2]._1Name
+                                                                rptForm.OtherPartnershipMemberInfo[8]._1Name
                                                                 ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -3378,15 +3378,15 @@ namespace Tax
                                 else if (loop1 == 56)
                                 {
                                     // loop1 56: the prompt is limited to tax types 1 and 2.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_2TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._2TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._2TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[8].Is_2TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[8]._2TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[8]._2TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._2TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._2TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[8]._2TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[8]._2TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                 rptForm.OtherPartnershipMemberInfo[2]._2Name
+                                                                 rptForm.OtherPartnershipMemberInfo[8]._2Name
                                                                  ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -3398,15 +3398,15 @@ namespace Tax
                                 else if (loop1 == 57)
                                 {
                                     // loop1 57: the null test must precede the Trim calls.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_3TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._3TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._3TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[8].Is_3TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[8]._3TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[8]._3TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._3TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._3TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[8]._3TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[8]._3TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                 rptForm.OtherPartnershipMemberInfo[2]._3Name
+                                                                 rptForm.OtherPartnershipMemberInfo[8]._3Name
                                                                  ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -3418,15 +3418,15 @@ namespace Tax
                                 else if (loop1 == 58)
                                 {
                                     // loop1 58: spaces around the value are ignored.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_4TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._4TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._4TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[8].Is_4TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[8]._4TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[8]._4TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._4TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._4TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[8]._4TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[8]._4TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                rptForm.OtherPartnershipMemberInfo[2]._4Name
+                                                                rptForm.OtherPartnershipMemberInfo[8]._4Name
                                                                 ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -3438,15 +3438,15 @@ namespace Tax
                                 else if (loop1 == 59)
                                 {
                                     // loop1 59: a failed number with another type passes silently.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_5TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._5TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._5TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[8].Is_5TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[8]._5TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[8]._5TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._5TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._5TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[8]._5TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[8]._5TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                 rptForm.OtherPartnershipMemberInfo[2]._5Name
+                                                                 rptForm.OtherPartnershipMemberInfo[8]._5Name
                                                                  ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -3458,15 +3458,15 @@ namespace Tax
                                 else if (loop1 == 60)
                                 {
                                     // loop1 60 closes this block.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_6TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._6TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._6TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[8].Is_6TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[8]._6TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[8]._6TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._6TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._6TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[8]._6TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[8]._6TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                                          rptForm.OtherPartnershipMemberInfo[2]._6Name
+                                                                                          rptForm.OtherPartnershipMemberInfo[8]._6Name
                                                                                           ), "Superior TaxComp",
                                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -3479,22 +3479,22 @@ namespace Tax
                             #endregion
                             #region "check 61-66 (PPP)"
                             // Reached only when RptFormCP30_2005 has at least 61 rows. The slots
-                            // read OtherPartnershipMemberInfo[2].
+                            // read OtherPartnershipMemberInfo[9].
                             if ((loop1 >= 61 && loop1 <= 66))
                             {
                                 if (loop1 == 61)
                                 {
                                     // loop1 61: non-null and exactly 11 characters after Trim is
                                     // required.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_1TaxRefNumberNull() ||
-                                       rptForm.OtherPartnershipMemberInfo[2]._1TaxRefNumber.Trim().Length == 0 ||
-                                       rptForm.OtherPartnershipMemberInfo[2]._1TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[9].Is_1TaxRefNumberNull() ||
+                                       rptForm.OtherPartnershipMemberInfo[9]._1TaxRefNumber.Trim().Length == 0 ||
+                                       rptForm.OtherPartnershipMemberInfo[9]._1TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._1TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._1TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[9]._1TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[9]._1TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                rptForm.OtherPartnershipMemberInfo[2]._1Name
+                                                                rptForm.OtherPartnershipMemberInfo[9]._1Name
                                                                 ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -3506,15 +3506,15 @@ namespace Tax
                                 else if (loop1 == 62)
                                 {
                                     // loop1 62: only types 1 and 2 lead to the prompt.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_2TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._2TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._2TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[9].Is_2TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[9]._2TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[9]._2TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._2TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._2TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[9]._2TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[9]._2TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                 rptForm.OtherPartnershipMemberInfo[2]._2Name
+                                                                 rptForm.OtherPartnershipMemberInfo[9]._2Name
                                                                  ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -3526,15 +3526,15 @@ namespace Tax
                                 else if (loop1 == 63)
                                 {
                                     // loop1 63: the null test guards the Trim calls.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_3TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._3TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._3TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[9].Is_3TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[9]._3TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[9]._3TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._3TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._3TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[9]._3TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[9]._3TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                 rptForm.OtherPartnershipMemberInfo[2]._3Name
+                                                                 rptForm.OtherPartnershipMemberInfo[9]._3Name
                                                                  ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -3546,15 +3546,15 @@ namespace Tax
                                 else if (loop1 == 64)
                                 {
                                     // loop1 64: any trimmed length other than 11 fails.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_4TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._4TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._4TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[9].Is_4TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[9]._4TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[9]._4TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._4TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._4TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[9]._4TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[9]._4TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                rptForm.OtherPartnershipMemberInfo[2]._4Name
+                                                                rptForm.OtherPartnershipMemberInfo[9]._4Name
                                                                 ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -3566,15 +3566,15 @@ namespace Tax
                                 else if (loop1 == 65)
                                 {
                                     // loop1 65: Yes leaves the value unchanged.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_5TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._5TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._5TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[9].Is_5TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[9]._5TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[9]._5TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._5TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._5TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[9]._5TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[9]._5TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                 rptForm.OtherPartnershipMemberInfo[2]._5Name
+                                                                 rptForm.OtherPartnershipMemberInfo[9]._5Name
                                                                  ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -3586,15 +3586,15 @@ namespace Tax
                                 else if (loop1 == 66)
                                 {
                                     // loop1 66 closes this block.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_6TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._6TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._6TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[9].Is_6TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[9]._6TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[9]._6TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._6TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._6TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[9]._6TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[9]._6TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                                          rptForm.OtherPartnershipMemberInfo[2]._6Name
+                                                                                          rptForm.OtherPartnershipMemberInfo[9]._6Name
                                                                                           ), "Superior TaxComp",
                                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -3607,21 +3607,21 @@ namespace Tax
                             #endregion
                             #region "check 67-72 (PPP)"
                             // Reached only when RptFormCP30_2005 has at least 67 rows. The slots
-                            // read OtherPartnershipMemberInfo[2].
+                            // read OtherPartnershipMemberInfo[10].
                             if ((loop1 >= 67 && loop1 <= 72))
                             {
                                 if (loop1 == 67)
                                 {
                                     // loop1 67: the same rule applies.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_1TaxRefNumberNull() ||
-                                       rptForm.OtherPartnershipMemberInfo[2]._1TaxRefNumber.Trim().Length == 0 ||
-                                       rptForm.OtherPartnershipMemberInfo[2]._1TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[10].Is_1TaxRefNumberNull() ||
+                                       rptForm.OtherPartnershipMemberInfo[10]._1TaxRefNumber.Trim().Length == 0 ||
+                                       rptForm.OtherPartnershipMemberInfo[10]._1TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._1TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._1TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[10]._1TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[10]._1TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                rptForm.OtherPartnershipMemberInfo[2]._1Name
+                                                                rptForm.OtherPartnershipMemberInfo[10]._1Name
                                                                 ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -3633,15 +3633,15 @@ namespace Tax
                                 else if (loop1 == 68)
                                 {
                                     // loop1 68: the prompt is shown only for tax types 1 and 2.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_2TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._2TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._2TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[10].Is_2TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[10]._2TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[10]._2TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._2TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._2TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[10]._2TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[10]._2TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                 rptForm.OtherPartnershipMemberInfo[2]._2Name
+                                                                 rptForm.OtherPartnershipMemberInfo[10]._2Name
                                                                  ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -3653,15 +3653,15 @@ namespace Tax
                                 else if (loop1 == 69)
                                 {
                                     // loop1 69: the null test comes first.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_3TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._3TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._3TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[10].Is_3TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[10]._3TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[10]._3TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._3TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._3TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[10]._3TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[10]._3TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                 rptForm.OtherPartnershipMemberInfo[2]._3Name
+                                                                 rptForm.OtherPartnershipMemberInfo[10]._3Name
                                                                  ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -3673,15 +3673,15 @@ namespace Tax
                                 else if (loop1 == 70)
                                 {
                                     // loop1 70: a blank value fails.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_4TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._4TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._4TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[10].Is_4TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[10]._4TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[10]._4TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._4TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._4TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[10]._4TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[10]._4TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                rptForm.OtherPartnershipMemberInfo[2]._4Name
+                                                                rptForm.OtherPartnershipMemberInfo[10]._4Name
                                                                 ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -3693,15 +3693,15 @@ namespace Tax
                                 else if (loop1 == 71)
                                 {
                                     // loop1 71: a failed number with another type is passed over.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_5TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._5TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._5TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[10].Is_5TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[10]._5TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[10]._5TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._5TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._5TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[10]._5TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[10]._5TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                 rptForm.OtherPartnershipMemberInfo[2]._5Name
+                                                                 rptForm.OtherPartnershipMemberInfo[10]._5Name
                                                                  ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -3713,15 +3713,15 @@ namespace Tax
                                 else if (loop1 == 72)
                                 {
                                     // loop1 72 closes this block.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_6TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._6TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._6TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[10].Is_6TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[10]._6TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[10]._6TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._6TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._6TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[10]._6TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[10]._6TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                                          rptForm.OtherPartnershipMemberInfo[2]._6Name
+                                                                                          rptForm.OtherPartnershipMemberInfo[10]._6Name
                                                                                           ), "Superior TaxComp",
                                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -3734,22 +3734,22 @@ namespace Tax
                             #endregion
                             #region "check 73-78 (PPP)"
                             // Reached only when RptFormCP30_2005 has at least 73 rows. The slots
-                            // read OtherPartnershipMemberInfo[2].
+                            // read OtherPartnershipMemberInfo[11].
                             if ((loop1 >= 73 && loop1 <= 78))
                             {
                                 if (loop1 == 73)
                                 {
                                     // loop1 73: non-null and exactly 11 characters after Trim
                                     // passes.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_1TaxRefNumberNull() ||
-                                       rptForm.OtherPartnershipMemberInfo[2]._1TaxRefNumber.Trim().Length == 0 ||
-                                       rptForm.OtherPartnershipMemberInfo[2]._1TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[11].Is_1TaxRefNumberNull() ||
+                                       rptForm.OtherPartnershipMemberInfo[11]._1TaxRefNumber.Trim().Length == 0 ||
+                                       rptForm.OtherPartnershipMemberInfo[11]._1TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._1TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._1TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[11]._1TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[11]._1TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                rptForm.OtherPartnershipMemberInfo[2]._1Name
+                                                                rptForm.OtherPartnershipMemberInfo[11]._1Name
                                                                 ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -3761,15 +3761,15 @@ namespace Tax
                                 else if (loop1 == 74)
                                 {
                                     // loop1 74: only tax types 1 and 2 get a prompt.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_2TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._2TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._2TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[11].Is_2TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[11]._2TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[11]._2TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._2TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._2TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[11]._2TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[11]._2TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                 rptForm.OtherPartnershipMemberInfo[2]._2Name
+                                                                 rptForm.OtherPartnershipMemberInfo[11]._2Name
                                                                  ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -3781,15 +3781,15 @@ namespace Tax
                                 else if (loop1 == 75)
                                 {
                                     // loop1 75: the null test short-circuits the Trim calls.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_3TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._3TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._3TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[11].Is_3TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[11]._3TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[11]._3TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._3TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._3TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[11]._3TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[11]._3TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                 rptForm.OtherPartnershipMemberInfo[2]._3Name
+                                                                 rptForm.OtherPartnershipMemberInfo[11]._3Name
                                                                  ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -3801,15 +3801,15 @@ namespace Tax
                                 else if (loop1 == 76)
                                 {
                                     // loop1 76: surrounding spaces do not count toward the length.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_4TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._4TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._4TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[11].Is_4TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[11]._4TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[11]._4TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._4TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._4TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[11]._4TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[11]._4TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                rptForm.OtherPartnershipMemberInfo[2]._4Name
+                                                                rptForm.OtherPartnershipMemberInfo[11]._4Name
                                                                 ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -3821,15 +3821,15 @@ namespace Tax
                                 else if (loop1 == 77)
                                 {
                                     // loop1 77: Yes moves on with the value unchanged.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_5TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._5TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._5TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[11].Is_5TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[11]._5TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[11]._5TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._5TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._5TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[11]._5TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[11]._5TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                 rptForm.OtherPartnershipMemberInfo[2]._5Name
+                                                                 rptForm.OtherPartnershipMemberInfo[11]._5Name
                                                                  ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -3841,15 +3841,15 @@ namespace Tax
                                 else if (loop1 == 78)
                                 {
                                     // loop1 78 closes this block.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_6TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._6TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._6TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[11].Is_6TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[11]._6TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[11]._6TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._6TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._6TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[11]._6TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[11]._6TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                                          rptForm.OtherPartnershipMemberInfo[2]._6Name
+                                                                                          rptForm.OtherPartnershipMemberInfo[11]._6Name
                                                                                           ), "Superior TaxComp",
                                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -3863,22 +3863,22 @@ namespace Tax
                             #region "check 79-84 (PPP)"
                             // The last block, reached only when RptFormCP30_2005 has at least 79
                             // rows. Values above 84 match nothing. The slots read
-                            // OtherPartnershipMemberInfo[2].
+                            // OtherPartnershipMemberInfo[12].
                             if ((loop1 >= 79 && loop1 <= 84))
                             {
                                 if (loop1 == 79)
                                 {
                                     // loop1 79: the same non-null, 11-characters-after-Trim rule
                                     // applies.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_1TaxRefNumberNull() ||
-                                       rptForm.OtherPartnershipMemberInfo[2]._1TaxRefNumber.Trim().Length == 0 ||
-                                       rptForm.OtherPartnershipMemberInfo[2]._1TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[12].Is_1TaxRefNumberNull() ||
+                                       rptForm.OtherPartnershipMemberInfo[12]._1TaxRefNumber.Trim().Length == 0 ||
+                                       rptForm.OtherPartnershipMemberInfo[12]._1TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._1TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._1TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[12]._1TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[12]._1TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                rptForm.OtherPartnershipMemberInfo[2]._1Name
+                                                                rptForm.OtherPartnershipMemberInfo[12]._1Name
                                                                 ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -3890,15 +3890,15 @@ namespace Tax
                                 else if (loop1 == 80)
                                 {
                                     // loop1 80: the prompt is limited to tax types 1 and 2.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_2TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._2TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._2TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[12].Is_2TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[12]._2TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[12]._2TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._2TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._2TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[12]._2TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[12]._2TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                 rptForm.OtherPartnershipMemberInfo[2]._2Name
+                                                                 rptForm.OtherPartnershipMemberInfo[12]._2Name
                                                                  ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -3910,15 +3910,15 @@ namespace Tax
                                 else if (loop1 == 81)
                                 {
                                     // loop1 81: the null test must stay first.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_3TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._3TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._3TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[12].Is_3TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[12]._3TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[12]._3TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._3TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._3TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[12]._3TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[12]._3TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                 rptForm.OtherPartnershipMemberInfo[2]._3Name
+                                                                 rptForm.OtherPartnershipMemberInfo[12]._3Name
                                                                  ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -3930,15 +3930,15 @@ namespace Tax
                                 else if (loop1 == 82)
                                 {
                                     // loop1 82: a trimmed length of 10 or 12 fails.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_4TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._4TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._4TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[12].Is_4TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[12]._4TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[12]._4TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._4TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._4TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[12]._4TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[12]._4TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                rptForm.OtherPartnershipMemberInfo[2]._4Name
+                                                                rptForm.OtherPartnershipMemberInfo[12]._4Name
                                                                 ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -3950,15 +3950,15 @@ namespace Tax
                                 else if (loop1 == 83)
                                 {
                                     // loop1 83: a failed number with another type passes silently.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_5TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._5TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._5TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[12].Is_5TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[12]._5TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[12]._5TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._5TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._5TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[12]._5TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[12]._5TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                 rptForm.OtherPartnershipMemberInfo[2]._5Name
+                                                                 rptForm.OtherPartnershipMemberInfo[12]._5Name
                                                                  ), "Superior TaxComp",
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
@@ -3970,15 +3970,15 @@ namespace Tax
                                 else if (loop1 == 84)
                                 {
                                     // loop1 84 is the highest slot handled.
-                                    if (rptForm.OtherPartnershipMemberInfo[2].Is_6TaxRefNumberNull() ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._6TaxRefNumber.Trim().Length == 0 ||
-                                        rptForm.OtherPartnershipMemberInfo[2]._6TaxRefNumber.Trim().Length != 11)
+                                    if (rptForm.OtherPartnershipMemberInfo[12].Is_6TaxRefNumberNull() ||
+                                        rptForm.OtherPartnershipMemberInfo[12]._6TaxRefNumber.Trim().Length == 0 ||
+                                        rptForm.OtherPartnershipMemberInfo[12]._6TaxRefNumber.Trim().Length != 11)
                                     {
-                                        if (rptForm.OtherPartnershipMemberInfo[2]._6TaxType == 1 ||
-                                            rptForm.OtherPartnershipMemberInfo[2]._6TaxType == 2)
+                                        if (rptForm.OtherPartnershipMemberInfo[12]._6TaxType == 1 ||
+                                            rptForm.OtherPartnershipMemberInfo[12]._6TaxType == 2)
                                         {
                                             if (MessageBox.Show(string.Format("Tax Ref No of Partner member : {0} is invalid or blank. Procees ?",
-                                                                                          rptForm.OtherPartnershipMemberInfo[2]._6Name
+                                                                                          rptForm.OtherPartnershipMemberInfo[12]._6Name
                                                                                           ), "Superior TaxComp",
                                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                             {
