@@ -605,7 +605,7 @@ namespace Tax
                 // upper-cased value goes into the country dropdown.
                 default:
                     webBrowser1.Document.All["ctl00$master1$ddlF00024"].SetAttribute("value", "");
-                    webBrowser1.Document.All["ctl00$master1$ddlsurat_negara"].SetAttribute("value", corState.ToUpper());
+                    webBrowser1.Document.All["ctl00$master1$ddlsurat_negara"].SetAttribute("value", corState);
                     break;
             }
             #endregion

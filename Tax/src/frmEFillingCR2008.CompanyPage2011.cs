@@ -356,7 +356,7 @@ namespace Tax
 					break;
 				default:
 					this.webBrowser1.Document.All["ctl00$ContentPlaceHolder1$ddlP4_Negeri"].SetAttribute("value","");
-					this.webBrowser1.Document.All["ctl00$ContentPlaceHolder1$txtP4_negara"].SetAttribute("value",corState.ToUpper());
+					this.webBrowser1.Document.All["ctl00$ContentPlaceHolder1$txtP4_negara"].SetAttribute("value",corState);
 					break;
 			}		
 
